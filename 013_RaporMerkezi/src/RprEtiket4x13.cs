@@ -1,0 +1,252 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+
+namespace RaporMerkezi
+{
+    /// <summary>
+    /// Records fill each row of four before moving down, and each label is 200 (20 mm) high.
+    /// </summary>
+    public class RprEtiket4x13 : DevExpress.XtraReports.UI.XtraReport
+    {
+        private DevExpress.XtraReports.UI.XRLabel txtUnvan;
+        private DevExpress.XtraReports.UI.DetailBand Detail;
+        private DevExpress.XtraReports.UI.XRLabel txtSemt;
+        private DevExpress.XtraReports.UI.XRLabel txtIlce;
+        private DevExpress.XtraReports.UI.XRLabel txtSehir;
+        private DevExpress.XtraReports.UI.XRLabel txtUlke;
+        private DevExpress.XtraReports.UI.XRLabel txtAdres;
+        private DevExpress.XtraReports.UI.XRLabel txtTel;
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
+        private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        public RprEtiket4x13()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Units are tenths of a millimetre (Dpi 254). Four 460-wide columns with 30 spacing take
+        /// 4*460+3*30 = 1930, inside the 2100 - 76 - 76 = 1948 printable width, so wider columns or
+        /// spacing break the four-across row.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.txtUnvan = new DevExpress.XtraReports.UI.XRLabel();
+            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+            this.txtSemt = new DevExpress.XtraReports.UI.XRLabel();
+            this.txtIlce = new DevExpress.XtraReports.UI.XRLabel();
+            this.txtSehir = new DevExpress.XtraReports.UI.XRLabel();
+            this.txtUlke = new DevExpress.XtraReports.UI.XRLabel();
+            this.txtAdres = new DevExpress.XtraReports.UI.XRLabel();
+            this.txtTel = new DevExpress.XtraReports.UI.XRLabel();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // txtUnvan
+            // 
+            this.txtUnvan.BorderColor = System.Drawing.Color.White;
+            this.txtUnvan.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Unvan")});
+            this.txtUnvan.Dpi = 254F;
+            this.txtUnvan.Font = new System.Drawing.Font("Tahoma", 6F);
+            this.txtUnvan.LocationFloat = new DevExpress.Utils.PointFloat(25F, 10F);
+            this.txtUnvan.Name = "txtUnvan";
+            this.txtUnvan.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.txtUnvan.SizeF = new System.Drawing.SizeF(410F, 50F);
+            this.txtUnvan.StylePriority.UseBorderColor = false;
+            this.txtUnvan.StylePriority.UseFont = false;
+            this.txtUnvan.StylePriority.UseTextAlignment = false;
+            this.txtUnvan.Text = "Unvan";
+            this.txtUnvan.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Detail
+            // 
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.txtUnvan,
+            this.txtSemt,
+            this.txtIlce,
+            this.txtSehir,
+            this.txtUlke,
+            this.txtAdres,
+            this.txtTel});
+            this.Detail.Dpi = 254F;
+            this.Detail.HeightF = 200F;
+            this.Detail.MultiColumn.ColumnCount = 4;
+            this.Detail.MultiColumn.ColumnSpacing = 30F;
+            this.Detail.MultiColumn.ColumnWidth = 460F;
+            this.Detail.MultiColumn.Layout = DevExpress.XtraPrinting.ColumnLayout.AcrossThenDown;
+            this.Detail.MultiColumn.Mode = DevExpress.XtraReports.UI.MultiColumnMode.UseColumnWidth;
+            this.Detail.Name = "Detail";
+            this.Detail.StylePriority.UseBorders = false;
+            this.Detail.StylePriority.UseTextAlignment = false;
+            // 
+            // txtSemt
+            // 
+            this.txtSemt.BorderColor = System.Drawing.Color.White;
+            this.txtSemt.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.txtSemt.CanGrow = false;
+            this.txtSemt.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Semt")});
+            this.txtSemt.Dpi = 254F;
+            this.txtSemt.Font = new System.Drawing.Font("Tahoma", 6F);
+            this.txtSemt.LocationFloat = new DevExpress.Utils.PointFloat(25F, 160F);
+            this.txtSemt.Name = "txtSemt";
+            this.txtSemt.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.txtSemt.SizeF = new System.Drawing.SizeF(205F, 25F);
+            this.txtSemt.StylePriority.UseBorderColor = false;
+            this.txtSemt.StylePriority.UseBorders = false;
+            this.txtSemt.StylePriority.UseFont = false;
+            this.txtSemt.StylePriority.UseTextAlignment = false;
+            this.txtSemt.Text = "xrLabel2";
+            this.txtSemt.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // txtIlce
+            // 
+            this.txtIlce.BorderColor = System.Drawing.Color.White;
+            this.txtIlce.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.txtIlce.CanGrow = false;
+            this.txtIlce.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Ilce")});
+            this.txtIlce.Dpi = 254F;
+            this.txtIlce.Font = new System.Drawing.Font("Tahoma", 6F);
+            this.txtIlce.LocationFloat = new DevExpress.Utils.PointFloat(230F, 135F);
+            this.txtIlce.Name = "txtIlce";
+            this.txtIlce.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.txtIlce.SizeF = new System.Drawing.SizeF(205F, 25F);
+            this.txtIlce.StylePriority.UseBorderColor = false;
+            this.txtIlce.StylePriority.UseBorders = false;
+            this.txtIlce.StylePriority.UseFont = false;
+            this.txtIlce.StylePriority.UseTextAlignment = false;
+            this.txtIlce.Text = "xrLabel2";
+            this.txtIlce.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // txtSehir
+            // 
+            this.txtSehir.BorderColor = System.Drawing.Color.White;
+            this.txtSehir.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.txtSehir.CanGrow = false;
+            this.txtSehir.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Sehir")});
+            this.txtSehir.Dpi = 254F;
+            this.txtSehir.Font = new System.Drawing.Font("Tahoma", 6F);
+            this.txtSehir.LocationFloat = new DevExpress.Utils.PointFloat(25F, 135F);
+            this.txtSehir.Name = "txtSehir";
+            this.txtSehir.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.txtSehir.SizeF = new System.Drawing.SizeF(205F, 25F);
+            this.txtSehir.StylePriority.UseBorderColor = false;
+            this.txtSehir.StylePriority.UseBorders = false;
+            this.txtSehir.StylePriority.UseFont = false;
+            this.txtSehir.StylePriority.UseTextAlignment = false;
+            this.txtSehir.Text = "xrLabel2";
+            this.txtSehir.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // txtUlke
+            // 
+            this.txtUlke.BorderColor = System.Drawing.Color.Black;
+            this.txtUlke.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Ulke")});
+            this.txtUlke.Dpi = 254F;
+            this.txtUlke.Font = new System.Drawing.Font("Tahoma", 6F);
+            this.txtUlke.LocationFloat = new DevExpress.Utils.PointFloat(230F, 160F);
+            this.txtUlke.Name = "txtUlke";
+            this.txtUlke.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.txtUlke.SizeF = new System.Drawing.SizeF(205F, 25F);
+            this.txtUlke.StylePriority.UseBorderColor = false;
+            this.txtUlke.StylePriority.UseBorders = false;
+            this.txtUlke.StylePriority.UseFont = false;
+            this.txtUlke.StylePriority.UseTextAlignment = false;
+            this.txtUlke.Text = "txtUlke";
+            this.txtUlke.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // txtAdres
+            // 
+            this.txtAdres.BorderColor = System.Drawing.Color.White;
+            this.txtAdres.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.txtAdres.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Adres")});
+            this.txtAdres.Dpi = 254F;
+            this.txtAdres.Font = new System.Drawing.Font("Tahoma", 6F);
+            this.txtAdres.LocationFloat = new DevExpress.Utils.PointFloat(25F, 85F);
+            this.txtAdres.Name = "txtAdres";
+            this.txtAdres.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.txtAdres.SizeF = new System.Drawing.SizeF(410F, 50F);
+            this.txtAdres.StylePriority.UseBorderColor = false;
+            this.txtAdres.StylePriority.UseBorders = false;
+            this.txtAdres.StylePriority.UseFont = false;
+            this.txtAdres.Text = "txtAdres";
+            // 
+            // txtTel
+            // 
+            this.txtTel.BorderColor = System.Drawing.Color.White;
+            this.txtTel.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.txtTel.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Tel")});
+            this.txtTel.Dpi = 254F;
+            this.txtTel.Font = new System.Drawing.Font("Tahoma", 6F);
+            this.txtTel.LocationFloat = new DevExpress.Utils.PointFloat(25F, 60F);
+            this.txtTel.Name = "txtTel";
+            this.txtTel.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
+            this.txtTel.SizeF = new System.Drawing.SizeF(410F, 25F);
+            this.txtTel.StylePriority.UseBorderColor = false;
+            this.txtTel.StylePriority.UseBorders = false;
+            this.txtTel.StylePriority.UseFont = false;
+            this.txtTel.StylePriority.UseTextAlignment = false;
+            this.txtTel.Text = "Tel";
+            this.txtTel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // topMarginBand1
+            // 
+            this.topMarginBand1.Dpi = 254F;
+            this.topMarginBand1.Name = "topMarginBand1";
+            // 
+            // bottomMarginBand1
+            // 
+            this.bottomMarginBand1.Dpi = 254F;
+            this.bottomMarginBand1.Name = "bottomMarginBand1";
+            // 
+            // RprEtiket4x13
+            // 
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail,
+            this.topMarginBand1,
+            this.bottomMarginBand1});
+            this.Dpi = 254F;
+            this.Margins = new System.Drawing.Printing.Margins(76, 76, 100, 100);
+            this.PageHeight = 2970;
+            this.PageWidth = 2100;
+            this.PaperKind = System.Drawing.Printing.PaperKind.A4;
+            this.ReportPrintOptions.DetailCountOnEmptyDataSource = 12;
+            this.ReportUnit = DevExpress.XtraReports.UI.ReportUnit.TenthsOfAMillimeter;
+            this.ShowPrintMarginsWarning = false;
+            this.Version = "13.2";
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+
+        #endregion
+    }
+}
