@@ -1,4 +1,3 @@
-using DalnoBex.Xpo.Proje;
 using System;
 using System.Diagnostics;
 using System.IO;

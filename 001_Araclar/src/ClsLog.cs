@@ -1,4 +1,3 @@
-using DevExpress.Utils.Drawing.Helpers;
 using System;
 using System.Data;
 using System.Windows.Forms;

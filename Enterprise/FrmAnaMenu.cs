@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Araclar;
+using DevExpress.XtraEditors;
+
+namespace Enterprise
+{
+    /// <summary>
+    /// Ana menü: her ekran için bir düğme, ClsGuvenlikKontrol.ListeyiAyarla'daki gruplara göre.
+    /// </summary>
+    public partial class FrmAnaMenu : XtraForm
+    {
+        /// <summary>
+        /// Menüdeki ekranlar: Gvn_ObjeAd ve ekranı oluşturan kod. Her klasör kendi ekranlarını buraya ekler.
+        /// </summary>
+        public static readonly Dictionary<string, Func<Form>> Ekranlar = new Dictionary<string, Func<Form>>
+        {
+        };
+
+        public FrmAnaMenu()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmAnaMenu_Load(object sender, EventArgs e)
+        {
+            Text = ClsAktif.SirketAd + " - " + ClsAktif.KullaniciAd + " - " + ClsAktif.ProgramaGirisTarihi.ToString("dd.MM.yyyy HH:mm");
+            ClsGuvenlikKontrol.ListeyiAyarla();
+            foreach (IGrouping<string, G_Objeler> grup in ClsGuvenlikKontrol.GuvenlikListesi.Where(o => Ekranlar.ContainsKey(o.Gvn_ObjeAd)).GroupBy(o => o.Gvn_GrupAdi))
+            {
+                GroupControl grpMenu = new GroupControl { Text = grup.Key, Width = 250, AutoSize = true };
+                FlowLayoutPanel pnlDugmeler = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, AutoSize = true };
+                foreach (G_Objeler obje in grup)
+                {
+                    SimpleButton btnEkran = new SimpleButton { Name = "btn" + obje.Gvn_ObjeAd, Text = obje.Gvn_ObjeBaslik, Width = 230, Height = 30 };
+                    btnEkran.Click += (s, a) => Ekranlar[obje.Gvn_ObjeAd]().Show();
+                    pnlDugmeler.Controls.Add(btnEkran);
+                }
+                grpMenu.Controls.Add(pnlDugmeler);
+                pnlMenu.Controls.Add(grpMenu);
+            }
+        }
+
+        private void FrmAnaMenu_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            ClsAktif.KullaniciCikisYapti();
+        }
+    }
+}

@@ -1,0 +1,90 @@
+-- Tables, views and procedures that the program reads, with the columns it uses.
+-- Loaded by test.sh and start.sh into a new database; the server runs with sql_mode=MSSQL (mariadb.cnf).
+
+CREATE TABLE M_Sirket (
+  Srk_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Srk_Ad VARCHAR(200),
+  Srk_Logo LONGBLOB
+);
+
+CREATE TABLE M_Kullanicilar (
+  Kul_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Kul_PerId INT,
+  Kul_KullaniciAdi VARCHAR(50) NOT NULL,
+  Kul_KullaniciSifresi VARCHAR(50) COLLATE utf8mb4_bin NOT NULL
+);
+
+CREATE TABLE M_Personeller (
+  Prs_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Prs_UserId INT,
+  Prs_KullaniciAdi VARCHAR(50)
+);
+
+CREATE TABLE P_ZiyaretKartlar (
+  Krt_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Krt_UserId INT
+);
+
+CREATE TABLE P_Bolgeler (
+  Blg_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Blg_Kapasite INT
+);
+
+CREATE TABLE M_Gecisler (
+  Gcs_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Gcs_BlgId INT,
+  Gcs_Tipi SMALLINT,
+  Gcs_SonucTipi SMALLINT,
+  Gcs_Tarih DATETIME
+);
+
+CREATE TABLE Parametreler (
+  Prm_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Prs_Id INT NOT NULL,
+  Parametre VARCHAR(100) NOT NULL,
+  dString VARCHAR(4000),
+  dNot LONGTEXT,
+  dBinary LONGBLOB,
+  dDecimal DECIMAL(18,4),
+  dBool BOOLEAN,
+  dDouble DOUBLE,
+  dDateTime DATETIME,
+  dInt INT
+);
+
+CREATE TABLE M_Guvenlik (
+  Gvn_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Gvn_KulId INT NOT NULL,
+  Gvn_GrupAdi VARCHAR(100),
+  Gvn_ObjeAd VARCHAR(100),
+  Gvn_ObjeBaslik VARCHAR(200),
+  Gvn_Yazdir SMALLINT,
+  Gvn_KGoruntuleme SMALLINT,
+  Gvn_KEkleme SMALLINT,
+  Gvn_KSilme SMALLINT,
+  Gvn_KDuzenleme SMALLINT,
+  Gvn_BGoruntuleme SMALLINT,
+  Gvn_BEkleme SMALLINT,
+  Gvn_BSilme SMALLINT,
+  Gvn_BDuzenleme SMALLINT,
+  Gvn_LYazdir SMALLINT,
+  Gvn_LGoruntuleme SMALLINT,
+  Gvn_LEkleme SMALLINT,
+  Gvn_LSilme SMALLINT,
+  Gvn_LDuzenleme SMALLINT
+);
+
+CREATE TABLE M_Loglar (
+  Log_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Log_Turu SMALLINT,
+  Log_Sonuc SMALLINT,
+  Log_GonderenFormId INT,
+  Log_IlgiliAdi VARCHAR(200),
+  Log_GonderenFormAd VARCHAR(100),
+  Log_GonderenBaslik VARCHAR(200),
+  Log_PCAdi VARCHAR(100),
+  Log_PCIp VARCHAR(50),
+  Log_Metni VARCHAR(1000),
+  Log_Tarih DATETIME,
+  Log_GonKulId INT
+);

@@ -1,0 +1,3 @@
+-- What a first start needs: one company and one user who can log in (admin / admin).
+INSERT INTO M_Sirket (Srk_Ad) VALUES ('Örnek Şirket');
+INSERT INTO M_Kullanicilar (Kul_KullaniciAdi, Kul_KullaniciSifresi) VALUES ('admin', 'admin');

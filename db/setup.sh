@@ -1,0 +1,30 @@
+#!/bin/bash
+# Installs what the program needs, starts MariaDB with db/mariadb.cnf and creates the program's
+# database and user. With "yeni" the database is made anew from schema.sql and seed.sql; without it,
+# an existing database is kept.
+set -e
+cd "$(dirname "$0")/.."
+eksik=""
+for paket in mono-complete xvfb xauth mariadb-server; do
+  dpkg -s "$paket" >/dev/null 2>&1 || eksik="$eksik $paket"
+done
+if [ -n "$eksik" ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $eksik >/dev/null
+fi
+if ! cmp -s db/mariadb.cnf /etc/mysql/mariadb.conf.d/99-enterprise.cnf; then
+  cp db/mariadb.cnf /etc/mysql/mariadb.conf.d/99-enterprise.cnf
+  service mariadb stop >/dev/null 2>&1 || true
+fi
+mariadb-admin ping >/dev/null 2>&1 || service mariadb start >/dev/null
+for i in $(seq 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
+if [ "$1" = "yeni" ]; then
+  mariadb -e "DROP DATABASE IF EXISTS enterprise"
+fi
+if ! mariadb -e "USE enterprise" 2>/dev/null; then
+  mariadb -e "CREATE DATABASE enterprise CHARACTER SET utf8mb4;
+    CREATE USER IF NOT EXISTS 'enterprise'@'localhost' IDENTIFIED BY 'enterprise';
+    GRANT ALL ON enterprise.* TO 'enterprise'@'localhost';"
+  mariadb --default-character-set=utf8mb4 enterprise < db/schema.sql
+  mariadb --default-character-set=utf8mb4 enterprise < db/seed.sql
+fi
