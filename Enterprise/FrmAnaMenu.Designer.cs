@@ -33,6 +33,7 @@ namespace Enterprise
             this.Text = "Ana Menü";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmAnaMenu_FormClosed);
             this.Load += new System.EventHandler(this.FrmAnaMenu_Load);
+            this.Shown += new System.EventHandler(this.FrmAnaMenu_Shown);
             this.ResumeLayout(false);
         }
 

@@ -17,6 +17,7 @@ namespace Enterprise
         /// </summary>
         public static readonly Dictionary<string, Func<Form>> Ekranlar = new Dictionary<string, Func<Form>>
         {
+            { "FrmYedekleme", () => new FrmYedekleme() },
         };
 
         public FrmAnaMenu()
@@ -41,6 +42,11 @@ namespace Enterprise
                 grpMenu.Controls.Add(pnlDugmeler);
                 pnlMenu.Controls.Add(grpMenu);
             }
+        }
+
+        private void FrmAnaMenu_Shown(object sender, EventArgs e)
+        {
+            new Yedekleme().OtomatikYedekle();
         }
 
         private void FrmAnaMenu_FormClosed(object sender, FormClosedEventArgs e)

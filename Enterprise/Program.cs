@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Windows.Forms;
 using Araclar;
+using DevExpress.XtraPrinting.Localization;
 
 namespace Enterprise
 {
@@ -14,6 +15,7 @@ namespace Enterprise
             Application.SetCompatibleTextRenderingDefault(false);
             AyarlariOku();
             ClsProgramAyarlari.ProgramDiliniAlayla("tr-TR");
+            PreviewLocalizer.Active = new ClsReportDilTr();
             if (ClsProgramAyarlari.ProgramAcikmi())
             {
                 ClsHata.HataMesajiVer("Program bu bilgisayarda zaten açık.");

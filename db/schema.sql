@@ -88,3 +88,15 @@ CREATE TABLE M_Loglar (
   Log_Tarih DATETIME,
   Log_GonKulId INT
 );
+
+CREATE TABLE M_Yedekleme (
+  Ydk_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Ydk_Turu VARCHAR(20),
+  Ydk_Tarih DATETIME,
+  Ydk_DBTuru VARCHAR(50),
+  Ydk_KaynakDBAdi VARCHAR(200),
+  Ydk_KaynakDBAdresi VARCHAR(500),
+  Ydk_HedefDBAdi VARCHAR(200),
+  Ydk_HedefDBAdresi VARCHAR(500),
+  Ydk_PrsId INT
+);

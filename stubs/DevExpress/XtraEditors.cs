@@ -1,11 +1,236 @@
-// Stand-in for DevExpress WinForms editors: each control is the nearest System.Windows.Forms control.
+// Stand-in for DevExpress WinForms editors: each control is the nearest System.Windows.Forms control,
+// and its Properties object carries the designer settings, of which only the ones that change what
+// the control does (items, size mode, zoom, maximum) reach the control.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
+    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum HighlightStyle { Default, Standard, Skinned }
+
     public class XtraForm : Form { }
-    public class SimpleButton : Button { }
+    public class XtraUserControl : UserControl { }
     public class LabelControl : Label { }
     public class TextEdit : TextBox { }
+    public class CheckEdit : CheckBox { }
     public class GroupControl : GroupBox { }
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class SimpleButton : Button
+    {
+        public ImageLocation ImageLocation { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+    }
+
+    /// <summary>A button that stays pressed; buttons of one GroupIndex in one parent act as radio buttons.</summary>
+    public class CheckButton : SimpleButton
+    {
+        bool secili;
+        public int GroupIndex { get; set; } = -1;
+        public event EventHandler CheckedChanged;
+
+        public bool Checked
+        {
+            get { return secili; }
+            set
+            {
+                if (secili == value) return;
+                secili = value;
+                FlatStyle = value ? FlatStyle.Flat : FlatStyle.Standard;
+                if (value && GroupIndex >= 0 && Parent != null)
+                    foreach (Control c in Parent.Controls)
+                        if (c != this && c is CheckButton && ((CheckButton)c).GroupIndex == GroupIndex) ((CheckButton)c).Checked = false;
+                CheckedChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            Checked = GroupIndex >= 0 || !Checked;
+            base.OnClick(e);
+        }
+    }
+
+    public class ComboBoxEdit : ComboBox
+    {
+        readonly RepositoryItemComboBox properties;
+        public ComboBoxEdit() { properties = new RepositoryItemComboBox(this); }
+        public RepositoryItemComboBox Properties { get { return properties; } }
+    }
+
+    /// <summary>A picture field: Zoom fits the picture, Clip draws it at ZoomPercent of its size, the rest stretch it.</summary>
+    public class PictureEdit : Control
+    {
+        readonly RepositoryItemPictureEdit properties;
+        Image image;
+        public PictureEdit()
+        {
+            properties = new RepositoryItemPictureEdit(this);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+        }
+        public RepositoryItemPictureEdit Properties { get { return properties; } }
+        public Image Image
+        {
+            get { return image; }
+            set { image = value; Invalidate(); }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (image == null)
+                TextRenderer.DrawText(e.Graphics, properties.NullText, Font, ClientRectangle, ForeColor);
+            else
+            {
+                e.Graphics.InterpolationMode = properties.PictureInterpolationMode;
+                float olcek = properties.SizeMode == PictureSizeMode.Clip ? properties.ZoomPercent / 100f
+                    : Math.Min((float)Width / image.Width, (float)Height / image.Height);
+                if (properties.SizeMode == PictureSizeMode.Clip || properties.SizeMode == PictureSizeMode.Zoom)
+                    e.Graphics.DrawImage(image, 0, 0, image.Width * olcek, image.Height * olcek);
+                else e.Graphics.DrawImage(image, ClientRectangle);
+            }
+            base.OnPaint(e);
+        }
+    }
+
+    public class ZoomTrackBarControl : TrackBar
+    {
+        readonly RepositoryItemZoomTrackBar properties;
+        public ZoomTrackBarControl() { properties = new RepositoryItemZoomTrackBar(this); }
+        public RepositoryItemZoomTrackBar Properties { get { return properties; } }
+        public event EventHandler EditValueChanged;
+        public object EditValue
+        {
+            get { return Value; }
+            set { Value = Convert.ToInt32(value); }
+        }
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            EditValueChanged?.Invoke(this, e);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines { Ellipsis, Glyph, Down, Up, Left, Right, Close, OK, Plus, Minus, Redo, Undo, Delete, Search, Clear, Combo, DropDown }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum PictureStoreMode { Default, Image, ByteArray }
+    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum ShowDropDown { SingleClick, DoubleClick, Never }
+    public enum ResizeMode { Default, FrameResize, LiveResize }
+    public enum EditValueChangedFiringMode { Default, Buffered }
+
+    public class EditorButton
+    {
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind) { Caption = caption; }
+        public ButtonPredefines Kind { get; }
+        public string Caption { get; }
+    }
+
+    public class EditorButtonCollection : System.Collections.Generic.List<EditorButton> { }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public enum ExportMode { Default, Value, DisplayText }
+    public enum ScrollThumbStyle { Rectangle, ArrowDownRight }
+
+    /// <summary>The settings of an editor; the owner is the control that they apply to, if any.</summary>
+    public class RepositoryItem : Component, ISupportInitialize
+    {
+        readonly AppearanceObject appearance = new AppearanceObject(), appearanceDisabled = new AppearanceObject(),
+            appearanceDropDown = new AppearanceObject(), appearanceFocused = new AppearanceObject(), appearanceReadOnly = new AppearanceObject();
+        readonly DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public string Name { get; set; }
+        public AccessibleRole AccessibleRole { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; }
+        public bool AllowFocused { get; set; }
+        public BorderStyles BorderStyle { get; set; }
+        public ExportMode ExportMode { get; set; }
+        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+        public AppearanceObject Appearance { get { return appearance; } }
+        public AppearanceObject AppearanceDisabled { get { return appearanceDisabled; } }
+        public AppearanceObject AppearanceDropDown { get { return appearanceDropDown; } }
+        public AppearanceObject AppearanceFocused { get { return appearanceFocused; } }
+        public AppearanceObject AppearanceReadOnly { get { return appearanceReadOnly; } }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItem
+    {
+        readonly EditorButtonCollection buttons = new EditorButtonCollection();
+        public EditorButtonCollection Buttons { get { return buttons; } }
+        public TextEditStyles TextEditStyle { get; set; }
+        public CharacterCasing CharacterCasing { get; set; }
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    {
+        readonly ComboBox.ObjectCollection items;
+        public RepositoryItemComboBox() : this(new ComboBox()) { }
+        internal RepositoryItemComboBox(ComboBox sahip) { items = sahip.Items; }
+        public ComboBox.ObjectCollection Items { get { return items; } }
+        public HighlightStyle HighlightedItemStyle { get; set; }
+        public ResizeMode PopupResizeMode { get; set; }
+        public ShowDropDown ShowDropDown { get; set; }
+    }
+
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        readonly Control sahip;
+        PictureSizeMode sizeMode;
+        int zoomPercent = 100;
+        internal RepositoryItemPictureEdit(Control sahip) { this.sahip = sahip; }
+        public string NullText { get; set; }
+        public DefaultBoolean ShowZoomSubMenu { get; set; }
+        public bool AllowScrollViaMouseDrag { get; set; }
+        public bool ShowScrollBars { get; set; }
+        public InterpolationMode PictureInterpolationMode { get; set; }
+        public PictureStoreMode PictureStoreMode { get; set; }
+        public PictureSizeMode SizeMode
+        {
+            get { return sizeMode; }
+            set
+            {
+                sizeMode = value;
+                sahip.Invalidate();
+            }
+        }
+        public int ZoomPercent
+        {
+            get { return zoomPercent; }
+            set { zoomPercent = value; sahip.Invalidate(); }
+        }
+    }
+
+    public class RepositoryItemZoomTrackBar : RepositoryItem
+    {
+        readonly TrackBar sahip;
+        internal RepositoryItemZoomTrackBar(TrackBar sahip) { this.sahip = sahip; }
+        public int Maximum { get { return sahip.Maximum; } set { sahip.Maximum = value; } }
+        public int Middle { get; set; }
+        public ScrollThumbStyle ScrollThumbStyle { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public class DXErrorProvider : ErrorProvider { }
 }

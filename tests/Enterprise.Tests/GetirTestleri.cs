@@ -62,7 +62,7 @@ namespace Enterprise.Tests
         public void KullanilmayanUserIdIlkBoslugaYaDaSonrakineVerilir()
         {
             Ortam.Hazirla();
-            Ortam.Calistir("Delete From M_Personeller");
+            Ortam.Calistir("Delete From M_Personeller Where Prs_UserId Is Not Null");
             Ortam.Calistir("Delete From P_ZiyaretKartlar");
             Assert.Equal(1, Getir.KullanilmayanaUserIdYiGetir());
             Ortam.Calistir("Insert Into M_Personeller (Prs_UserId) Values (1), (2)");

@@ -1,0 +1,81 @@
+// Stand-in for DevExpress.Utils and DevExpress.LookAndFeel: appearance and tooltip settings that the
+// designers set. They are plain values that change nothing on screen.
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum HKeyPrefix { Default, None, Show, Hide }
+    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum WordWrap { Default, NoWrap, Wrap }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public HKeyPrefix HotkeyPrefix { get; set; }
+        public Trimming Trimming { get; set; }
+        public WordWrap WordWrap { get; set; }
+    }
+
+    public class AppearanceOptions
+    {
+        public bool UseImage { get; set; }
+    }
+
+    public class AppearanceObject
+    {
+        readonly TextOptions textOptions = new TextOptions();
+        readonly AppearanceOptions options = new AppearanceOptions();
+        public LinearGradientMode GradientMode { get; set; }
+        public TextOptions TextOptions { get { return textOptions; } }
+        public AppearanceOptions Options { get { return options; } }
+        public Image Image { get; set; }
+    }
+
+    public class SerializableAppearanceObject : AppearanceObject { }
+
+    public struct KeyShortcut
+    {
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+    }
+
+    public class BaseToolTipItem
+    {
+        public int LeftIndent { get; set; }
+    }
+
+    public class ToolTipItem : BaseToolTipItem
+    {
+        readonly AppearanceObject appearance = new AppearanceObject();
+        public AppearanceObject Appearance { get { return appearance; } }
+        public Image Image { get; set; }
+        public string Text { get; set; }
+    }
+
+    public class ToolTipTitleItem : ToolTipItem { }
+    public class ToolTipSeparatorItem : BaseToolTipItem { }
+
+    public class SuperToolTip
+    {
+        readonly List<BaseToolTipItem> items = new List<BaseToolTipItem>();
+        public DefaultBoolean AllowHtmlText { get; set; }
+        public List<BaseToolTipItem> Items { get { return items; } }
+    }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+
+    public class UserLookAndFeel
+    {
+        public LookAndFeelStyle Style { get; set; }
+    }
+}
