@@ -4,7 +4,6 @@ set -e
 cd "$(dirname "$0")"
 bash db/setup.sh
 dotnet build Enterprise/Enterprise.csproj -nologo -v q
-export MONO_IOMAP=all
 if [ -n "$DISPLAY" ]; then
   exec mono Enterprise/bin/Debug/net48/Enterprise.exe
 else

@@ -4,10 +4,9 @@ set -e
 cd "$(dirname "$0")"
 bash db/setup.sh yeni
 dotnet build Enterprise.sln -nologo -v q
-export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 set +e
-xvfb-run -a mono "$runner" tests/Enterprise.Tests/bin/Debug/net48/Enterprise.Tests.dll -parallel none -noshadow | tee /tmp/enterprise-tests.log
+timeout 1500 xvfb-run -a mono "$runner" tests/Enterprise.Tests/bin/Debug/net48/Enterprise.Tests.dll -parallel none -noshadow | tee /tmp/enterprise-tests.log
 kod=${PIPESTATUS[0]}
 set -e
 ozet=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" /tmp/enterprise-tests.log | tail -1)

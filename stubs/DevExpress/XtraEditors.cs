@@ -15,7 +15,21 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
     public enum HighlightStyle { Default, Standard, Skinned }
 
-    public class XtraForm : Form { }
+    public class XtraForm : Form
+    {
+        /// <summary>
+        /// A modal form that is hidden rather than closed ends its ShowDialog; Mono then leaves the other
+        /// windows disabled, where .NET enables them again, so this enables them.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            bool modal = Modal;
+            base.OnVisibleChanged(e);
+            if (modal && !Visible)
+                foreach (Form f in Application.OpenForms)
+                    if (f != this) f.Enabled = true;
+        }
+    }
     public class XtraUserControl : UserControl { }
     public class LabelControl : Label { }
     public class TextEdit : TextBox { }
@@ -69,7 +83,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItemComboBox Properties { get { return properties; } }
     }
 
-    /// <summary>A picture field: Zoom fits the picture, Clip draws it at ZoomPercent of its size, the rest stretch it.</summary>
+    /// <summary>A picture field, centred: Zoom fits the picture, Clip draws it at ZoomPercent of its size, the rest stretch it.</summary>
     public class PictureEdit : Control
     {
         readonly RepositoryItemPictureEdit properties;
@@ -96,7 +110,7 @@ namespace DevExpress.XtraEditors
                 float olcek = properties.SizeMode == PictureSizeMode.Clip ? properties.ZoomPercent / 100f
                     : Math.Min((float)Width / image.Width, (float)Height / image.Height);
                 if (properties.SizeMode == PictureSizeMode.Clip || properties.SizeMode == PictureSizeMode.Zoom)
-                    e.Graphics.DrawImage(image, 0, 0, image.Width * olcek, image.Height * olcek);
+                    e.Graphics.DrawImage(image, (Width - image.Width * olcek) / 2, (Height - image.Height * olcek) / 2, image.Width * olcek, image.Height * olcek);
                 else e.Graphics.DrawImage(image, ClientRectangle);
             }
             base.OnPaint(e);
@@ -106,18 +120,22 @@ namespace DevExpress.XtraEditors
     public class ZoomTrackBarControl : TrackBar
     {
         readonly RepositoryItemZoomTrackBar properties;
-        public ZoomTrackBarControl() { properties = new RepositoryItemZoomTrackBar(this); }
+        public ZoomTrackBarControl()
+        {
+            properties = new RepositoryItemZoomTrackBar(this);
+            ValueChanged += (s, e) => EditValueChanged?.Invoke(this, e);
+        }
         public RepositoryItemZoomTrackBar Properties { get { return properties; } }
         public event EventHandler EditValueChanged;
         public object EditValue
         {
             get { return Value; }
-            set { Value = Convert.ToInt32(value); }
-        }
-        protected override void OnValueChanged(EventArgs e)
-        {
-            base.OnValueChanged(e);
-            EditValueChanged?.Invoke(this, e);
+            set
+            {
+                int deger = Convert.ToInt32(value);
+                if (deger > Maximum) Maximum = deger;
+                Value = deger;
+            }
         }
     }
 }

@@ -35,8 +35,8 @@ namespace Enterprise.Tests
             Assert.Equal(2, mesajlar.Count);
             Assert.Contains("deneme hatası", mesajlar[0]);
             Assert.Contains("Program Giriş Hatası", mesajlar[1]);
-            string icerik = string.Join("", new DirectoryInfo(klasor).GetFiles("HataLog_*.txt")
-                .OrderByDescending(f => f.LastWriteTime).Take(2).Select(f => File.ReadAllText(f.FullName)));
+            string icerik = string.Join("", Directory.GetFiles(Path.GetDirectoryName(klasor)).Where(f => f.StartsWith(klasor + "\\HataLog_"))
+                .OrderByDescending(f => File.GetLastWriteTime(f)).Take(2).Select(File.ReadAllText));
             Assert.Contains("Mesaj       : deneme hatası", icerik);
             Assert.Contains("Mesaj       : elle yazılan hata", icerik);
         }

@@ -43,27 +43,58 @@ namespace Enterprise.Tests
         }
 
         /// <summary>
-        /// Runs the action and answers every modal window that it opens with the given result.
-        /// Returns the caption and text of each window.
+        /// Runs the action and answers every modal window that it opens: a file dialog with the given file
+        /// (Cancel without one), a window that "ozel" takes with what it does (it is asked again on each
+        /// tick until it returns true), any other with the given result. Returns the caption and text of each.
         /// </summary>
-        public static List<string> Cevapla(Action islem, DialogResult cevap = DialogResult.OK)
+        public static List<string> Cevapla(Action islem, DialogResult cevap = DialogResult.OK, string dosya = null, Func<Form, bool> ozel = null)
         {
             List<string> pencereler = new List<string>();
+            HashSet<Form> bitenler = new HashSet<Form>();
             Timer zamanlayici = new Timer { Interval = 50 };
             zamanlayici.Tick += delegate
             {
-                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !bitenler.Contains(f)).ToList())
                 {
+                    FieldInfo sahip = frm.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                    FileDialog dialog = sahip == null ? null : sahip.GetValue(frm) as FileDialog;
+                    if (ozel != null && dialog == null && !frm.GetType().Namespace.StartsWith("System."))
+                    {
+                        if (!ozel(frm)) continue;
+                    }
+                    else if (dialog != null)
+                    {
+                        if (dosya == null) frm.DialogResult = DialogResult.Cancel;
+                        else
+                        {
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = dosya;
+                            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                        }
+                    }
+                    else frm.DialogResult = cevap;
+                    bitenler.Add(frm);
                     FieldInfo metin = frm.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    string yazi = metin != null ? (string)metin.GetValue(frm) : string.Join(" ", frm.Controls.Cast<Control>().Select(c => c.Text));
-                    pencereler.Add(frm.Text + ": " + yazi);
-                    frm.DialogResult = cevap;
+                    pencereler.Add(frm.Text + ": " + (metin != null ? (string)metin.GetValue(frm) : string.Join(" ", frm.Controls.Cast<Control>().Select(c => c.Text))));
                 }
             };
             zamanlayici.Start();
             try { islem(); }
             finally { zamanlayici.Dispose(); }
             return pencereler;
+        }
+
+        /// <summary>Clicks the named button of a form, after the current event has finished.</summary>
+        public static void Tikla(Form frm, string dugme)
+        {
+            Button b = (Button)frm.Controls.Find(dugme, true)[0];
+            frm.BeginInvoke((Action)b.PerformClick);
+        }
+
+        /// <summary>Lets the message loop run for the given time.</summary>
+        public static void Bekle(int ms)
+        {
+            DateTime son = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < son) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
         }
     }
 }
