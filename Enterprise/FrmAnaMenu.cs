@@ -18,6 +18,7 @@ namespace Enterprise
         public static readonly Dictionary<string, Func<Form>> Ekranlar = new Dictionary<string, Func<Form>>
         {
             { "FrmYedekleme", () => new FrmYedekleme() },
+            { "FrmGrupYonetimi", () => new GrupYonetimi.FrmGrupYonetimi() },
         };
 
         public FrmAnaMenu()

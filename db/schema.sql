@@ -100,3 +100,32 @@ CREATE TABLE M_Yedekleme (
   Ydk_HedefDBAdresi VARCHAR(500),
   Ydk_PrsId INT
 );
+
+CREATE TABLE P_Gruplar (
+  Grp_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Grp_Kategori VARCHAR(10) NOT NULL,
+  Grp_Ad VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE M_CariKart (
+  Car_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Car_Unvani VARCHAR(200)
+);
+
+CREATE TABLE M_KisiKart (
+  Kis_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Kis_Ad VARCHAR(100),
+  Kis_Soyad VARCHAR(100)
+);
+
+CREATE TABLE M_CariGrup (
+  Car_Id INT NOT NULL,
+  Grp_Id INT NOT NULL,
+  PRIMARY KEY (Car_Id, Grp_Id)
+);
+
+CREATE TABLE M_KisiGrup (
+  Kis_Id INT NOT NULL,
+  Grp_Id INT NOT NULL,
+  PRIMARY KEY (Kis_Id, Grp_Id)
+);

@@ -26,6 +26,8 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         public bool UseImage { get; set; }
+        public bool UseFont { get; set; }
+        public bool UseTextOptions { get; set; }
     }
 
     public class AppearanceObject
@@ -36,6 +38,7 @@ namespace DevExpress.Utils
         public TextOptions TextOptions { get { return textOptions; } }
         public AppearanceOptions Options { get { return options; } }
         public Image Image { get; set; }
+        public Font Font { get; set; }
     }
 
     public class SerializableAppearanceObject : AppearanceObject { }

@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -14,9 +15,12 @@ namespace DevExpress.XtraEditors
 {
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
     public enum HighlightStyle { Default, Standard, Skinned }
+    public enum FormBorderEffect { Default, None, Shadow, Glow }
 
     public class XtraForm : Form
     {
+        public FormBorderEffect FormBorderEffect { get; set; }
+
         /// <summary>
         /// A modal form that is hidden rather than closed ends its ShowDialog; Mono then leaves the other
         /// windows disabled, where .NET enables them again, so this enables them.
@@ -32,9 +36,17 @@ namespace DevExpress.XtraEditors
     }
     public class XtraUserControl : UserControl { }
     public class LabelControl : Label { }
-    public class TextEdit : TextBox { }
+    public class TextEdit : TextBox
+    {
+        readonly RepositoryItemTextEdit properties = new RepositoryItemTextEdit();
+        public RepositoryItemTextEdit Properties { get { return properties; } }
+    }
     public class CheckEdit : CheckBox { }
-    public class GroupControl : GroupBox { }
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
     public class PanelControl : Panel, ISupportInitialize
     {
         public void BeginInit() { }
@@ -45,6 +57,7 @@ namespace DevExpress.XtraEditors
     {
         public ImageLocation ImageLocation { get; set; }
         public SuperToolTip SuperTip { get; set; }
+        public string ToolTip { get; set; }
     }
 
     /// <summary>A button that stays pressed; buttons of one GroupIndex in one parent act as radio buttons.</summary>
@@ -76,11 +89,46 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// A combo box. Its own arrow is editor button 0; the other editor buttons are small buttons at its
+    /// right edge that raise ButtonClick.
+    /// </summary>
     public class ComboBoxEdit : ComboBox
     {
         readonly RepositoryItemComboBox properties;
-        public ComboBoxEdit() { properties = new RepositoryItemComboBox(this); }
+        public ComboBoxEdit() : this(null) { }
+        internal ComboBoxEdit(RepositoryItemComboBox properties)
+        {
+            this.properties = properties ?? new RepositoryItemComboBox();
+            this.properties.Sahip = this;
+            this.properties.Buttons.Degisti += DugmeleriKur;
+        }
         public RepositoryItemComboBox Properties { get { return properties; } }
+        public event ButtonPressedEventHandler ButtonClick;
+
+        void DugmeleriKur()
+        {
+            foreach (Control c in Controls.OfType<Button>().ToList()) Controls.Remove(c);
+            for (int i = properties.Buttons.Count - 1; i >= 1; i--)
+            {
+                EditorButton dugme = properties.Buttons[i];
+                Button b = new Button { Name = "Dugme" + i, Text = string.IsNullOrEmpty(dugme.Caption) ? "…" : dugme.Caption, Width = 20, Dock = DockStyle.Right };
+                b.Click += (s, e) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(dugme));
+                Controls.Add(b);
+            }
+        }
+    }
+
+    /// <summary>A combo of ImageComboBoxItems; EditValue is the chosen item's Value.</summary>
+    public class ImageComboBoxEdit : ComboBoxEdit
+    {
+        public ImageComboBoxEdit() : base(new RepositoryItemImageComboBox()) { DropDownStyle = ComboBoxStyle.DropDownList; }
+        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
+        public object EditValue
+        {
+            get { return SelectedItem == null ? null : ((ImageComboBoxItem)SelectedItem).Value; }
+            set { SelectedItem = Items.Cast<ImageComboBoxItem>().FirstOrDefault(i => Equals(i.Value, value)); }
+        }
     }
 
     /// <summary>A picture field, centred: Zoom fits the picture, Clip draws it at ZoomPercent of its size, the rest stretch it.</summary>
@@ -151,6 +199,23 @@ namespace DevExpress.XtraEditors.Controls
     public enum ResizeMode { Default, FrameResize, LiveResize }
     public enum EditValueChangedFiringMode { Default, Buffered }
 
+    public class ImageComboBoxItem
+    {
+        public ImageComboBoxItem() { }
+        public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public override string ToString() { return Description; }
+    }
+
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
+        public EditorButton Button { get; }
+    }
+
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
     public class EditorButton
     {
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
@@ -158,9 +223,24 @@ namespace DevExpress.XtraEditors.Controls
             : this(kind) { Caption = caption; }
         public ButtonPredefines Kind { get; }
         public string Caption { get; }
+        /// <summary>The button's place in its editor's Buttons.</summary>
+        public int Index { get; internal set; }
     }
 
-    public class EditorButtonCollection : System.Collections.Generic.List<EditorButton> { }
+    public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton>
+    {
+        internal event Action Degisti;
+        public void AddRange(EditorButton[] buttons)
+        {
+            foreach (EditorButton b in buttons) Add(b);
+        }
+        protected override void InsertItem(int index, EditorButton item)
+        {
+            base.InsertItem(index, item);
+            for (int i = 0; i < Count; i++) this[i].Index = i;
+            Degisti?.Invoke();
+        }
+    }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -191,24 +271,38 @@ namespace DevExpress.XtraEditors.Repository
         public void EndInit() { }
     }
 
-    public class RepositoryItemButtonEdit : RepositoryItem
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        public bool AutoHeight { get; set; } = true;
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         readonly EditorButtonCollection buttons = new EditorButtonCollection();
         public EditorButtonCollection Buttons { get { return buttons; } }
         public TextEditStyles TextEditStyle { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
+        public event ButtonPressedEventHandler ButtonClick;
+
+        /// <summary>Raised when a grid cell that this item edits has its button pressed.</summary>
+        internal void DugmeyeBasildi(object editor)
+        {
+            ButtonClick?.Invoke(editor, new ButtonPressedEventArgs(buttons.Count > 0 ? buttons[0] : new EditorButton(ButtonPredefines.Ellipsis)));
+        }
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        readonly ComboBox.ObjectCollection items;
-        public RepositoryItemComboBox() : this(new ComboBox()) { }
-        internal RepositoryItemComboBox(ComboBox sahip) { items = sahip.Items; }
-        public ComboBox.ObjectCollection Items { get { return items; } }
+        ComboBox sahip = new ComboBox();
+        /// <summary>The combo whose list these items are.</summary>
+        internal ComboBox Sahip { set { sahip = value; } }
+        public ComboBox.ObjectCollection Items { get { return sahip.Items; } }
         public HighlightStyle HighlightedItemStyle { get; set; }
         public ResizeMode PopupResizeMode { get; set; }
         public ShowDropDown ShowDropDown { get; set; }
     }
+
+    public class RepositoryItemImageComboBox : RepositoryItemComboBox { }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {

@@ -8,7 +8,10 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -28,14 +31,22 @@ namespace DevExpress.XtraGrid
             SelectionMode = DataGridViewSelectionMode.FullRowSelect,
             BindingContext = new BindingContext()
         };
+        readonly Label altBilgi = new Label { Dock = DockStyle.Bottom, Height = 18, Visible = false };
         readonly List<BaseView> viewCollection = new List<BaseView>();
+        readonly List<RepositoryItem> repositoryItems = new List<RepositoryItem>();
         BaseView mainView;
         object dataSource;
 
         public GridControl()
         {
             Controls.Add(tablo);
+            Controls.Add(altBilgi);
         }
+
+        public List<RepositoryItem> RepositoryItems { get { return repositoryItems; } }
+
+        /// <summary>The footer, where the columns' summaries are shown.</summary>
+        internal Label AltBilgi { get { return altBilgi; } }
 
         public BaseView MainView
         {
@@ -81,11 +92,59 @@ namespace DevExpress.XtraGrid
     }
 }
 
+namespace DevExpress.XtraGrid
+{
+    public class GridSummaryItem
+    {
+        public SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+    }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
+        {
+            SummaryType = summaryType;
+            FieldName = fieldName;
+            DisplayFormat = displayFormat;
+        }
+    }
+}
+
+namespace DevExpress.Data
+{
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+}
+
 namespace DevExpress.XtraGrid.Columns
 {
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowIncrementalSearch { get; set; } = true;
+        public bool AllowMove { get; set; } = true;
+        public bool AllowShowHide { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool ShowCaption { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; }
+        public DefaultBoolean AllowMerge { get; set; }
+        public DefaultBoolean AllowSort { get; set; }
+    }
+
     public class GridColumn
     {
         int visibleIndex = -1;
+        readonly OptionsColumn optionsColumn = new OptionsColumn();
+        readonly List<GridSummaryItem> summary = new List<GridSummaryItem>();
+        readonly AppearanceObject appearanceHeader = new AppearanceObject();
+        public OptionsColumn OptionsColumn { get { return optionsColumn; } }
+        public List<GridSummaryItem> Summary { get { return summary; } }
+        public AppearanceObject AppearanceHeader { get { return appearanceHeader; } }
+        public RepositoryItem ColumnEdit { get; set; }
+        public int Width { get; set; } = 75;
         public string Name { get; set; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
@@ -113,10 +172,25 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
     public class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
         public GridControl GridControl { get; set; }
+        public event EventHandler DoubleClick;
+        internal void CiftTiklandi() { DoubleClick?.Invoke(this, EventArgs.Empty); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -139,6 +213,29 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool ShowFooter { get; set; }
+        public bool ShowIndicator { get; set; } = true;
+        public DefaultBoolean ShowHorizontalLines { get; set; }
+        public DefaultBoolean ShowVerticalLines { get; set; }
+    }
+
+    public class GridOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+        public bool EnableFooterMenu { get; set; } = true;
+        public bool EnableGroupPanelMenu { get; set; } = true;
+    }
+
+    public class GridOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+    }
+
+    public class GridViewAppearances
+    {
+        readonly AppearanceObject footerPanel = new AppearanceObject();
+        public AppearanceObject FooterPanel { get { return footerPanel; } }
     }
 
     public class GridOptionsPrint
@@ -152,11 +249,21 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         readonly GridOptionsView optionsView = new GridOptionsView();
         readonly GridOptionsPrint optionsPrint = new GridOptionsPrint();
+        readonly GridOptionsMenu optionsMenu = new GridOptionsMenu();
+        readonly GridOptionsSelection optionsSelection = new GridOptionsSelection();
+        readonly GridViewAppearances appearance = new GridViewAppearances();
         int odak = GridControl.InvalidRowHandle;
+        int sonOdak = GridControl.InvalidRowHandle, sonAdet;
         bool bagli;
+        IBindingList izlenen;
 
         public GridOptionsView OptionsView { get { return optionsView; } }
         public GridOptionsPrint OptionsPrint { get { return optionsPrint; } }
+        public GridOptionsMenu OptionsMenu { get { return optionsMenu; } }
+        public GridOptionsSelection OptionsSelection { get { return optionsSelection; } }
+        public GridViewAppearances Appearance { get { return appearance; } }
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event EventHandler RowCountChanged;
 
         /// <summary>The field chooser, made by ColumnsCustomization.</summary>
         public Form CustomizationForm { get; private set; }
@@ -175,7 +282,74 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridView t = GridControl.Tablo;
                 if (odak < t.Rows.Count && t.Columns.Count > 0 && (t.CurrentCell == null || t.CurrentCell.RowIndex != odak))
                     t.CurrentCell = t.Rows[odak].Cells[0];
+                OdakDegisti();
             }
+        }
+
+        /// <summary>Raises FocusedRowChanged when the focused row handle is not the one last reported.</summary>
+        void OdakDegisti()
+        {
+            int yeni = FocusedRowHandle;
+            if (yeni == sonOdak) return;
+            int onceki = sonOdak;
+            sonOdak = yeni;
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(onceki, yeni));
+        }
+
+        /// <summary>Raises RowCountChanged when the number of rows is not the one last reported (a new data source always is), and updates the footer.</summary>
+        void AdetDegisti()
+        {
+            AltBilgiyiYaz();
+            if (RowCount == sonAdet) return;
+            sonAdet = RowCount;
+            RowCountChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        void AltBilgiyiYaz()
+        {
+            Label altBilgi = GridControl.AltBilgi;
+            altBilgi.Visible = optionsView.ShowFooter;
+            altBilgi.Text = string.Join("   ", GorunenSutunlar.SelectMany(c => c.Summary).Select(o => string.Format(o.DisplayFormat ?? "{0}", Ozet(o))));
+        }
+
+        object Ozet(GridSummaryItem ozet)
+        {
+            if (ozet.SummaryType == SummaryItemType.Count) return RowCount;
+            List<decimal> degerler = Enumerable.Range(0, RowCount).Select(i => GetRowCellValue(i, ozet.FieldName))
+                .Where(d => d != null && d != DBNull.Value).Select(Convert.ToDecimal).ToList();
+            switch (ozet.SummaryType)
+            {
+                case SummaryItemType.Sum: return degerler.Sum();
+                case SummaryItemType.Min: return degerler.Count == 0 ? (object)null : degerler.Min();
+                case SummaryItemType.Max: return degerler.Count == 0 ? (object)null : degerler.Max();
+                case SummaryItemType.Average: return degerler.Count == 0 ? (object)null : degerler.Average();
+                default: return null;
+            }
+        }
+
+        public object GetFocusedRowCellValue(string fieldName)
+        {
+            return GetRowCellValue(FocusedRowHandle, fieldName);
+        }
+
+        public void MoveLast()
+        {
+            FocusedRowHandle = RowCount - 1;
+        }
+
+        /// <summary>Deletes the selected rows, or the focused row when none is selected.</summary>
+        public void DeleteSelectedRows()
+        {
+            DataGridView t = GridControl.Tablo;
+            List<object> silinecek = t.SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToList();
+            if (silinecek.Count == 0 && RowCount > 0) silinecek.Add(Satirlar[FocusedRowHandle]);
+            foreach (object satir in silinecek)
+            {
+                if (satir is DataRowView) ((DataRowView)satir).Delete();
+                else Satirlar.Remove(satir);
+            }
+            AdetDegisti();
+            OdakDegisti();
         }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -240,14 +414,45 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!bagli)
             {
                 bagli = true;
-                t.CurrentCellChanged += (s, e) => { if (t.CurrentCell != null) odak = t.CurrentCell.RowIndex; };
+                t.CurrentCellChanged += (s, e) => { if (t.CurrentCell != null) { odak = t.CurrentCell.RowIndex; OdakDegisti(); } };
+                t.DoubleClick += (s, e) => CiftTiklandi();
+                t.CellContentClick += (s, e) =>
+                {
+                    RepositoryItemButtonEdit dugme = e.RowIndex < 0 ? null : t.Columns[e.ColumnIndex].Tag as RepositoryItemButtonEdit;
+                    if (dugme == null) return;
+                    FocusedRowHandle = e.RowIndex;
+                    dugme.DugmeyeBasildi(GridControl);
+                };
             }
+            if (izlenen != null) izlenen.ListChanged -= Izlenen_ListChanged;
+            izlenen = satirlar as IBindingList;
+            if (izlenen != null) izlenen.ListChanged += Izlenen_ListChanged;
             t.DataSource = null;
             t.Columns.Clear();
+            t.ColumnHeadersVisible = optionsView.ShowColumnHeaders;
+            t.RowHeadersVisible = optionsView.ShowIndicator;
+            t.MultiSelect = optionsSelection.MultiSelect;
             foreach (GridColumn c in GorunenSutunlar)
-                t.Columns.Add(new DataGridViewTextBoxColumn { Name = c.FieldName, DataPropertyName = c.FieldName, HeaderText = c.GetCaption(), SortMode = DataGridViewColumnSortMode.NotSortable });
+            {
+                DataGridViewColumn sutun = c.ColumnEdit is RepositoryItemButtonEdit && string.IsNullOrEmpty(c.FieldName)
+                    ? new DataGridViewButtonColumn { Text = "…", UseColumnTextForButtonValue = true, Tag = c.ColumnEdit }
+                    : (DataGridViewColumn)new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, ReadOnly = !c.OptionsColumn.AllowEdit };
+                sutun.Name = c.Name ?? c.FieldName;
+                sutun.HeaderText = c.OptionsColumn.ShowCaption ? c.GetCaption() : "";
+                sutun.Width = c.Width;
+                sutun.SortMode = DataGridViewColumnSortMode.NotSortable;
+                t.Columns.Add(sutun);
+            }
             t.DataSource = satirlar;
             odak = 0;
+            sonAdet = -1;
+            AdetDegisti();
+            OdakDegisti();
+        }
+
+        void Izlenen_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            AdetDegisti();
         }
     }
 }

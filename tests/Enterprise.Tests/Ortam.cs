@@ -90,6 +90,36 @@ namespace Enterprise.Tests
             frm.BeginInvoke((Action)b.PerformClick);
         }
 
+        /// <summary>A designer field of a form or control, such as a grid's view.</summary>
+        public static T Alan<T>(object nesne, string ad)
+        {
+            for (Type t = nesne.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(nesne);
+            }
+            throw new ArgumentException(ad);
+        }
+
+        /// <summary>A grid's DataGridView, for what a user does with the mouse.</summary>
+        static DataGridView Tablo(DevExpress.XtraGrid.GridControl grid)
+        {
+            return grid.Controls.OfType<DataGridView>().Single();
+        }
+
+        /// <summary>Presses the button in a grid cell, as a click on it does.</summary>
+        public static void HucreDugmesi(DevExpress.XtraGrid.GridControl grid, int satir, string sutun)
+        {
+            DataGridView t = Tablo(grid);
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(t, new object[] { new DataGridViewCellEventArgs(t.Columns[sutun].Index, satir) });
+        }
+
+        public static void CiftTikla(DevExpress.XtraGrid.GridControl grid)
+        {
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Tablo(grid), new object[] { EventArgs.Empty });
+        }
+
         /// <summary>Lets the message loop run for the given time.</summary>
         public static void Bekle(int ms)
         {
