@@ -35,7 +35,10 @@ namespace DevExpress.XtraEditors
         }
     }
     public class XtraUserControl : UserControl { }
-    public class LabelControl : Label { }
+    public class LabelControl : Label
+    {
+        public LabelControl() { AutoSize = true; }
+    }
     public class TextEdit : TextBox
     {
         readonly RepositoryItemTextEdit properties = new RepositoryItemTextEdit();

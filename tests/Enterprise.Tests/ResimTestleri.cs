@@ -96,10 +96,10 @@ namespace Enterprise.Tests
             Assert.Equal(goruntu.Size, goruntu.Image.Size);
 
             string klasor = ClsDosya.KlasoruGetir("Resim");
-            Func<int> resimAdedi = () => Directory.GetFiles(Path.GetDirectoryName(klasor)).Count(f => f.StartsWith(klasor + "\\") && f.EndsWith(".bmp"));
-            int onceki = resimAdedi();
+            Func<string[]> resimler = () => Directory.GetFiles(Path.GetDirectoryName(klasor)).Where(f => f.StartsWith(klasor + "\\") && f.EndsWith(".bmp")).ToArray();
+            foreach (string f in resimler()) File.Delete(f);
             Assert.Empty(Ortam.Cevapla(() => Tikla(frm, "btnResimCek")));
-            Assert.Equal(onceki + 1, resimAdedi());
+            Assert.Single(resimler());
             Assert.NotNull(Bul<PictureBox>(frm, "pcCekilenResim").Image);
 
             Ortam.Cevapla(() => Tikla(frm, "btnTamam"), ozel: DuzelticiyiOnayla);
