@@ -19,6 +19,17 @@ namespace Enterprise
         {
             { "FrmYedekleme", () => new FrmYedekleme() },
             { "FrmGrupYonetimi", () => new GrupYonetimi.FrmGrupYonetimi() },
+            { "FrmKisiDisVeriAl", () => new KisiYonetimi.FrmKisiDisVeriAl() },
+            { "FrmPersonelDisVeriAl", () => new PersonelYonetimi.FrmPersonelDisVeriAl() },
+        };
+
+        /// <summary>
+        /// Yetki listesinde olmayan menü ekranlarının grubu ve başlığı.
+        /// </summary>
+        static readonly List<G_Objeler> ListeDisiEkranlar = new List<G_Objeler>
+        {
+            new G_Objeler { Gvn_GrupAdi = "Program Ayarları", Gvn_ObjeAd = "FrmKisiDisVeriAl", Gvn_ObjeBaslik = "Programa Dışarıdan Kişi Aktarımı" },
+            new G_Objeler { Gvn_GrupAdi = "Program Ayarları", Gvn_ObjeAd = "FrmPersonelDisVeriAl", Gvn_ObjeBaslik = "Programa Dışarıdan Personel Aktarımı" },
         };
 
         public FrmAnaMenu()
@@ -30,7 +41,7 @@ namespace Enterprise
         {
             Text = ClsAktif.SirketAd + " - " + ClsAktif.KullaniciAd + " - " + ClsAktif.ProgramaGirisTarihi.ToString("dd.MM.yyyy HH:mm");
             ClsGuvenlikKontrol.ListeyiAyarla();
-            foreach (IGrouping<string, G_Objeler> grup in ClsGuvenlikKontrol.GuvenlikListesi.Where(o => Ekranlar.ContainsKey(o.Gvn_ObjeAd)).GroupBy(o => o.Gvn_GrupAdi))
+            foreach (IGrouping<string, G_Objeler> grup in ClsGuvenlikKontrol.GuvenlikListesi.Concat(ListeDisiEkranlar).Where(o => Ekranlar.ContainsKey(o.Gvn_ObjeAd)).GroupBy(o => o.Gvn_GrupAdi))
             {
                 GroupControl grpMenu = new GroupControl { Text = grup.Key, Width = 250, AutoSize = true };
                 FlowLayoutPanel pnlDugmeler = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, AutoSize = true };

@@ -114,8 +114,68 @@ CREATE TABLE M_CariKart (
 
 CREATE TABLE M_KisiKart (
   Kis_Id INT AUTO_INCREMENT PRIMARY KEY,
-  Kis_Ad VARCHAR(100),
-  Kis_Soyad VARCHAR(100)
+  Kis_CarId INT,
+  Kis_Durum SMALLINT,
+  Kis_Unvan VARCHAR(100),
+  Kis_Ad VARCHAR(50),
+  Kis_Soyad VARCHAR(50),
+  Kis_Gorev VARCHAR(100),
+  Kis_CepTelefon VARCHAR(50),
+  Kis_EvTelefon VARCHAR(50),
+  Kis_IsTelefon VARCHAR(50),
+  Kis_EMail VARCHAR(120),
+  Kis_WebUrl VARCHAR(120),
+  Kis_Adres VARCHAR(400),
+  Kis_Semt VARCHAR(50),
+  Kis_Ilce VARCHAR(50),
+  Kis_Sehir VARCHAR(50),
+  Kis_Ulke VARCHAR(50),
+  Kis_PostaKod VARCHAR(10),
+  Kis_TcNo VARCHAR(11),
+  Kis_VergiDaire VARCHAR(30),
+  Kis_Cinsiyet VARCHAR(10),
+  Kis_Meslek VARCHAR(50),
+  Kis_KanGrup VARCHAR(50),
+  Kis_Not VARCHAR(500),
+  Kis_OzelAlan01 VARCHAR(50),
+  Kis_OzelAlan02 VARCHAR(50),
+  Kis_OzelAlan03 VARCHAR(50),
+  Kis_OzelAlan04 VARCHAR(50),
+  Kis_OzelAlan05 VARCHAR(50),
+  Kis_KayKulId INT,
+  Kis_KayitTarihi DATETIME
+);
+
+CREATE VIEW S_KisiKart AS
+  SELECT K.*, C.Car_Unvani FROM M_KisiKart K LEFT JOIN M_CariKart C ON C.Car_Id = K.Kis_CarId;
+
+CREATE TABLE M_PersonelKart (
+  Per_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Per_Durum SMALLINT,
+  Per_UstPerId INT,
+  Per_TcNo VARCHAR(15),
+  Per_SiciliNo VARCHAR(50),
+  Per_Ad VARCHAR(50),
+  Per_Soyad VARCHAR(50),
+  Per_Gorev VARCHAR(100),
+  Per_CepTelefon VARCHAR(50),
+  Per_EvTelefon VARCHAR(50),
+  Per_IsTelefon VARCHAR(50),
+  Per_EMail VARCHAR(120),
+  Per_Adres VARCHAR(400),
+  Per_Semt VARCHAR(50),
+  Per_Ilce VARCHAR(50),
+  Per_Sehir VARCHAR(50),
+  Per_Ulke VARCHAR(50),
+  Per_Resim LONGBLOB,
+  Per_KayKulId INT,
+  Per_KayitTarihi DATETIME
+);
+
+CREATE TABLE P_OzelAlanlar (
+  Aln_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Aln_Ad VARCHAR(50) NOT NULL,
+  Aln_YeniAd VARCHAR(100)
 );
 
 CREATE TABLE M_CariGrup (

@@ -3,3 +3,7 @@ INSERT INTO M_Sirket (Srk_Ad) VALUES ('Örnek Şirket');
 INSERT INTO M_Kullanicilar (Kul_KullaniciAdi, Kul_KullaniciSifresi) VALUES ('admin', 'admin');
 -- The backup list joins M_Yedekleme.Ydk_PrsId, which holds the user id, to M_Personeller.Prs_Id.
 INSERT INTO M_Personeller (Prs_Id, Prs_KullaniciAdi) VALUES (1, 'admin');
+-- The captions of the custom fields, which the screens read by field name.
+INSERT INTO P_OzelAlanlar (Aln_Ad, Aln_YeniAd) VALUES
+  ('Kis_OzelAlan01', 'Özel Alan 1'), ('Kis_OzelAlan02', 'Özel Alan 2'), ('Kis_OzelAlan03', 'Özel Alan 3'),
+  ('Kis_OzelAlan04', 'Özel Alan 4'), ('Kis_OzelAlan05', 'Özel Alan 5');

@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")/.."
 eksik=""
-for paket in mono-complete xvfb xauth mariadb-server; do
+for paket in mono-complete xvfb xauth xclip mariadb-server; do
   dpkg -s "$paket" >/dev/null 2>&1 || eksik="$eksik $paket"
 done
 if [ -n "$eksik" ]; then

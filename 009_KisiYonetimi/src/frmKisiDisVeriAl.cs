@@ -18,6 +18,7 @@ namespace KisiYonetimi
         public FrmKisiDisVeriAl()
         {
             InitializeComponent();
+            TabloyuHaziarla();
         }
 
         void TabloyuHaziarla()
@@ -68,11 +69,11 @@ namespace KisiYonetimi
 
         public void OzelAlanlariAyarla()
         {
-            gcOzelAlan01.Caption = Getir.GetData(Getir.GetDataMod.KayitTek, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan01'").ToString();
-            gcOzelAlan02.Caption = Getir.GetData(Getir.GetDataMod.KayitTek, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan02'").ToString();
-            gcOzelAlan03.Caption = Getir.GetData(Getir.GetDataMod.KayitTek, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan03'").ToString();
-            gcOzelAlan04.Caption = Getir.GetData(Getir.GetDataMod.KayitTek, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan04'").ToString();
-            gcOzelAlan05.Caption = Getir.GetData(Getir.GetDataMod.KayitTek, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan05'").ToString();
+            gcOzelAlan01.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan01'").ToString();
+            gcOzelAlan02.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan02'").ToString();
+            gcOzelAlan03.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan03'").ToString();
+            gcOzelAlan04.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan04'").ToString();
+            gcOzelAlan05.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Kis_OzelAlan05'").ToString();
         }
 
         /// <summary>

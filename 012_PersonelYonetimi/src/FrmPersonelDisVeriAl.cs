@@ -30,7 +30,7 @@ namespace PersonelYonetimi
             DtPersonelListesi.Columns["Per_KayKulId"].DefaultValue = ClsAktif.KullaniciID;
             DtPersonelListesi.Columns["Per_KayitTarihi"].DefaultValue = ClsAktif.Simdi;
             //MaxLength
-            DtPersonelListesi.Columns["Per_TCKimlikNo"].MaxLength = 15;
+            DtPersonelListesi.Columns["Per_TcNo"].MaxLength = 15;
             DtPersonelListesi.Columns["Per_SiciliNo"].MaxLength = 50;
             DtPersonelListesi.Columns["Per_Ad"].MaxLength = 50;
             DtPersonelListesi.Columns["Per_Soyad"].MaxLength = 50;

@@ -43,6 +43,21 @@ namespace DevExpress.Utils
 
     public class SerializableAppearanceObject : AppearanceObject { }
 
+    /// <summary>A small window with a message, shown while a long job runs; Dispose closes it.</summary>
+    public class WaitDialogForm : Form
+    {
+        public WaitDialogForm(string caption, string title)
+        {
+            Text = title;
+            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            StartPosition = FormStartPosition.CenterScreen;
+            Size = new Size(300, 80);
+            Controls.Add(new Label { Text = caption, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
+            Show();
+            Refresh();
+        }
+    }
+
     public struct KeyShortcut
     {
         public KeyShortcut(Keys key) { Key = key; }

@@ -201,6 +201,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum ResizeMode { Default, FrameResize, LiveResize }
     public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
 
     public class ImageComboBoxItem
     {
@@ -293,6 +294,8 @@ namespace DevExpress.XtraEditors.Repository
             ButtonClick?.Invoke(editor, new ButtonPressedEventArgs(buttons.Count > 0 ? buttons[0] : new EditorButton(ButtonPredefines.Ellipsis)));
         }
     }
+
+    public class RepositoryItemMemoExEdit : RepositoryItemButtonEdit { }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {

@@ -185,6 +185,31 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
+    public class RowEventArgs : EventArgs
+    {
+        public RowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+    }
+
+    public class ValidateRowEventArgs : RowEventArgs
+    {
+        public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle) { Row = row; }
+        public object Row { get; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; } = "Satır geçersiz.";
+    }
+
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+
+    public class InvalidRowExceptionEventArgs : RowEventArgs
+    {
+        public InvalidRowExceptionEventArgs(int rowHandle, string errorText) : base(rowHandle) { ErrorText = errorText; }
+        public string ErrorText { get; set; }
+        public DevExpress.XtraEditors.Controls.ExceptionMode ExceptionMode { get; set; }
+    }
+
+    public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
+
     public class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
@@ -209,8 +234,19 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    public class InitNewRowEventArgs : RowEventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) : base(rowHandle) { }
+    }
+
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
+
+    public enum NewItemRowPosition { None, Top, Bottom }
+
     public class GridOptionsView
     {
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
@@ -264,6 +300,76 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances Appearance { get { return appearance; } }
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event EventHandler RowCountChanged;
+        public event InitNewRowEventHandler InitNewRow;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event EventHandler ShowCustomizationForm;
+        public int RowHeight { get; set; }
+
+        /// <summary>The row that AddNewRow made and that is not yet accepted by ValidateRow; it is the last row.</summary>
+        object yeniSatir;
+
+        public List<GridColumn> VisibleColumns { get { return GorunenSutunlar.ToList(); } }
+
+        /// <summary>The rows of the data source, without a new row that is still being entered.</summary>
+        public int DataRowCount { get { return RowCount - (yeniSatir == null ? 0 : 1); } }
+
+        public int GetRowHandle(int dataSourceIndex) { return dataSourceIndex; }
+
+        /// <summary>
+        /// Adds a row at the end and raises InitNewRow. A new row still being entered is validated first;
+        /// if ValidateRow refuses it, it stays and no row is added.
+        /// </summary>
+        public void AddNewRow()
+        {
+            if (yeniSatir != null && !YeniSatiriKapat()) return;
+            IBindingList liste = Satirlar as IBindingList;
+            if (liste == null) return;
+            yeniSatir = liste.AddNew();
+            odak = RowCount - 1;
+            OdakDegisti();
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(odak));
+        }
+
+        /// <summary>Accepts the new row if ValidateRow finds it valid; otherwise raises InvalidRowException and keeps it.</summary>
+        bool YeniSatiriKapat()
+        {
+            int satir = RowCount - 1;
+            ValidateRowEventArgs e = new ValidateRowEventArgs(satir, yeniSatir);
+            ValidateRow?.Invoke(this, e);
+            if (!e.Valid)
+            {
+                InvalidRowExceptionEventArgs ie = new InvalidRowExceptionEventArgs(satir, e.ErrorText);
+                InvalidRowException?.Invoke(this, ie);
+                if (ie.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText);
+                else if (ie.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.ThrowException) throw new InvalidOperationException(ie.ErrorText);
+                return false;
+            }
+            if (yeniSatir is DataRowView) ((DataRowView)yeniSatir).Row.ClearErrors();
+            ((IEditableObject)yeniSatir).EndEdit();
+            yeniSatir = null;
+            return true;
+        }
+
+        /// <summary>Marks the column of the focused row with the error text.</summary>
+        public void SetColumnError(GridColumn column, string errorText)
+        {
+            DataRowView satir = RowCount == 0 ? null : Satirlar[FocusedRowHandle] as DataRowView;
+            if (satir != null) satir.Row.SetColumnError(column.FieldName, errorText);
+            GridControl.Tablo.Invalidate();
+        }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            SetRowCellValue(rowHandle, column.FieldName, value);
+        }
+
+        /// <summary>Opens the field chooser and raises ShowCustomizationForm.</summary>
+        public void ShowCustomization()
+        {
+            ColumnsCustomization();
+            ShowCustomizationForm?.Invoke(this, EventArgs.Empty);
+        }
 
         /// <summary>The field chooser, made by ColumnsCustomization.</summary>
         public Form CustomizationForm { get; private set; }
@@ -278,7 +384,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 if (RowCount == 0) return;
-                odak = Math.Min(Math.Max(value, 0), RowCount - 1);
+                int hedef = Math.Min(Math.Max(value, 0), RowCount - 1);
+                if (yeniSatir != null && hedef != RowCount - 1 && !YeniSatiriKapat()) return;
+                odak = hedef;
                 DataGridView t = GridControl.Tablo;
                 if (odak < t.Rows.Count && t.Columns.Count > 0 && (t.CurrentCell == null || t.CurrentCell.RowIndex != odak))
                     t.CurrentCell = t.Rows[odak].Cells[0];
@@ -345,6 +453,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (silinecek.Count == 0 && RowCount > 0) silinecek.Add(Satirlar[FocusedRowHandle]);
             foreach (object satir in silinecek)
             {
+                if (satir == yeniSatir) yeniSatir = null;
                 if (satir is DataRowView) ((DataRowView)satir).Delete();
                 else Satirlar.Remove(satir);
             }
@@ -444,6 +553,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 t.Columns.Add(sutun);
             }
             t.DataSource = satirlar;
+            yeniSatir = null;
             odak = 0;
             sonAdet = -1;
             AdetDegisti();

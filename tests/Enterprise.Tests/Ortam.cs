@@ -120,6 +120,16 @@ namespace Enterprise.Tests
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Tablo(grid), new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Puts the text on the clipboard from another program (xclip), as a spreadsheet does.</summary>
+        public static void PanoyaKopyala(string metin)
+        {
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xclip", "-selection clipboard -i") { RedirectStandardInput = true, UseShellExecute = false }))
+            {
+                using (System.IO.StreamWriter w = new System.IO.StreamWriter(p.StandardInput.BaseStream, new System.Text.UTF8Encoding(false))) w.Write(metin);
+                p.WaitForExit();
+            }
+        }
+
         /// <summary>Lets the message loop run for the given time.</summary>
         public static void Bekle(int ms)
         {
