@@ -21,6 +21,7 @@ namespace Enterprise
             this.txtSifre = new DevExpress.XtraEditors.TextEdit();
             this.btnGiris = new DevExpress.XtraEditors.SimpleButton();
             this.btnVazgec = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSifremiUnuttum = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
             // 
             // lblKullaniciAdi
@@ -70,17 +71,27 @@ namespace Enterprise
             this.btnVazgec.Text = "Vazgeç";
             this.btnVazgec.Click += new System.EventHandler(this.btnVazgec_Click);
             // 
+            // btnSifremiUnuttum
+            // 
+            this.btnSifremiUnuttum.Location = new System.Drawing.Point(108, 104);
+            this.btnSifremiUnuttum.Name = "btnSifremiUnuttum";
+            this.btnSifremiUnuttum.Size = new System.Drawing.Size(180, 24);
+            this.btnSifremiUnuttum.TabIndex = 4;
+            this.btnSifremiUnuttum.Text = "Şifremi Unuttum";
+            this.btnSifremiUnuttum.Click += new System.EventHandler(this.btnSifremiUnuttum_Click);
+            // 
             // FrmSifreGiris
             // 
             this.AcceptButton = this.btnGiris;
             this.CancelButton = this.btnVazgec;
-            this.ClientSize = new System.Drawing.Size(304, 112);
+            this.ClientSize = new System.Drawing.Size(304, 140);
             this.Controls.Add(this.lblKullaniciAdi);
             this.Controls.Add(this.txtKullaniciAdi);
             this.Controls.Add(this.lblSifre);
             this.Controls.Add(this.txtSifre);
             this.Controls.Add(this.btnGiris);
             this.Controls.Add(this.btnVazgec);
+            this.Controls.Add(this.btnSifremiUnuttum);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -97,5 +108,6 @@ namespace Enterprise
         private DevExpress.XtraEditors.TextEdit txtSifre;
         private DevExpress.XtraEditors.SimpleButton btnGiris;
         private DevExpress.XtraEditors.SimpleButton btnVazgec;
+        private DevExpress.XtraEditors.SimpleButton btnSifremiUnuttum;
     }
 }

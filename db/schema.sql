@@ -11,7 +11,8 @@ CREATE TABLE M_Kullanicilar (
   Kul_Id INT AUTO_INCREMENT PRIMARY KEY,
   Kul_PerId INT,
   Kul_KullaniciAdi VARCHAR(50) NOT NULL,
-  Kul_KullaniciSifresi VARCHAR(50) COLLATE utf8mb4_bin NOT NULL
+  Kul_KullaniciSifresi VARCHAR(50) COLLATE utf8mb4_bin NOT NULL,
+  Kul_Email VARCHAR(120)
 );
 
 CREATE TABLE M_Personeller (
@@ -188,4 +189,16 @@ CREATE TABLE M_KisiGrup (
   Kis_Id INT NOT NULL,
   Grp_Id INT NOT NULL,
   PRIMARY KEY (Kis_Id, Grp_Id)
+);
+
+CREATE TABLE P_MailAyar (
+  Ayr_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Ayr_Baslik VARCHAR(100),
+  Ayr_EmailAdres VARCHAR(120),
+  Ayr_KullaniciAdi VARCHAR(120),
+  Ayr_KullaniciSifre VARCHAR(100),
+  Ayr_Server VARCHAR(100),
+  Ayr_SSL SMALLINT,
+  Ayr_SPA SMALLINT,
+  Ayr_PortNo VARCHAR(10)
 );

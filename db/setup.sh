@@ -1,11 +1,11 @@
 #!/bin/bash
-# Installs what the program needs, starts MariaDB with db/mariadb.cnf and creates the program's
+# Installs what the program needs, starts MariaDB with db/mariadb.cnf and the local SMTP server, and creates the program's
 # database and user. With "yeni" the database is made anew from schema.sql and seed.sql; without it,
 # an existing database is kept.
 set -e
 cd "$(dirname "$0")/.."
 eksik=""
-for paket in mono-complete xvfb xauth xclip mariadb-server; do
+for paket in mono-complete xvfb xauth xclip mariadb-server python3-aiosmtpd; do
   dpkg -s "$paket" >/dev/null 2>&1 || eksik="$eksik $paket"
 done
 if [ -n "$eksik" ]; then
@@ -18,6 +18,12 @@ if ! cmp -s db/mariadb.cnf /etc/mysql/mariadb.conf.d/99-enterprise.cnf; then
 fi
 mariadb-admin ping >/dev/null 2>&1 || service mariadb start >/dev/null
 for i in $(seq 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
+# The local SMTP server (DESIGN.md, Servers): mail to any address stays on this machine, in the
+# Maildir /tmp/enterprise-posta.
+if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
+  nohup /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox /tmp/enterprise-posta >/dev/null 2>&1 &
+  for i in $(seq 20); do (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null && break; sleep 0.5; done
+fi
 if [ "$1" = "yeni" ]; then
   mariadb -e "DROP DATABASE IF EXISTS enterprise"
 fi

@@ -2,6 +2,7 @@ using System;
 using System.Data.Common;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 
 namespace Araclar
@@ -23,6 +24,17 @@ namespace Araclar
             }
             catch (SocketException) { }
             return IPAddress.Loopback.ToString();
+        }
+
+        /// <summary>
+        /// Bilgisayarın internete çıktığı modemin (varsayılan ağ geçidinin) IPv4 adresi; yoksa boş.
+        /// </summary>
+        public static string IP_Getir_Modem()
+        {
+            IPAddress ip = NetworkInterface.GetAllNetworkInterfaces().Where(n => n.OperationalStatus == OperationalStatus.Up)
+                .SelectMany(n => n.GetIPProperties().GatewayAddresses).Select(g => g.Address)
+                .FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork && !a.Equals(IPAddress.Any));
+            return ip == null ? string.Empty : ip.ToString();
         }
 
         /// <summary>

@@ -193,6 +193,7 @@ namespace MailYonetimi
                 finally
                 {
                     this.Mail.Dispose();
+                    this.Mail = null;
                 }
                 return Sonuc;
             }
@@ -225,7 +226,7 @@ namespace MailYonetimi
 
                                 System.Net.Mail.MailMessage Mail = new System.Net.Mail.MailMessage("uyari@ofispaneli.example", KullaniciAdi, @"Ofis Paneli Şifre Hatırlatma Servisi", _Content);
 
-                                System.Net.Mail.SmtpClient Smtp = new System.Net.Mail.SmtpClient("mail.ofispaneli.example", 587);
+                                System.Net.Mail.SmtpClient Smtp = new System.Net.Mail.SmtpClient(System.Configuration.ConfigurationManager.AppSettings["UyariMailSunucusu"], Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["UyariMailPortu"]));
                                 Smtp.Credentials = new System.Net.NetworkCredential("uyari@ofispaneli.example", @"<SMTP_PASSWORD>");
                                 Smtp.EnableSsl = false;
                                 Smtp.Send(Mail);
@@ -278,7 +279,7 @@ namespace MailYonetimi
 
 
                             System.Net.Mail.MailMessage Mail = new System.Net.Mail.MailMessage("uyari@ofispaneli.example", KullaniciAdi, @"Ofis Paneli Kullanıcı Uyarı Servisi", _Body);
-                            System.Net.Mail.SmtpClient Smtp = new System.Net.Mail.SmtpClient("mail.ofispaneli.example", 587);
+                            System.Net.Mail.SmtpClient Smtp = new System.Net.Mail.SmtpClient(System.Configuration.ConfigurationManager.AppSettings["UyariMailSunucusu"], Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["UyariMailPortu"]));
                             Smtp.Credentials = new System.Net.NetworkCredential("uyari@ofispaneli.example", @"<SMTP_PASSWORD>");
                             Smtp.EnableSsl = false;
                             Smtp.Send(Mail);

@@ -46,12 +46,14 @@ namespace DevExpress.Utils
     /// <summary>A small window with a message, shown while a long job runs; Dispose closes it.</summary>
     public class WaitDialogForm : Form
     {
-        public WaitDialogForm(string caption, string title)
+        public WaitDialogForm(string caption, string title) : this(caption, title, new Size(300, 80)) { }
+
+        public WaitDialogForm(string caption, string title, Size size)
         {
             Text = title;
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             StartPosition = FormStartPosition.CenterScreen;
-            Size = new Size(300, 80);
+            Size = size;
             Controls.Add(new Label { Text = caption, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
             Show();
             Refresh();

@@ -18,6 +18,25 @@ namespace Enterprise.Tests
     {
         public static int AdminId;
 
+        /// <summary>
+        /// A modal window that nothing answers for a minute is cancelled and named on the console, so that
+        /// a test fails instead of waiting for ever.
+        /// </summary>
+        static readonly System.Threading.Timer Bekci = new System.Threading.Timer(delegate
+        {
+            foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+            {
+                DateTime ilk;
+                if (!Acilislar.TryGetValue(frm, out ilk)) Acilislar[frm] = DateTime.Now;
+                else if (DateTime.Now - ilk > TimeSpan.FromMinutes(1))
+                {
+                    Console.WriteLine("ZAMAN AŞIMI: " + frm.GetType().FullName + " " + frm.Text);
+                    frm.BeginInvoke((Action)frm.Close);
+                }
+            }
+        }, null, 5000, 5000);
+        static readonly System.Collections.Concurrent.ConcurrentDictionary<Form, DateTime> Acilislar = new System.Collections.Concurrent.ConcurrentDictionary<Form, DateTime>();
+
         public static void Hazirla()
         {
             Program.AyarlariOku();
@@ -50,7 +69,8 @@ namespace Enterprise.Tests
         public static List<string> Cevapla(Action islem, DialogResult cevap = DialogResult.OK, string dosya = null, Func<Form, bool> ozel = null)
         {
             List<string> pencereler = new List<string>();
-            HashSet<Form> bitenler = new HashSet<Form>();
+            HashSet<Form> bitenler = new HashSet<Form>(), kaydedilenler = new HashSet<Form>();
+            Dictionary<Form, DateTime> dosyaPencereleri = new Dictionary<Form, DateTime>();
             Timer zamanlayici = new Timer { Interval = 50 };
             zamanlayici.Tick += delegate
             {
@@ -64,15 +84,22 @@ namespace Enterprise.Tests
                     }
                     else if (dialog != null)
                     {
+                        // A file dialog takes an answer only once it has set itself up, so it is answered
+                        // half a second after it opens, and again each second until it closes.
+                        DateTime acilis;
+                        if (!dosyaPencereleri.TryGetValue(frm, out acilis)) { dosyaPencereleri[frm] = DateTime.Now; continue; }
+                        if (DateTime.Now - acilis < TimeSpan.FromMilliseconds(500)) continue;
+                        dosyaPencereleri[frm] = DateTime.Now.AddMilliseconds(500);
                         if (dosya == null) frm.DialogResult = DialogResult.Cancel;
                         else
                         {
                             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = dosya;
                             typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
                         }
+                        if (!kaydedilenler.Add(frm)) continue;
                     }
                     else frm.DialogResult = cevap;
-                    bitenler.Add(frm);
+                    if (dialog == null) bitenler.Add(frm);
                     FieldInfo metin = frm.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     pencereler.Add(frm.Text + ": " + (metin != null ? (string)metin.GetValue(frm) : string.Join(" ", frm.Controls.Cast<Control>().Select(c => c.Text))));
                 }
