@@ -155,6 +155,8 @@ namespace Enterprise.Tests
                 using (System.IO.StreamWriter w = new System.IO.StreamWriter(p.StandardInput.BaseStream, new System.Text.UTF8Encoding(false))) w.Write(metin);
                 p.WaitForExit();
             }
+            // xclip goes on in the background and takes the clipboard a moment later.
+            for (int i = 0; i < 30 && Clipboard.GetText() != metin; i++) Bekle(100);
         }
 
         /// <summary>Lets the message loop run for the given time.</summary>
