@@ -62,8 +62,7 @@ namespace DevExpress.Utils
 
     public struct KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
+        public KeyShortcut(Keys key) { }
     }
 
     public class BaseToolTipItem

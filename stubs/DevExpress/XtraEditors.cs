@@ -222,10 +222,9 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
             : this(kind) { Caption = caption; }
-        public ButtonPredefines Kind { get; }
         public string Caption { get; }
         /// <summary>The button's place in its editor's Buttons.</summary>
         public int Index { get; internal set; }
