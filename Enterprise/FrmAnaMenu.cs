@@ -21,6 +21,7 @@ namespace Enterprise
             { "FrmGrupYonetimi", () => new GrupYonetimi.FrmGrupYonetimi() },
             { "FrmKisiDisVeriAl", () => new KisiYonetimi.FrmKisiDisVeriAl() },
             { "FrmPersonelDisVeriAl", () => new PersonelYonetimi.FrmPersonelDisVeriAl() },
+            { "FrmIsPlanAnaliz", () => new IsYonetimi.FrmIsPlanAnaliz() },
         };
 
         /// <summary>
@@ -30,6 +31,7 @@ namespace Enterprise
         {
             new G_Objeler { Gvn_GrupAdi = "Program Ayarları", Gvn_ObjeAd = "FrmKisiDisVeriAl", Gvn_ObjeBaslik = "Programa Dışarıdan Kişi Aktarımı" },
             new G_Objeler { Gvn_GrupAdi = "Program Ayarları", Gvn_ObjeAd = "FrmPersonelDisVeriAl", Gvn_ObjeBaslik = "Programa Dışarıdan Personel Aktarımı" },
+            new G_Objeler { Gvn_GrupAdi = "Program Yönetimi", Gvn_ObjeAd = "FrmIsPlanAnaliz", Gvn_ObjeBaslik = "İş Plan Analizi" },
         };
 
         public FrmAnaMenu()

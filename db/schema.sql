@@ -12,7 +12,9 @@ CREATE TABLE M_Kullanicilar (
   Kul_PerId INT,
   Kul_KullaniciAdi VARCHAR(50) NOT NULL,
   Kul_KullaniciSifresi VARCHAR(50) COLLATE utf8mb4_bin NOT NULL,
-  Kul_Email VARCHAR(120)
+  Kul_Email VARCHAR(120),
+  Kul_Ad VARCHAR(50),
+  Kul_Soyad VARCHAR(50)
 );
 
 CREATE TABLE M_Personeller (
@@ -202,3 +204,68 @@ CREATE TABLE P_MailAyar (
   Ayr_SPA SMALLINT,
   Ayr_PortNo VARCHAR(10)
 );
+
+CREATE TABLE M_CariSube (
+  Csb_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Csb_CarId INT,
+  Csb_Adi VARCHAR(200),
+  Csb_SubeKodu VARCHAR(20),
+  Csb_VergiDaire VARCHAR(50),
+  Csb_VergiNo VARCHAR(20),
+  Csb_Telefon VARCHAR(50),
+  Csb_Faks VARCHAR(50),
+  Csb_EMail VARCHAR(120),
+  Csb_WebUrl VARCHAR(120),
+  Csb_Adres VARCHAR(400),
+  Csb_Semt VARCHAR(50),
+  Csb_Ilce VARCHAR(50),
+  Csb_Sehir VARCHAR(50),
+  Csb_Ulke VARCHAR(50),
+  Csb_PostaKod VARCHAR(11),
+  Csb_OzelAlan01 VARCHAR(50),
+  Csb_OzelAlan02 VARCHAR(50),
+  Csb_OzelAlan03 VARCHAR(50),
+  Csb_OzelAlan04 VARCHAR(50),
+  Csb_OzelAlan05 VARCHAR(50),
+  Csb_KayKulId INT,
+  Csb_KayitTarihi DATETIME,
+  Csb_DuzKulId INT,
+  Csb_DuzeltmeTarihi DATETIME
+);
+
+-- A work plan: its type, process and operation with its points are the pivot analysis' fields.
+CREATE TABLE M_PlanKart (
+  Pln_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Pln_Durum SMALLINT,
+  Pln_Konusu VARCHAR(200),
+  Pln_PlanTipi VARCHAR(100),
+  Pln_Surec VARCHAR(100),
+  Pln_BaslangicTarih DATETIME,
+  Pln_BitisTarih DATETIME,
+  Pln_CarId INT,
+  Pln_KisId INT,
+  Pln_PerId INT,
+  Pln_IslemAd VARCHAR(100),
+  Pln_IslemPuan INT,
+  Pln_OzelAlan01 VARCHAR(50),
+  Pln_OzelAlan02 VARCHAR(50),
+  Pln_OzelAlan03 VARCHAR(50),
+  Pln_OzelAlan04 VARCHAR(50),
+  Pln_OzelAlan05 VARCHAR(50),
+  Pln_KayKulId INT,
+  Pln_KayitTarihi DATETIME
+);
+
+-- One row per plan for FrmIsPlanAnaliz; each plan is one operation.
+CREATE VIEW SR_PlanKartPivotAnaliz AS
+  SELECT P.Pln_Id, YEAR(P.Pln_BaslangicTarih) AS Yili, MONTH(P.Pln_BaslangicTarih) AS Ayi,
+    P.Pln_PlanTipi AS Plt_Ad, P.Pln_Surec AS Src_Adi,
+    CASE WHEN P.Pln_BitisTarih < CURRENT_DATE THEN 'Bitti' ELSE 'Sürüyor' END AS Durum,
+    P.Pln_BaslangicTarih, P.Pln_BitisTarih, P.Pln_Konusu, C.Car_Unvani,
+    CONCAT_WS(' ', K.Kis_Ad, K.Kis_Soyad) AS Kisiler, CONCAT_WS(' ', R.Per_Ad, R.Per_Soyad) AS Personeller,
+    P.Pln_OzelAlan01, P.Pln_OzelAlan02, P.Pln_OzelAlan03, P.Pln_OzelAlan04, P.Pln_OzelAlan05,
+    P.Pln_IslemAd AS PlanIslemAd, IFNULL(P.Pln_IslemPuan, 0) AS PlanIslemPuanToplam, 1 AS PlanIslemSayisi
+  FROM M_PlanKart P
+    LEFT JOIN M_CariKart C ON C.Car_Id = P.Pln_CarId
+    LEFT JOIN M_KisiKart K ON K.Kis_Id = P.Pln_KisId
+    LEFT JOIN M_PersonelKart R ON R.Per_Id = P.Pln_PerId;

@@ -142,7 +142,7 @@ namespace IsYonetimi
              // This path must stay identical to the one read in the Load handler, or the saved
              // layout will never come back.
              grdAnaliz.SaveLayoutToXml(ClsDosya.KlasoruGetir("Ayarlar") + "\\İş Planı Analizi.xml");
-             Parametreler.ParametreKaydet(Parametreler.Mod.IsYonetimi, "ISPLAN_ANALIZI", PanelAna.SplitterPosition);
+             Parametreler.ParametreKaydet(Parametreler.Mod.Int, "ISPLAN_ANALIZI", PanelAna.SplitterPosition);
         }
 
         private void FrmIsPlanAnaliz_Load(object sender, EventArgs e)
@@ -152,7 +152,7 @@ namespace IsYonetimi
                 grdAnaliz.RestoreLayoutFromXml(dosya);
             // Falls back to 450 when no value is saved yet. This matches the designer value and
             // the reset menu.
-            PanelAna.SplitterPosition = Convert.ToInt32(Parametreler.ParametreGetir(Parametreler.Mod.IsYonetimi, "ISPLAN_ANALIZI", 450));
+            PanelAna.SplitterPosition = Convert.ToInt32(Parametreler.ParametreGetir(Parametreler.Mod.Int, "ISPLAN_ANALIZI", 450));
         }
 
         private void grdAnaliz_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)

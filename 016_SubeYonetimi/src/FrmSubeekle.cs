@@ -107,11 +107,11 @@ namespace SubeYonetimi
         {
             InitializeComponent();
             FormSubeId = _SubeId;
+            GelenFirmaId = _FirmaId;
             // The user list is loaded before the record so both audit lookups already have their
             // data sources when the bound user ids arrive.
             KullaniciListeleriniYukle();
             SubeyiYukle();
-            GelenFirmaId = _FirmaId;
             this.txtAdi.Focus();
             this.txtAdi.SelectAll();
         }
@@ -132,10 +132,11 @@ namespace SubeYonetimi
             DtSube = oFactory.DataAdapter(CommandType.Text, "Select * from M_CariSube Where Csb_Id=" + FormSubeId).Tables[0];
             BsSube.DataSource = DtSube;
             // For a new branch a row is added and committed at once, so it is in Added state and
-            // FirmayiKaydet takes the insert path.
+            // FirmayiKaydet takes the insert path. Mono's BindingSource.AddNew adds the handler's row to
+            // the DataView again, which the view refuses, so the handler is called directly.
             if (FormSubeId == 0)
             {
-                BsSube.AddNew();
+                BsSube_AddingNew(BsSube, new AddingNewEventArgs());
                 BsSube.EndEdit();
             }
 
@@ -150,11 +151,11 @@ namespace SubeYonetimi
         /// </summary>
         public void OzelAlanlariAyarla()
         {
-            this.lblOzelAlan01.Text = Getir.GetData(Getir.GetDataMod.StringOlarak, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan01'").ToString();
-            this.lblOzelAlan02.Text = Getir.GetData(Getir.GetDataMod.StringOlarak, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan02'").ToString();
-            this.lblOzelAlan03.Text = Getir.GetData(Getir.GetDataMod.StringOlarak, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan03'").ToString();
-            this.lblOzelAlan04.Text = Getir.GetData(Getir.GetDataMod.StringOlarak, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan04'").ToString();
-            this.lblOzelAlan05.Text = Getir.GetData(Getir.GetDataMod.StringOlarak, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan05'").ToString();
+            this.lblOzelAlan01.Text = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan01'").ToString();
+            this.lblOzelAlan02.Text = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan02'").ToString();
+            this.lblOzelAlan03.Text = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan03'").ToString();
+            this.lblOzelAlan04.Text = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan04'").ToString();
+            this.lblOzelAlan05.Text = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Csb_OzelAlan05'").ToString();
         }
 
         private void btnKapat_Click(object sender, EventArgs e)
@@ -277,6 +278,7 @@ namespace SubeYonetimi
             drv["Csb_Adi"] = "Yeni Şube Adını Giriniz";
             drv["Csb_KayKulId"] = Araclar.ClsAktif.KullaniciID;
             drv["Csb_KayitTarihi"] = Araclar.ClsAktif.Simdi;
+            if (GelenFirmaId != 0) drv["Csb_CarId"] = GelenFirmaId;
             e.NewObject = drv;
             // Moves to the new row so the bound controls show it rather than a loaded row.
             this.BsSube.MoveLast();

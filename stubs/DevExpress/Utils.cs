@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.Utils and DevExpress.LookAndFeel: appearance and tooltip settings that the
-// designers set. They are plain values that change nothing on screen.
+// designers set. They are plain values that change nothing on screen. The popup menu items are the ones
+// a handler adds; the control that raised the event shows them.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -96,5 +98,40 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         public LookAndFeelStyle Style { get; set; }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public enum FormatType { None, Numeric, DateTime, Custom }
+
+    public class FormatInfo
+    {
+        public string FormatString { get; set; }
+        public FormatType FormatType { get; set; }
+    }
+}
+
+namespace DevExpress.Utils.Menu
+{
+    public class DXMenuItem
+    {
+        public DXMenuItem(string caption, EventHandler click, Image image)
+        {
+            Caption = caption;
+            Click = click;
+            Image = image;
+        }
+        public string Caption { get; }
+        public Image Image { get; }
+        internal EventHandler Click { get; }
+        public bool BeginGroup { get; set; }
+    }
+
+    public class DXMenuItemCollection : System.Collections.ObjectModel.Collection<DXMenuItem> { }
+
+    public class DXPopupMenu
+    {
+        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
     }
 }

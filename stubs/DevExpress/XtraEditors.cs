@@ -5,10 +5,12 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -43,6 +45,121 @@ namespace DevExpress.XtraEditors
     {
         readonly RepositoryItemTextEdit properties = new RepositoryItemTextEdit();
         public RepositoryItemTextEdit Properties { get { return properties; } }
+        public object EditValue { get { return Text; } set { Text = Convert.ToString(value); } }
+        public bool UseOptimizedRendering { get; set; }
+    }
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() { Multiline = true; ScrollBars = ScrollBars.Vertical; }
+    }
+
+    /// <summary>A date that may be empty: an empty EditValue (null or DBNull) shows a blank field until a date is picked.</summary>
+    public class DateEdit : DateTimePicker
+    {
+        readonly RepositoryItemDateEdit properties = new RepositoryItemDateEdit();
+        bool bos, ayarlaniyor;
+        public DateEdit() { Bosalt(true); }
+        public RepositoryItemDateEdit Properties { get { return properties; } }
+        public event EventHandler EditValueChanged;
+        public object EditValue
+        {
+            get { return bos ? null : (object)Value; }
+            set
+            {
+                ayarlaniyor = true;
+                if (value != null && !(value is DBNull)) Value = Convert.ToDateTime(value);
+                ayarlaniyor = false;
+                Bosalt(value == null || value is DBNull);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+        void Bosalt(bool deger)
+        {
+            bos = deger;
+            Format = DateTimePickerFormat.Custom;
+            CustomFormat = bos ? " " : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+        }
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            if (ayarlaniyor) return;
+            Bosalt(false);
+            EditValueChanged?.Invoke(this, e);
+        }
+    }
+
+    /// <summary>A look-up over Properties.DataSource: it shows DisplayMember, and EditValue is the ValueMember of the chosen row.</summary>
+    public class GridLookUpEdit : ComboBox
+    {
+        readonly RepositoryItemGridLookUpEdit properties;
+        object editValue;
+        public GridLookUpEdit()
+        {
+            properties = new RepositoryItemGridLookUpEdit(this);
+            DropDownStyle = ComboBoxStyle.DropDownList;
+        }
+        public RepositoryItemGridLookUpEdit Properties { get { return properties; } }
+        public event EventHandler EditValueChanged;
+        public object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                editValue = value;
+                Sec();
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+        internal void Sec()
+        {
+            if (DataSource == null || BindingContext == null) return;
+            if (editValue == null || editValue is DBNull) SelectedIndex = -1;
+            else SelectedValue = editValue;
+        }
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            Sec();
+        }
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            base.OnSelectionChangeCommitted(e);
+            EditValue = SelectedValue;
+        }
+    }
+
+    /// <summary>Two panels; Horizontal sets them side by side, and SplitterPosition is the size of the first one.</summary>
+    public class SplitContainerControl : SplitContainer
+    {
+        int splitterPosition;
+        bool uygulaniyor;
+        public bool Horizontal
+        {
+            get { return Orientation == Orientation.Vertical; }
+            set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
+        }
+        public int SplitterPosition
+        {
+            get { return splitterPosition; }
+            set { splitterPosition = value; Uygula(); }
+        }
+        void Uygula()
+        {
+            int sinir = (Horizontal ? Width : Height) - Panel2MinSize - SplitterWidth;
+            if (sinir <= Panel1MinSize) return;
+            uygulaniyor = true;
+            SplitterDistance = Math.Max(Panel1MinSize, Math.Min(splitterPosition, sinir));
+            uygulaniyor = false;
+        }
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            Uygula();
+        }
+        public SplitContainerControl()
+        {
+            SplitterMoved += (s, e) => { if (!uygulaniyor) splitterPosition = SplitterDistance; };
+        }
     }
     public class CheckEdit : CheckBox { }
     public class GroupControl : GroupBox, ISupportInitialize
@@ -222,6 +339,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
+        public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
             : this(kind) { Caption = caption; }
@@ -277,6 +395,10 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         public bool AutoHeight { get; set; } = true;
+        readonly MaskProperties mask = new MaskProperties();
+        public int MaxLength { get; set; }
+        public bool ReadOnly { get; set; }
+        public MaskProperties Mask { get { return mask; } }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -295,6 +417,27 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public class RepositoryItemMemoExEdit : RepositoryItemButtonEdit { }
+
+    public class RepositoryItemDateEdit : RepositoryItemButtonEdit
+    {
+        readonly RepositoryItemButtonEdit calendarTimeProperties = new RepositoryItemButtonEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get { return calendarTimeProperties; } }
+    }
+
+    public class RepositoryItemGridLookUpEdit : RepositoryItemButtonEdit
+    {
+        readonly ComboBox sahip;
+        internal RepositoryItemGridLookUpEdit(GridLookUpEdit sahip) { this.sahip = sahip; }
+        public object DataSource
+        {
+            get { return sahip.DataSource; }
+            set { sahip.DataSource = value; ((GridLookUpEdit)sahip).Sec(); }
+        }
+        public string DisplayMember { get { return sahip.DisplayMember; } set { sahip.DisplayMember = value; } }
+        public string ValueMember { get { return sahip.ValueMember; } set { sahip.ValueMember = value; } }
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
+        public string NullText { get; set; }
+    }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
@@ -344,6 +487,18 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get { return sahip.Maximum; } set { sahip.Maximum = value; } }
         public int Middle { get; set; }
         public ScrollThumbStyle ScrollThumbStyle { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+
+    public class MaskProperties
+    {
+        public string EditMask { get; set; }
+        public MaskType MaskType { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
     }
 }
 

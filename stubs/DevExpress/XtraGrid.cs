@@ -252,6 +252,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowIndicator { get; set; } = true;
+        public bool ShowViewCaption { get; set; }
         public DefaultBoolean ShowHorizontalLines { get; set; }
         public DefaultBoolean ShowVerticalLines { get; set; }
     }
@@ -263,9 +264,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableGroupPanelMenu { get; set; } = true;
     }
 
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
     }
 
     public class GridViewAppearances
@@ -305,6 +309,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event InvalidRowExceptionEventHandler InvalidRowException;
         public event EventHandler ShowCustomizationForm;
         public int RowHeight { get; set; }
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public string ViewCaption { get; set; }
 
         /// <summary>The row that AddNewRow made and that is not yet accepted by ValidateRow; it is the last row.</summary>
         object yeniSatir;

@@ -156,11 +156,11 @@ namespace Enterprise.Tests
             Assert.Equal("Ali", ctl.grdKisiListesiIc.GetRowCellValue(0, "Kis_Ad"));
 
             string acilan = null;
-            Ortam.Cevapla(() => Ortam.CiftTikla(Ortam.Alan<GridControl>(ctl, "grdKisiListesi")), ozel: f => { acilan = f.Controls["txtAd"].Text; f.Close(); return true; });
+            Ortam.Cevapla(() => Ortam.CiftTikla(Ortam.Alan<GridControl>(ctl, "grdListe")), ozel: f => { acilan = f.Controls["txtAd"].Text; f.Close(); return true; });
             Assert.Equal("Ali", acilan);
 
             bool kaydedildi = false;
-            Ortam.Cevapla(() => Tikla(ctl, "btnYeniKisi"), DialogResult.Yes, ozel: f =>
+            Ortam.Cevapla(() => Tikla(ctl, "btnYeni"), DialogResult.Yes, ozel: f =>
             {
                 if (!kaydedildi)
                 {
