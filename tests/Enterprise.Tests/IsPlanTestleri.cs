@@ -94,8 +94,11 @@ namespace Enterprise.Tests
             string duzen = ClsDosya.KlasoruGetir("Ayarlar") + "\\İş Planı Analizi.xml";
             File.Delete(duzen);
 
-            FrmIsPlanAnaliz frm = new FrmIsPlanAnaliz();
-            frm.Show();
+            FrmAnaMenu anaMenu = new FrmAnaMenu();
+            anaMenu.Show();
+            Tikla(anaMenu, "btnFrmIsPlanAnaliz");
+            anaMenu.Close();
+            FrmIsPlanAnaliz frm = Application.OpenForms.OfType<FrmIsPlanAnaliz>().Single();
             PivotGridControl pivot = Ortam.Alan<PivotGridControl>(frm, "grdAnaliz");
             DataGridView tablo = pivot.Controls.OfType<DataGridView>().Single();
             Func<string> satirlar = () => string.Join("|", tablo.Rows.Cast<DataGridViewRow>().Select(r => string.Join(";", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))));
