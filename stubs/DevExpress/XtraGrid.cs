@@ -467,11 +467,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             OdakDegisti();
         }
 
+        /// <summary>A field of a row: from the list's own descriptions when it has them (ITypedList), else from the row.</summary>
+        PropertyDescriptor Alan(object satir, string fieldName)
+        {
+            ITypedList liste = Satirlar as ITypedList;
+            return (liste != null ? liste.GetItemProperties(null) : TypeDescriptor.GetProperties(satir))[fieldName];
+        }
+
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             if (rowHandle < 0 || rowHandle >= RowCount) return null;
             object satir = Satirlar[rowHandle];
-            PropertyDescriptor alan = TypeDescriptor.GetProperties(satir)[fieldName];
+            PropertyDescriptor alan = Alan(satir, fieldName);
             return alan == null ? null : alan.GetValue(satir);
         }
 
@@ -482,7 +489,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (satir is DataRowView)
                 ((DataRowView)satir).Row[fieldName] = value ?? DBNull.Value;
             else
-                TypeDescriptor.GetProperties(satir)[fieldName].SetValue(satir, value);
+                Alan(satir, fieldName).SetValue(satir, value);
             GridControl.Tablo.Invalidate();
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DevExpress.Data.Filtering;
 using DevExpress.Xpo.DB.Exceptions;
 
 namespace DevExpress.Xpo.DB.Helpers {
