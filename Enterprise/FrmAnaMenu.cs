@@ -22,6 +22,8 @@ namespace Enterprise
             { "FrmKisiDisVeriAl", () => new KisiYonetimi.FrmKisiDisVeriAl() },
             { "FrmPersonelDisVeriAl", () => new PersonelYonetimi.FrmPersonelDisVeriAl() },
             { "FrmIsPlanAnaliz", () => new IsYonetimi.FrmIsPlanAnaliz() },
+            { "FrmDosyaYonetimi", () => new DosyaYonetimi.FrmDosyaYonetimi() },
+            { "FrmBarindiriciListesi", () => new DosyaYonetimi.FrmBarindiriciListesi() },
         };
 
         /// <summary>

@@ -269,3 +269,60 @@ CREATE VIEW SR_PlanKartPivotAnaliz AS
     LEFT JOIN M_CariKart C ON C.Car_Id = P.Pln_CarId
     LEFT JOIN M_KisiKart K ON K.Kis_Id = P.Pln_KisId
     LEFT JOIN M_PersonelKart R ON R.Per_Id = P.Pln_PerId;
+
+CREATE TABLE M_Klasorler (
+  Kls_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Kls_ParentId INT,
+  Kls_Adi VARCHAR(100),
+  Kls_Aciklama VARCHAR(400),
+  Kls_IconId INT
+);
+
+-- A storage host: 1 FTP server (Bar_Yolu ftp://…), 2 network folder, 3 local folder.
+CREATE TABLE M_Barindiricilar (
+  Bar_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Bar_Durum SMALLINT,
+  Bar_Adi VARCHAR(100),
+  Bar_Tip SMALLINT,
+  Bar_Yolu VARCHAR(400),
+  Bar_KullaniciAdi VARCHAR(100),
+  Bar_KullaniciSifre VARCHAR(100),
+  Bar_Kapasite DECIMAL(18,2),
+  Bar_KapasiteTipi VARCHAR(10),
+  Bar_KayKulId INT,
+  Bar_KayitTarihi DATETIME
+);
+
+-- A stored file: the host keeps it as <Dos_Guide><Dos_Uzanti>; it belongs to a folder or to a record.
+CREATE TABLE M_Dosyalar (
+  Dos_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Dos_Guide VARCHAR(36),
+  Dos_Adi VARCHAR(200),
+  Dos_Uzanti VARCHAR(20),
+  Dos_Boyut DECIMAL(18,2),
+  Dos_BoyutTur VARCHAR(10),
+  Dos_OlusturmaTarihi DATETIME,
+  Dos_DegistirmeTarihi DATETIME,
+  Dos_SonAcilmaTarihi DATETIME,
+  Dos_KlsId INT,
+  Dos_BarId INT,
+  Dos_Yolu VARCHAR(400),
+  Dos_CarId INT,
+  Dos_KisId INT,
+  Dos_PerId INT,
+  Dos_PlnId INT,
+  Dos_Etiketler VARCHAR(400),
+  Dos_KayKulId INT,
+  Dos_KayitTarihi DATETIME,
+  Dos_DuzKulId INT,
+  Dos_DuzeltmeTarihi DATETIME
+);
+
+-- The number of files of every folder, 0 included.
+CREATE VIEW S_DosyaAdetleri AS
+  SELECT K.Kls_Id, COUNT(D.Dos_Id) AS DosyaAdedi FROM M_Klasorler K LEFT JOIN M_Dosyalar D ON D.Dos_KlsId = K.Kls_Id GROUP BY K.Kls_Id;
+
+-- The host list: the screen marks Secim and the user's default (Varsayilan). Doluluk (fill rate) is 0: the
+-- screen's "Dolulukları Oranlarını Hesapla" button has an empty handler.
+CREATE VIEW S_Barindiricilar AS
+  SELECT B.*, 0 AS Secim, 0 AS Varsayilan, 0 AS Doluluk FROM M_Barindiricilar B;

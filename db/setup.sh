@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")/.."
 eksik=""
-for paket in mono-complete xvfb xauth xclip mariadb-server python3-aiosmtpd; do
+for paket in mono-complete xvfb xauth xclip mariadb-server python3-aiosmtpd python3-pyftpdlib; do
   dpkg -s "$paket" >/dev/null 2>&1 || eksik="$eksik $paket"
 done
 if [ -n "$eksik" ]; then
@@ -23,6 +23,13 @@ for i in $(seq 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; don
 if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
   nohup /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox /tmp/enterprise-posta >/dev/null 2>&1 &
   for i in $(seq 20); do (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null && break; sleep 0.5; done
+fi
+# The local FTP server for FTP storage hosts (Bar_Tip 1): ftp://127.0.0.1:2121, user enterprise / enterprise,
+# files in /tmp/enterprise-ftp.
+if ! (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null; then
+  mkdir -p /tmp/enterprise-ftp
+  nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d /tmp/enterprise-ftp -u enterprise -P enterprise >/dev/null 2>&1 &
+  for i in $(seq 20); do (exec 3<>/dev/tcp/127.0.0.1/2121) 2>/dev/null && break; sleep 0.5; done
 fi
 if [ "$1" = "yeni" ]; then
   mariadb -e "DROP DATABASE IF EXISTS enterprise"

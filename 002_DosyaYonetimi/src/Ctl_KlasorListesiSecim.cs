@@ -159,7 +159,7 @@ namespace DosyaYonetimi
         {
             // Persists the whole folder table in update mode after a node is dragged, so the new
             // ParentId values are saved.
-            oFactory.Fc_Kaydet(DtKlasorler, DBHelper.RecMode.Guncelle, "Select * from M_DosyaKlasorler where KlasorId=-1");
+            oFactory.Fc_Kaydet(DtKlasorler, DBHelper.RecMode.Guncelle, "Select * from M_Klasorler where Kls_Id=-1");
         }
 
         private void KlasorListesi_MouseDown(object sender, MouseEventArgs e)
@@ -268,8 +268,8 @@ namespace DosyaYonetimi
             this.KlasorListesi.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KlasorListesi.FixedLineWidth = 1;
             this.KlasorListesi.HorzScrollStep = 1;
-            this.KlasorListesi.ImageIndexFieldName = "IconId";
-            this.KlasorListesi.KeyFieldName = "KlasorId";
+            this.KlasorListesi.ImageIndexFieldName = "Kls_IconId";
+            this.KlasorListesi.KeyFieldName = "Kls_Id";
             this.KlasorListesi.Location = new System.Drawing.Point(0, 0);
             this.KlasorListesi.LookAndFeel.SkinName = "Springtime";
             this.KlasorListesi.LookAndFeel.UseDefaultLookAndFeel = false;
@@ -287,7 +287,7 @@ namespace DosyaYonetimi
             this.KlasorListesi.OptionsView.EnableAppearanceOddRow = true;
             this.KlasorListesi.OptionsView.ShowCheckBoxes = true;
             this.KlasorListesi.OptionsView.ShowIndicator = false;
-            this.KlasorListesi.ParentFieldName = "ParentId";
+            this.KlasorListesi.ParentFieldName = "Kls_ParentId";
             this.KlasorListesi.SelectImageList = this.ImageResimler;
             this.KlasorListesi.Size = new System.Drawing.Size(210, 475);
             this.KlasorListesi.StateImageList = this.ImageResimler;

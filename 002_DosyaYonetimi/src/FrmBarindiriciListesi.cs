@@ -28,7 +28,7 @@ namespace DosyaYonetimi
 
             // The default host is a per-user parameter; null means this user has none and no row
             // is marked.
-            object Sonuc = Parametreler.ParametreGetir(Parametreler.Mod.UygulamaModulIstemci, "BARINDIRICI_DEFAULT", ClsAktif.KullaniciID, null);
+            object Sonuc = Parametreler.ParametreGetir(Parametreler.Mod.Int, "BARINDIRICI_DEFAULT", ClsAktif.KullaniciID, null);
             if (Sonuc != null)
             {
                 // The default mark is not stored in the rows; it is written into the Varsayilan
@@ -158,7 +158,7 @@ namespace DosyaYonetimi
             {
                 // The old value is removed before saving so the user keeps a single default.
                 Parametreler.ParametreSil("BARINDIRICI_DEFAULT", ClsAktif.KullaniciID);
-                Parametreler.ParametreKaydet(Parametreler.Mod.UygulamaModulIstemci, "BARINDIRICI_DEFAULT", Bar_Id, ClsAktif.KullaniciID);
+                Parametreler.ParametreKaydet(Parametreler.Mod.Int, "BARINDIRICI_DEFAULT", Bar_Id, ClsAktif.KullaniciID);
                 BarindiriciListesiniYukle();
                 grdBarindiriciListesiIc.FocusedRowHandle = SonrakiSatir;    
             }

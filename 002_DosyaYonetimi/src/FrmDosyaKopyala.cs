@@ -223,10 +223,10 @@ namespace DosyaYonetimi
                         {
                             if (DtKopyalanacakDosyalar.Rows[i]["KopyalamaDurumu"].ToString() == "Tamam")
                             {
-                                // The remote name is Bar_Yolu followed by the Dos_Guide value and
+                                // The remote name is Bar_Yolu, a slash, the Dos_Guide value and the
                                 // extension. It must match the name used when uploading, or the
                                 // delete targets a different path.
-                                var Yol1 = DtBarindirici.Rows[0]["Bar_Yolu"] + DtKopyalanacakDosyalar.Rows[i]["Dos_Guide"].ToString() + DtKopyalanacakDosyalar.Rows[i]["Dos_Uzanti"];
+                                var Yol1 = DtBarindirici.Rows[0]["Bar_Yolu"] + "/" + DtKopyalanacakDosyalar.Rows[i]["Dos_Guide"].ToString() + DtKopyalanacakDosyalar.Rows[i]["Dos_Uzanti"];
                                 FtpWebRequest requestFileDelete = (FtpWebRequest) WebRequest.Create(new Uri(Yol1));
                                 requestFileDelete.Credentials = new NetworkCredential(DtBarindirici.Rows[0]["Bar_KullaniciAdi"].ToString(), DtBarindirici.Rows[0]["Bar_KullaniciSifre"].ToString());
                                 requestFileDelete.Method = WebRequestMethods.Ftp.DeleteFile;

@@ -27,6 +27,8 @@ namespace DevExpress.Utils
 
     public class AppearanceOptions
     {
+        public bool UseBackColor { get; set; }
+        public bool UseForeColor { get; set; }
         public bool UseImage { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
@@ -41,6 +43,34 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get { return options; } }
         public Image Image { get; set; }
         public Font Font { get; set; }
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color ForeColor { get; set; }
+        public ContentAlignment ImageAlign { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object ImageList { get; set; }
+    }
+
+    public class ImageCollectionStreamer { }
+
+    /// <summary>A list of images; the images themselves are not kept, only their names.</summary>
+    public class ImageCollection : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public ImageCollection(System.ComponentModel.IContainer container) { container.Add(this); }
+        public Size ImageSize { get; set; }
+        public ImageCollectionStreamer ImageStream { get; set; }
+        public ImageNames Images { get; } = new ImageNames();
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        public class ImageNames : List<string>
+        {
+            public void SetKeyName(int index, string name)
+            {
+                while (Count <= index) Add(null);
+                this[index] = name;
+            }
+        }
     }
 
     public class SerializableAppearanceObject : AppearanceObject { }
@@ -98,6 +128,9 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         public LookAndFeelStyle Style { get; set; }
+        public string SkinName { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseWindowsXPTheme { get; set; }
     }
 }
 

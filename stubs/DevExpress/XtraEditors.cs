@@ -22,6 +22,10 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public FormBorderEffect FormBorderEffect { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        /// <summary>Whether the title bar offers closing.</summary>
+        public bool CloseBox { get { return ControlBox; } set { ControlBox = value; } }
 
         /// <summary>
         /// A modal form that is hidden rather than closed ends its ShowDialog; Mono then leaves the other
@@ -36,10 +40,38 @@ namespace DevExpress.XtraEditors
                     if (f != this) f.Enabled = true;
         }
     }
-    public class XtraUserControl : UserControl { }
+    public class XtraUserControl : UserControl
+    {
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+    }
+    /// <summary>A label; a text set from another thread is carried out on the label's own thread, as Windows does.</summary>
     public class LabelControl : Label
     {
         public LabelControl() { AutoSize = true; }
+        public override string Text
+        {
+            get { return base.Text; }
+            set { if (InvokeRequired) Invoke((Action)(() => base.Text = value)); else base.Text = value; }
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new BorderStyles BorderStyle { get; set; }
+    }
+
+    /// <summary>A progress bar whose EditValue is its position; set from another thread, it moves on its own thread.</summary>
+    public class ProgressBarControl : ProgressBar
+    {
+        readonly RepositoryItemProgressBar properties;
+        public ProgressBarControl() { properties = new RepositoryItemProgressBar(this); }
+        public RepositoryItemProgressBar Properties { get { return properties; } }
+        public object EditValue
+        {
+            get { return Value; }
+            set
+            {
+                int deger = Math.Min(Maximum, Math.Max(Minimum, Convert.ToInt32(value)));
+                if (InvokeRequired) Invoke((Action)(() => Value = deger)); else Value = deger;
+            }
+        }
     }
     public class TextEdit : TextBox
     {
@@ -169,12 +201,16 @@ namespace DevExpress.XtraEditors
     }
     public class PanelControl : Panel, ISupportInitialize
     {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public new BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
 
     public class SimpleButton : Button
     {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageLocation ImageLocation { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
@@ -244,6 +280,12 @@ namespace DevExpress.XtraEditors
     {
         public ImageComboBoxEdit() : base(new RepositoryItemImageComboBox()) { DropDownStyle = ComboBoxStyle.DropDownList; }
         public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
+        public event EventHandler EditValueChanged;
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            EditValueChanged?.Invoke(this, e);
+        }
         public object EditValue
         {
             get { return SelectedItem == null ? null : ((ImageComboBoxItem)SelectedItem).Value; }
@@ -314,6 +356,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum PictureStoreMode { Default, Image, ByteArray }
+    public enum StyleIndeterminate { Inactive, Unchecked, Grayed }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum ResizeMode { Default, FrameResize, LiveResize }
@@ -323,7 +366,8 @@ namespace DevExpress.XtraEditors.Controls
     public class ImageComboBoxItem
     {
         public ImageComboBoxItem() { }
-        public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; }
+        public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; ImageIndex = imageIndex; }
+        public int ImageIndex { get; set; } = -1;
         public object Value { get; set; }
         public string Description { get; set; }
         public override string ToString() { return Description; }
@@ -418,6 +462,28 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoExEdit : RepositoryItemButtonEdit { }
 
+    /// <summary>A check box in a grid cell; the cell holds ValueChecked or ValueUnchecked.</summary>
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        public bool AutoHeight { get; set; } = true;
+        public string Caption { get; set; }
+        public StyleIndeterminate NullStyle { get; set; }
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
+        /// <summary>Raised when a grid cell's check box that this item edits is ticked or cleared.</summary>
+        public event EventHandler CheckedChanged;
+        internal void IsaretDegisti(object editor) { CheckedChanged?.Invoke(editor, EventArgs.Empty); }
+    }
+
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        readonly ProgressBar sahip;
+        public RepositoryItemProgressBar() : this(new ProgressBar()) { }
+        internal RepositoryItemProgressBar(ProgressBar sahip) { this.sahip = sahip; }
+        public int Maximum { get { return sahip.Maximum; } set { sahip.Maximum = value; } }
+        public bool ShowTitle { get; set; }
+    }
+
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
         readonly RepositoryItemButtonEdit calendarTimeProperties = new RepositoryItemButtonEdit();
@@ -450,13 +516,18 @@ namespace DevExpress.XtraEditors.Repository
         public ShowDropDown ShowDropDown { get; set; }
     }
 
-    public class RepositoryItemImageComboBox : RepositoryItemComboBox { }
+    public class RepositoryItemImageComboBox : RepositoryItemComboBox
+    {
+        public object LargeImages { get; set; }
+        public object SmallImages { get; set; }
+    }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         readonly Control sahip;
         PictureSizeMode sizeMode;
         int zoomPercent = 100;
+        public RepositoryItemPictureEdit() : this(new Control()) { }
         internal RepositoryItemPictureEdit(Control sahip) { this.sahip = sahip; }
         public string NullText { get; set; }
         public DefaultBoolean ShowZoomSubMenu { get; set; }

@@ -1,5 +1,7 @@
 // Stand-in for the DevExpress grid: GridControl hosts a DataGridView that shows the visible columns of
-// its main GridView, bound to the same rows that the view reads and writes through its row handles.
+// its main GridView, bound to the same rows that the view reads and writes through its row handles. A check
+// edit column shows check boxes; right-clicking a column header shows the menu that PopupMenuShowing fills;
+// the layout file keeps the columns' places and widths.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,6 +10,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -134,6 +137,13 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean AllowSort { get; set; }
     }
 
+    public class OptionsColumnFilter
+    {
+        public bool AllowAutoFilter { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+        public bool ImmediateUpdateAutoFilter { get; set; } = true;
+    }
+
     public class GridColumn
     {
         int visibleIndex = -1;
@@ -143,6 +153,10 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get { return optionsColumn; } }
         public List<GridSummaryItem> Summary { get { return summary; } }
         public AppearanceObject AppearanceHeader { get { return appearanceHeader; } }
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo GroupFormat { get; } = new FormatInfo();
         public RepositoryItem ColumnEdit { get; set; }
         public int Width { get; set; } = 75;
         public string Name { get; set; }
@@ -276,6 +290,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         readonly AppearanceObject footerPanel = new AppearanceObject();
         public AppearanceObject FooterPanel { get { return footerPanel; } }
+        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
     }
 
     public class GridOptionsPrint
@@ -311,6 +326,45 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public string ViewCaption { get; set; }
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public bool IsFindPanelVisible { get; private set; }
+        public void ShowFindPanel() { IsFindPanelVisible = true; }
+
+        /// <summary>Keeps each column's place, visibility and width.</summary>
+        public void SaveLayoutToXml(string xmlFile)
+        {
+            using (Stream dosya = File.Create(xmlFile))
+                new XElement("GridView", Columns.Select(c => new XElement("Column", new XAttribute("Name", c.Name ?? c.FieldName),
+                    new XAttribute("VisibleIndex", c.VisibleIndex), new XAttribute("Width", c.Width)))).Save(dosya);
+        }
+
+        public void RestoreLayoutFromXml(string xmlFile)
+        {
+            XElement duzen;
+            using (Stream dosya = File.OpenRead(xmlFile)) duzen = XElement.Load(dosya);
+            foreach (XElement e in duzen.Elements("Column"))
+            {
+                GridColumn c = Columns.FirstOrDefault(k => (k.Name ?? k.FieldName) == (string)e.Attribute("Name"));
+                if (c == null) continue;
+                c.VisibleIndex = (int)e.Attribute("VisibleIndex");
+                c.Width = (int)e.Attribute("Width");
+            }
+            Bagla();
+        }
+
+        /// <summary>Builds the menu of a column header from what the PopupMenuShowing handler adds.</summary>
+        ContextMenuStrip MenuyuAc(GridColumn sutun)
+        {
+            PopupMenuShowingEventArgs e = new PopupMenuShowingEventArgs(GridMenuType.Column, new DevExpress.XtraGrid.Menu.GridViewColumnMenu(sutun));
+            PopupMenuShowing?.Invoke(this, e);
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (DevExpress.Utils.Menu.DXMenuItem item in e.Menu.Items)
+            {
+                if (item.BeginGroup && menu.Items.Count > 0) menu.Items.Add(new ToolStripSeparator());
+                menu.Items.Add(item.Caption, item.Image, item.Click);
+            }
+            return menu;
+        }
 
         /// <summary>The row that AddNewRow made and that is not yet accepted by ValidateRow; it is the last row.</summary>
         object yeniSatir;
@@ -538,8 +592,20 @@ namespace DevExpress.XtraGrid.Views.Grid
                 bagli = true;
                 t.CurrentCellChanged += (s, e) => { if (t.CurrentCell != null) { odak = t.CurrentCell.RowIndex; OdakDegisti(); } };
                 t.DoubleClick += (s, e) => CiftTiklandi();
+                t.CellMouseClick += (s, e) =>
+                {
+                    if (e.Button == MouseButtons.Right && e.RowIndex == -1 && e.ColumnIndex >= 0)
+                        MenuyuAc(GorunenSutunlar.ElementAt(e.ColumnIndex)).Show(t, t.PointToClient(Cursor.Position));
+                };
                 t.CellContentClick += (s, e) =>
                 {
+                    RepositoryItemCheckEdit isaretKutusu = e.RowIndex < 0 ? null : t.Columns[e.ColumnIndex].Tag as RepositoryItemCheckEdit;
+                    if (isaretKutusu != null)
+                    {
+                        t.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                        isaretKutusu.IsaretDegisti(GridControl);
+                        return;
+                    }
                     RepositoryItemButtonEdit dugme = e.RowIndex < 0 ? null : t.Columns[e.ColumnIndex].Tag as RepositoryItemButtonEdit;
                     if (dugme == null) return;
                     FocusedRowHandle = e.RowIndex;
@@ -556,8 +622,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.MultiSelect = optionsSelection.MultiSelect;
             foreach (GridColumn c in GorunenSutunlar)
             {
+                RepositoryItemCheckEdit isaret = c.ColumnEdit as RepositoryItemCheckEdit;
                 DataGridViewColumn sutun = c.ColumnEdit is RepositoryItemButtonEdit && string.IsNullOrEmpty(c.FieldName)
                     ? new DataGridViewButtonColumn { Text = "…", UseColumnTextForButtonValue = true, Tag = c.ColumnEdit }
+                    : isaret != null
+                    ? new DataGridViewCheckBoxColumn { DataPropertyName = c.FieldName, ReadOnly = !c.OptionsColumn.AllowEdit, TrueValue = isaret.ValueChecked, FalseValue = isaret.ValueUnchecked, Tag = isaret }
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, ReadOnly = !c.OptionsColumn.AllowEdit };
                 sutun.Name = c.Name ?? c.FieldName;
                 sutun.HeaderText = c.OptionsColumn.ShowCaption ? c.GetCaption() : "";
@@ -577,6 +646,35 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             AdetDegisti();
         }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum GridMenuType { User, Summary, Column, Group, Row }
+
+    public class PopupMenuShowingEventArgs : EventArgs
+    {
+        internal PopupMenuShowingEventArgs(GridMenuType menuType, DevExpress.XtraGrid.Menu.GridViewMenu menu)
+        {
+            MenuType = menuType;
+            Menu = menu;
+        }
+        public GridMenuType MenuType { get; }
+        public DevExpress.XtraGrid.Menu.GridViewMenu Menu { get; }
+    }
+
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Menu
+{
+    public class GridViewMenu : DevExpress.Utils.Menu.DXPopupMenu { }
+
+    public class GridViewColumnMenu : GridViewMenu
+    {
+        internal GridViewColumnMenu(DevExpress.XtraGrid.Columns.GridColumn column) { Column = column; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
     }
 }
 
