@@ -1,5 +1,5 @@
 #!/bin/bash
-# Installs what the program needs, starts MariaDB with db/mariadb.cnf and the local SMTP server, and creates the program's
+# Installs what the program needs, starts MariaDB with db/mariadb.cnf and the local SMTP and FTP servers, and creates the program's
 # database and user. With "yeni" the database is made anew from schema.sql and seed.sql; without it,
 # an existing database is kept.
 set -e

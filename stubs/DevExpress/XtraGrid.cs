@@ -65,10 +65,16 @@ namespace DevExpress.XtraGrid
 
         public List<BaseView> ViewCollection { get { return viewCollection; } }
 
+        /// <summary>Set from another thread, the rows are bound on the grid's own thread, as Windows does.</summary>
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; Yenile(); }
+            set
+            {
+                if (InvokeRequired) { Invoke((Action)(() => DataSource = value)); return; }
+                dataSource = value;
+                Yenile();
+            }
         }
 
         internal DataGridView Tablo { get { return tablo; } }

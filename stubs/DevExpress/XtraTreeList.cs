@@ -127,10 +127,16 @@ namespace DevExpress.XtraTreeList
         public event NodeEventHandler AfterDragNode;
         public event NodeEventHandler AfterCheckNode;
 
+        /// <summary>Set from another thread, the nodes are built on the tree's own thread, as Windows does.</summary>
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; Kur(); }
+            set
+            {
+                if (InvokeRequired) { Invoke((Action)(() => DataSource = value)); return; }
+                dataSource = value;
+                Kur();
+            }
         }
 
         DataTable Tablo { get { return dataSource as DataTable ?? (dataSource as DataView)?.Table; } }

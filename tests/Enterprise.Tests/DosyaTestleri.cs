@@ -330,5 +330,199 @@ namespace Enterprise.Tests
                 Directory.Delete(hedef, true);
             }
         }
+    
+        [Fact]
+        public void KaynagiOlmayanDosyaHataliListesineGirerAtlaSecenegiyleGecilir()
+        {
+            TurkceIle(() =>
+            {
+                Ortam.GirisYap();
+                Ortam.Calistir("Delete From M_Dosyalar");
+                Ortam.Calistir("Delete From M_Barindiricilar");
+                string kaynak = GeciciKlasor(), hedef = GeciciKlasor();
+                Ortam.Calistir("Insert Into M_Barindiricilar (Bar_Id, Bar_Adi, Bar_Tip, Bar_Yolu) Values (1, 'Yerel', 3, '" + hedef + "')");
+                FrmDosyaKopyala frm = new FrmDosyaKopyala(KopyalanacakDosyalar(Dosya(kaynak, "var.txt", 10), Path.Combine(kaynak, "yok.txt")), 1);
+                frm.Show();
+                Bitmesini(frm);
+                Assert.False(frm.IsDisposed);
+                Assert.True(frm.ControlBox);
+                Assert.Equal("1", Bul(frm, "lblHatali").Text);
+                Assert.Equal("0", Bul(frm, "lblKalan").Text);
+                Assert.False(((CheckBox)Bul(frm, "chOtomatikKapat")).Checked);
+                DataTable hatali = (DataTable)Ortam.Alan<GridControl>(frm, "grdKopyalanamayanDosyalar").DataSource;
+                Assert.Equal("yok", hatali.Rows.Cast<DataRow>().Single()["Adi"]);
+                Assert.False(Bul(frm, "btnDurdur").Enabled);
+                frm.Close();
+                Assert.Equal("var", Ortam.Deger("Select Dos_Adi From M_Dosyalar"));
+
+                frm = new FrmDosyaKopyala(KopyalanacakDosyalar(Path.Combine(kaynak, "yok.txt")), 1);
+                ((CheckBox)Bul(frm, "chHataliDosyalariAtla")).Checked = true;
+                frm.Show();
+                Bitmesini(frm);
+                Assert.True(frm.IsDisposed);
+                Assert.Equal(1L, Ortam.Deger("Select Count(*) From M_Dosyalar"));
+            });
+        }
+
+        /// <summary>The user's default storage host, as FrmBarindiriciListesi stores it.</summary>
+        static void VarsayilanBarindirici(int barId)
+        {
+            Parametreler.ParametreSil("BARINDIRICI_DEFAULT", ClsAktif.KullaniciID);
+            Parametreler.ParametreKaydet(Parametreler.Mod.Int, "BARINDIRICI_DEFAULT", barId, ClsAktif.KullaniciID);
+        }
+
+        [Fact]
+        public void DosyaEkraniKlasorunDosyalariniGosterirVeSecilenleriEkler()
+        {
+            TurkceIle(() =>
+            {
+                Ortam.GirisYap();
+                Ortam.Calistir("Delete From M_Dosyalar");
+                Ortam.Calistir("Delete From M_Klasorler");
+                Ortam.Calistir("Delete From M_Barindiricilar");
+                string kaynak = GeciciKlasor(), hedef = GeciciKlasor();
+                Ortam.Calistir("Insert Into M_Barindiricilar (Bar_Id, Bar_Adi, Bar_Tip, Bar_Yolu) Values (1, 'Yerel', 3, '" + hedef + "')");
+                Ortam.Calistir("Insert Into M_Klasorler (Kls_Id, Kls_ParentId, Kls_Adi) Values (1, -1, 'Belgeler'), (2, -1, 'Resimler')");
+                Ortam.Calistir("Insert Into M_Dosyalar (Dos_KlsId, Dos_Adi) Values (2, 'deniz')");
+                Parametreler.ParametreSil("BARINDIRICI_DEFAULT", ClsAktif.KullaniciID);
+
+                FrmAnaMenu menu = new FrmAnaMenu();
+                menu.Show();
+                ((Button)Bul(menu, "btnFrmDosyaYonetimi")).PerformClick();
+                menu.Close();
+                FrmDosyaYonetimi frm = Application.OpenForms.OfType<FrmDosyaYonetimi>().Single();
+                GridView dosyalar = Ortam.Alan<GridView>(frm, "grdDosyaListesiIc");
+                Assert.Contains("Lütfen Dosyaların Ekleneceği Klasörü Seçiniz.", Ortam.Cevapla(() => ((Button)Bul(frm, "btnDosyaEkle")).PerformClick()).Single());
+                frm.ctlKlasorListesi.SecilenKlasorId = 2;
+                Assert.Equal("deniz", dosyalar.GetRowCellValue(0, "Dos_Adi"));
+                frm.ctlKlasorListesi.SecilenKlasorId = 1;
+                Assert.Equal(0, dosyalar.RowCount);
+
+                string dosya = Dosya(kaynak, "sozlesme.pdf", 3000);
+                Assert.Contains("Varsayılan Barındırıcınızı Seçiniz", Ortam.Cevapla(() => ((Button)Bul(frm, "btnDosyaEkle")).PerformClick()).Single());
+                VarsayilanBarindirici(1);
+                Ortam.Cevapla(() => ((Button)Bul(frm, "btnDosyaEkle")).PerformClick(), dosya: dosya);
+                FrmDosyaKopyala kopyala = Application.OpenForms.OfType<FrmDosyaKopyala>().Single();
+                Bitmesini(kopyala);
+                Assert.True(kopyala.IsDisposed);
+                Assert.Equal("sozlesme", dosyalar.GetRowCellValue(0, "Dos_Adi"));
+                Assert.Equal("Belgeler (1 Dosya)", Metin(Ortam.Alan<TreeList>(frm.ctlKlasorListesi, "KlasorListesi").Nodes[0]));
+                object guide = Ortam.Deger("Select Dos_Guide From M_Dosyalar Where Dos_KlsId=1 And Dos_BarId=1 And Dos_Uzanti='.pdf'");
+                Assert.True(File.Exists(Path.Combine(hedef, guide + ".pdf")));
+                frm.Close();
+            });
+        }
+
+        [Fact]
+        public void KaydinDosyalariListelenirVeEklenir()
+        {
+            TurkceIle(() =>
+            {
+                Ortam.GirisYap();
+                Ortam.Calistir("Delete From M_Dosyalar");
+                Ortam.Calistir("Delete From M_Barindiricilar");
+                string kaynak = GeciciKlasor(), hedef = GeciciKlasor();
+                Ortam.Calistir("Insert Into M_Barindiricilar (Bar_Id, Bar_Adi, Bar_Tip, Bar_Yolu) Values (1, 'Yerel', 3, '" + hedef + "')");
+                Ortam.Calistir("Insert Into M_Dosyalar (Dos_CarId, Dos_Adi) Values (10, 'teklif'), (11, 'baska')");
+                VarsayilanBarindirici(1);
+                ctlDosyaListesi ctl = new ctlDosyaListesi { GelenListeTipi = "FIRMA", GelenId = 10, GelenBaslik = "Deneme Firmasına Dosya Ekleme İşlemi" };
+                new Form { Controls = { ctl } }.Show();
+                ctl.DosyaListesiniYukle();
+                Assert.Equal(1, ctl.grdDosyaListesiIc.RowCount);
+                Assert.Equal("teklif", ctl.grdDosyaListesiIc.GetRowCellValue(0, "Dos_Adi"));
+
+                Ortam.Cevapla(() => ((Button)Bul(ctl, "btnDosyaEkle")).PerformClick(), dosya: Dosya(kaynak, "fatura.xls", 100));
+                FrmDosyaKopyala kopyala = Application.OpenForms.OfType<FrmDosyaKopyala>().Single();
+                Assert.Equal("Deneme Firmasına Dosya Ekleme İşlemi", kopyala.Text);
+                Bitmesini(kopyala);
+                Assert.Equal(2, ctl.grdDosyaListesiIc.RowCount);
+                Assert.Equal(1L, Ortam.Deger("Select Count(*) From M_Dosyalar Where Dos_CarId=10 And Dos_Adi='fatura'"));
+            });
+        }
+    
+        [Fact]
+        public void BarindiricilarListelenirEklenirSecilirSilinirVarsayilanYapilir()
+        {
+            Ortam.GirisYap();
+            Ortam.Calistir("Delete From M_Barindiricilar");
+            Ortam.Calistir("Insert Into M_Barindiricilar (Bar_Id, Bar_Adi, Bar_Tip, Bar_Yolu, Bar_KayKulId) Values (1, 'Yerel', 3, '/tmp', " + Ortam.AdminId + "), (2, 'FTP', 1, 'ftp://127.0.0.1:2121', " + Ortam.AdminId + ")");
+            VarsayilanBarindirici(2);
+            string duzen = ClsDosya.KlasoruGetir("Ayarlar") + "\\Barındırıcı Listesi.xml", varsayilanDuzen = ClsDosya.KlasoruGetir("Ayarlar") + "\\Barındırıcı Listesi Default.xml";
+            File.Delete(duzen);
+
+            FrmAnaMenu menu = new FrmAnaMenu();
+            menu.Show();
+            ((Button)Bul(menu, "btnFrmBarindiriciListesi")).PerformClick();
+            menu.Close();
+            FrmBarindiriciListesi frm = Application.OpenForms.OfType<FrmBarindiriciListesi>().Single();
+            GridView view = Ortam.Alan<GridView>(frm, "grdBarindiriciListesiIc");
+            Func<string, int> satir = ad => Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetRowCellValue(i, "Bar_Adi") == ad);
+            Assert.Equal(2, view.RowCount);
+            Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(satir("FTP"), "Varsayilan")));
+            Assert.Equal(0, Convert.ToInt32(view.GetRowCellValue(satir("Yerel"), "Varsayilan")));
+
+            ((Button)Bul(frm, "btnTumunuSec")).PerformClick();
+            Assert.Equal(2, ClsGridControlTools.SeciliAdediGetir(view));
+            ((Button)Bul(frm, "btnTumunuKaldir")).PerformClick();
+            view.SetRowCellValue(satir("FTP"), "Secim", 1);
+            ((Button)Bul(frm, "btnDigerleriniSec")).PerformClick();
+            Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(satir("Yerel"), "Secim")));
+            Assert.Equal(0, Convert.ToInt32(view.GetRowCellValue(satir("FTP"), "Secim")));
+
+            bool kaydedildi = false;
+            Ortam.Cevapla(() => ((Button)Bul(frm, "btnYeniEkle")).PerformClick(), DialogResult.Yes, ozel: f =>
+            {
+                if (!kaydedildi)
+                {
+                    kaydedildi = true;
+                    Bul(f, "txtAdi").Text = "Ağ";
+                    ((DevExpress.XtraEditors.ImageComboBoxEdit)Bul(f, "cbTip")).EditValue = (short)2;
+                    Bul(f, "txtYolu").Text = "/mnt/ortak";
+                    Ortam.Tikla(f, "btnKaydet");
+                    return false;
+                }
+                if (Ortam.Deger("Select Bar_Id From M_Barindiricilar Where Bar_Adi='Ağ' And Bar_Tip=2 And Bar_Yolu='/mnt/ortak'") == null) return false;
+                f.Close();
+                return true;
+            });
+            Assert.Equal(3, view.RowCount);
+
+            view.FocusedRowHandle = satir("Yerel");
+            string acilan = null;
+            Ortam.Cevapla(() => Ortam.CiftTikla(Ortam.Alan<GridControl>(frm, "grdBarindiriciListesi")), ozel: f => { acilan = Bul(f, "txtYolu").Text; f.Close(); return true; });
+            Assert.Equal("/tmp", acilan);
+
+            view.FocusedRowHandle = satir("Yerel");
+            ((Button)Bul(frm, "btnVarsayilanYap")).PerformClick();
+            Assert.Equal(1, Parametreler.ParametreGetir(Parametreler.Mod.Int, "BARINDIRICI_DEFAULT", ClsAktif.KullaniciID, null));
+            Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(satir("Yerel"), "Varsayilan")));
+            Assert.Equal(0, Convert.ToInt32(view.GetRowCellValue(satir("FTP"), "Varsayilan")));
+
+            view.SetRowCellValue(satir("Ağ"), "Secim", 1);
+            Assert.Contains("1 Adet Barındırıcıyı", Ortam.Cevapla(() => ((Button)Bul(frm, "btnSecilenleriSil")).PerformClick(), DialogResult.Yes).Single());
+            Assert.Null(Ortam.Deger("Select Bar_Id From M_Barindiricilar Where Bar_Adi='Ağ'"));
+            Assert.Equal(2, view.RowCount);
+
+            // The layout: a changed width is kept on close, and the header menu takes back the default layout.
+            view.SaveLayoutToXml(varsayilanDuzen);
+            DevExpress.XtraGrid.Columns.GridColumn sutun = view.Columns["Bar_Adi"];
+            int genislik = sutun.Width;
+            sutun.Width = genislik + 40;
+            frm.Close();
+            Assert.True(File.Exists(duzen));
+            frm = new FrmBarindiriciListesi();
+            frm.Show();
+            view = Ortam.Alan<GridView>(frm, "grdBarindiriciListesiIc");
+            sutun = view.Columns["Bar_Adi"];
+            Assert.Equal(genislik + 40, sutun.Width);
+            ContextMenuStrip baslikMenusu = (ContextMenuStrip)typeof(GridView).GetMethod("MenuyuAc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { sutun });
+            ToolStripItem sifirla = baslikMenusu.Items[baslikMenusu.Items.Count - 1];
+            Assert.Equal("Listeyi Varsayılan Görünümününe Getir", sifirla.Text);
+            sifirla.PerformClick();
+            Assert.Equal(genislik, sutun.Width);
+            frm.Close();
+            File.Delete(duzen);
+            File.Delete(varsayilanDuzen);
+        }
     }
 }
