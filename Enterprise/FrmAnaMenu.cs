@@ -24,6 +24,8 @@ namespace Enterprise
             { "FrmIsPlanAnaliz", () => new IsYonetimi.FrmIsPlanAnaliz() },
             { "FrmDosyaYonetimi", () => new DosyaYonetimi.FrmDosyaYonetimi() },
             { "FrmBarindiriciListesi", () => new DosyaYonetimi.FrmBarindiriciListesi() },
+            { "FrmFirmaListesi", () => new FirmaYonetimi.FrmFirmaListesi() },
+            { "FrmDisVeriAl", () => new FirmaYonetimi.FrmFirmaDisVeriAl() },
         };
 
         /// <summary>

@@ -112,8 +112,36 @@ CREATE TABLE P_Gruplar (
 
 CREATE TABLE M_CariKart (
   Car_Id INT AUTO_INCREMENT PRIMARY KEY,
-  Car_Unvani VARCHAR(200)
+  Car_Durum SMALLINT,
+  Car_Kod VARCHAR(16),
+  Car_Unvani VARCHAR(350),
+  Car_Adres VARCHAR(400),
+  Car_Semt VARCHAR(50),
+  Car_Ilce VARCHAR(50),
+  Car_Sehir VARCHAR(50),
+  Car_Ulke VARCHAR(50),
+  Car_PostaKod VARCHAR(10),
+  Car_VergiDaire VARCHAR(50),
+  Car_VergiNo VARCHAR(50),
+  Car_Telefon VARCHAR(50),
+  Car_Faks VARCHAR(50),
+  Car_EMail VARCHAR(120),
+  Car_WebUrl VARCHAR(120),
+  Car_Not VARCHAR(500),
+  Car_OzelAlan01 VARCHAR(50),
+  Car_OzelAlan02 VARCHAR(50),
+  Car_OzelAlan03 VARCHAR(50),
+  Car_OzelAlan04 VARCHAR(50),
+  Car_OzelAlan05 VARCHAR(50),
+  Car_PerId INT,
+  Car_eFaturaTipId INT,
+  Car_Resim LONGBLOB,
+  Car_KayKulId INT,
+  Car_KayitTarihi DATETIME,
+  Car_DuzKulId INT,
+  Car_DuzeltmeTarihi DATETIME
 );
+
 
 CREATE TABLE M_KisiKart (
   Kis_Id INT AUTO_INCREMENT PRIMARY KEY,
@@ -326,3 +354,16 @@ CREATE VIEW S_DosyaAdetleri AS
 -- screen's "Dolulukları Oranlarını Hesapla" button has an empty handler.
 CREATE VIEW S_Barindiricilar AS
   SELECT B.*, 0 AS Secim, 0 AS Varsayilan, 0 AS Doluluk FROM M_Barindiricilar B;
+
+-- The company list: the recorder's, editor's and representative's names, and Secim for marking rows.
+CREATE VIEW S_CariKart AS
+  SELECT C.Car_Id, C.Car_Durum, C.Car_Kod, C.Car_Unvani, C.Car_Adres, C.Car_Semt, C.Car_Ilce, C.Car_Sehir, C.Car_Ulke,
+    C.Car_PostaKod, C.Car_VergiDaire, C.Car_VergiNo, C.Car_Telefon, C.Car_Faks, C.Car_EMail, C.Car_WebUrl, C.Car_Not,
+    C.Car_OzelAlan01, C.Car_OzelAlan02, C.Car_OzelAlan03, C.Car_OzelAlan04, C.Car_OzelAlan05, C.Car_PerId, C.Car_eFaturaTipId,
+    C.Car_KayKulId, C.Car_KayitTarihi, C.Car_DuzKulId, C.Car_DuzeltmeTarihi,
+    CONCAT_WS(' ', K.Kul_Ad, K.Kul_Soyad) AS Car_KayKul, CONCAT_WS(' ', D.Kul_Ad, D.Kul_Soyad) AS Car_DuzKul,
+    CONCAT_WS(' ', P.Per_Ad, P.Per_Soyad) AS Per_AdSoyad, 0 AS Secim
+  FROM M_CariKart C
+    LEFT JOIN M_Kullanicilar K ON K.Kul_Id = C.Car_KayKulId
+    LEFT JOIN M_Kullanicilar D ON D.Kul_Id = C.Car_DuzKulId
+    LEFT JOIN M_PersonelKart P ON P.Per_Id = C.Car_PerId;

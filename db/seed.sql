@@ -7,6 +7,8 @@ INSERT INTO M_Personeller (Prs_Id, Prs_KullaniciAdi) VALUES (1, 'admin');
 INSERT INTO P_OzelAlanlar (Aln_Ad, Aln_YeniAd) VALUES
   ('Kis_OzelAlan01', 'Özel Alan 1'), ('Kis_OzelAlan02', 'Özel Alan 2'), ('Kis_OzelAlan03', 'Özel Alan 3'),
   ('Kis_OzelAlan04', 'Özel Alan 4'), ('Kis_OzelAlan05', 'Özel Alan 5'),
+  ('Car_OzelAlan01', 'Özel Alan 1'), ('Car_OzelAlan02', 'Özel Alan 2'), ('Car_OzelAlan03', 'Özel Alan 3'),
+  ('Car_OzelAlan04', 'Özel Alan 4'), ('Car_OzelAlan05', 'Özel Alan 5'),
   ('Csb_OzelAlan01', 'Özel Alan 1'), ('Csb_OzelAlan02', 'Özel Alan 2'), ('Csb_OzelAlan03', 'Özel Alan 3'),
   ('Csb_OzelAlan04', 'Özel Alan 4'), ('Csb_OzelAlan05', 'Özel Alan 5'),
   ('Pln_OzelAlan01', 'Özel Alan 1'), ('Pln_OzelAlan02', 'Özel Alan 2'), ('Pln_OzelAlan03', 'Özel Alan 3'),

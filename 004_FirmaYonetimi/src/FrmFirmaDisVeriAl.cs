@@ -62,11 +62,11 @@ namespace FirmaYonetimi
         }
         public void OzelAlanlariAyarla()
         {
-            gcOzelAlan01.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Direct, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan01'").ToString();
-            gcOzelAlan02.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Direct, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan02'").ToString();
-            gcOzelAlan03.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Direct, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan03'").ToString();
-            gcOzelAlan04.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Direct, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan04'").ToString();
-            gcOzelAlan05.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Direct, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan05'").ToString();
+            gcOzelAlan01.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan01'").ToString();
+            gcOzelAlan02.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan02'").ToString();
+            gcOzelAlan03.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan03'").ToString();
+            gcOzelAlan04.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan04'").ToString();
+            gcOzelAlan05.Caption = Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan05'").ToString();
         }
 
         /// <summary>

@@ -43,10 +43,11 @@ namespace FirmaYonetimi
 
             if (FormFirmaId == 0)
             {
-                // AddNew raises BsFirma_AddingNew, which fills the defaults. EndEdit commits the
+                // BsFirma_AddingNew adds the row and fills the defaults. EndEdit commits the
                 // row as Added, and FirmayiKaydet uses that state to tell an insert from an
-                // update.
-                BsFirma.AddNew();
+                // update. Mono's BindingSource.AddNew adds the handler's row to the DataView again,
+                // which the view refuses, so the handler is called directly.
+                BsFirma_AddingNew(BsFirma, new AddingNewEventArgs());
                 BsFirma.EndEdit();
 
                 // The list tabs are keyed by FormFirmaId, so they stay hidden until the card has
@@ -87,11 +88,11 @@ namespace FirmaYonetimi
         }
         public void OzelAlanlariAyarla()
         {
-            lblOzelAlan01.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.AlanTablosu, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan01'").ToString();
-            lblOzelAlan02.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.AlanTablosu, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan02'").ToString();
-            lblOzelAlan03.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.AlanTablosu, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan03'").ToString();
-            lblOzelAlan04.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.AlanTablosu, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan04'").ToString();
-            lblOzelAlan05.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.AlanTablosu, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan05'").ToString();
+            lblOzelAlan01.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan01'").ToString();
+            lblOzelAlan02.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan02'").ToString();
+            lblOzelAlan03.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan03'").ToString();
+            lblOzelAlan04.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan04'").ToString();
+            lblOzelAlan05.Text = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan05'").ToString();
         }
         private void btnKapat_Click(object sender, EventArgs e)
         {

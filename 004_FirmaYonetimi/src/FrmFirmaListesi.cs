@@ -72,6 +72,8 @@ namespace FirmaYonetimi
                 }
                 // Strips the trailing comma the loop leaves, for example "12,15," becomes "12,15".
                 if (!string.IsNullOrEmpty(CariId)) CariId = CariId.Substring(0, CariId.Length - 1);
+                // Groups that hold no company keep no row; an empty "in ()" could not be read as a filter.
+                else CariId = "-1";
                 if (!Admin)
                 {
                     Filter = "Car_KayKulId=" + ClsAktif.KullaniciID + " And Car_Id in (" + CariId + ")";
@@ -99,11 +101,11 @@ namespace FirmaYonetimi
         }
         public void OzelAlanlariAyarla()
         {
-            gcOzelAlan01.Caption = Getir.GetData(Getir.GetDataMod.NewWithID, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan01'").ToString();
-            gcOzelAlan02.Caption = Getir.GetData(Getir.GetDataMod.NewWithID, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan02'").ToString();
-            gcOzelAlan03.Caption = Getir.GetData(Getir.GetDataMod.NewWithID, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan03'").ToString();
-            gcOzelAlan04.Caption = Getir.GetData(Getir.GetDataMod.NewWithID, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan04'").ToString();
-            gcOzelAlan05.Caption = Getir.GetData(Getir.GetDataMod.NewWithID, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan05'").ToString();
+            gcOzelAlan01.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan01'").ToString();
+            gcOzelAlan02.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan02'").ToString();
+            gcOzelAlan03.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan03'").ToString();
+            gcOzelAlan04.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan04'").ToString();
+            gcOzelAlan05.Caption = Getir.GetData(Getir.GetDataMod.Lookup, "Aln_YeniAd", "P_OzelAlanlar", "Aln_Ad='Car_OzelAlan05'").ToString();
         }
 
         #region Event
@@ -119,6 +121,7 @@ namespace FirmaYonetimi
         }
         private void FrmFirmaListesi_Load(object sender, EventArgs e)
         {
+            FirmaListesiniYukle();
             string Dosya = ClsDosya.KlasoruGetir("Ayarlar")+"\\Firma Yönetim Listesi.xml";
             if (File.Exists(Dosya)) grdFirmaListesiIc.RestoreLayoutFromXml(Dosya);
             // This runs after the restore, so the find panel is visible whatever the saved layout

@@ -129,8 +129,10 @@ namespace DevExpress.XtraEditors
         {
             properties = new RepositoryItemGridLookUpEdit(this);
             DropDownStyle = ComboBoxStyle.DropDownList;
+            properties.Buttons.Degisti += () => EditorDugmeleri.Kur(this, properties.Buttons, d => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(d)));
         }
         public RepositoryItemGridLookUpEdit Properties { get { return properties; } }
+        public event ButtonPressedEventHandler ButtonClick;
         public event EventHandler EditValueChanged;
         public object EditValue
         {
@@ -157,6 +159,50 @@ namespace DevExpress.XtraEditors
         {
             base.OnSelectionChangeCommitted(e);
             EditValue = SelectedValue;
+        }
+    }
+
+    /// <summary>
+    /// A combo whose list has check boxes. EditValue is the checked items' values joined by ", "; ticking an
+    /// item in the drop-down or setting EditValue raises EditValueChanged.
+    /// </summary>
+    public class CheckedComboBoxEdit : ComboBox
+    {
+        readonly RepositoryItemCheckedComboBoxEdit properties = new RepositoryItemCheckedComboBoxEdit();
+        public CheckedComboBoxEdit() { DropDownStyle = ComboBoxStyle.DropDownList; DropDownHeight = 1; }
+        public RepositoryItemCheckedComboBoxEdit Properties { get { return properties; } }
+        public event EventHandler EditValueChanged;
+
+        public object EditValue
+        {
+            get { return string.Join(", ", properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value))); }
+            set
+            {
+                string[] degerler = Convert.ToString(value).Split(',').Select(d => d.Trim()).ToArray();
+                foreach (CheckedListBoxItem i in properties.Items) i.CheckState = degerler.Contains(Convert.ToString(i.Value)) ? CheckState.Checked : CheckState.Unchecked;
+                Degisti();
+            }
+        }
+
+        void Degisti()
+        {
+            Items.Clear();
+            Items.Add(string.Join(", ", properties.Items.Where(i => i.CheckState == CheckState.Checked)));
+            SelectedIndex = 0;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnDropDown(EventArgs e)
+        {
+            base.OnDropDown(e);
+            CheckedListBox liste = new CheckedListBox { CheckOnClick = true, Width = Width, Height = 150 };
+            foreach (CheckedListBoxItem i in properties.Items) liste.Items.Add(i, i.CheckState == CheckState.Checked);
+            liste.ItemCheck += (s, a) => BeginInvoke((Action)(() =>
+            {
+                ((CheckedListBoxItem)liste.Items[a.Index]).CheckState = a.NewValue;
+                Degisti();
+            }));
+            new ToolStripDropDown { Items = { new ToolStripControlHost(liste) } }.Show(this, 0, Height);
         }
     }
 
@@ -264,13 +310,22 @@ namespace DevExpress.XtraEditors
 
         void DugmeleriKur()
         {
-            foreach (Control c in Controls.OfType<Button>().ToList()) Controls.Remove(c);
-            for (int i = properties.Buttons.Count - 1; i >= 1; i--)
+            EditorDugmeleri.Kur(this, properties.Buttons, d => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(d)));
+        }
+    }
+
+    static class EditorDugmeleri
+    {
+        /// <summary>Puts the editor buttons after the first (the editor's own arrow) as small buttons at the right edge.</summary>
+        internal static void Kur(Control editor, EditorButtonCollection dugmeler, Action<EditorButton> basildi)
+        {
+            foreach (Control c in editor.Controls.OfType<Button>().ToList()) editor.Controls.Remove(c);
+            for (int i = dugmeler.Count - 1; i >= 1; i--)
             {
-                EditorButton dugme = properties.Buttons[i];
+                EditorButton dugme = dugmeler[i];
                 Button b = new Button { Name = "Dugme" + i, Text = string.IsNullOrEmpty(dugme.Caption) ? "…" : dugme.Caption, Width = 20, Dock = DockStyle.Right };
-                b.Click += (s, e) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(dugme));
-                Controls.Add(b);
+                b.Click += (s, e) => basildi(dugme);
+                editor.Controls.Add(b);
             }
         }
     }
@@ -304,10 +359,44 @@ namespace DevExpress.XtraEditors
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
         }
         public RepositoryItemPictureEdit Properties { get { return properties; } }
+
+        /// <summary>A picture put in by the program is written to the bound field at once.</summary>
         public Image Image
         {
             get { return image; }
-            set { image = value; Invalidate(); }
+            set
+            {
+                ResmiKoy(value);
+                foreach (Binding b in DataBindings) if (b.PropertyName == "EditValue") b.WriteValue();
+            }
+        }
+
+        void ResmiKoy(Image value)
+        {
+            image = value;
+            Invalidate();
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public event EventHandler EditValueChanged;
+
+        /// <summary>The picture as PNG bytes; bytes, a picture, null or DBNull can be given.</summary>
+        public object EditValue
+        {
+            get
+            {
+                if (image == null) return null;
+                using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+                {
+                    image.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                    return ms.ToArray();
+                }
+            }
+            set
+            {
+                byte[] baytlar = value as byte[];
+                ResmiKoy(baytlar != null && baytlar.Length > 0 ? Image.FromStream(new System.IO.MemoryStream(baytlar)) : value as Image);
+            }
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -357,6 +446,17 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum PictureStoreMode { Default, Image, ByteArray }
     public enum StyleIndeterminate { Inactive, Unchecked, Grayed }
+
+    public class CheckedListBoxItem
+    {
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public CheckState CheckState { get; set; }
+        public bool Enabled { get; set; } = true;
+        public override string ToString() { return Description ?? Convert.ToString(Value); }
+    }
+
+    public class CheckedListBoxItemCollection : System.Collections.ObjectModel.Collection<CheckedListBoxItem> { }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum ResizeMode { Default, FrameResize, LiveResize }
@@ -388,6 +488,8 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
             : this(kind) { Caption = caption; }
         public string Caption { get; }
+        public Image Image { get; set; }
+        public string ToolTip { get; set; }
         /// <summary>The button's place in its editor's Buttons.</summary>
         public int Index { get; internal set; }
     }
@@ -503,6 +605,13 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get { return sahip.ValueMember; } set { sahip.ValueMember = value; } }
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
         public string NullText { get; set; }
+        public Size PopupFormSize { get; set; }
+        public System.Collections.Generic.List<RepositoryItem> RepositoryItems { get; } = new System.Collections.Generic.List<RepositoryItem>();
+    }
+
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemButtonEdit
+    {
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
@@ -576,4 +685,10 @@ namespace DevExpress.XtraEditors.Mask
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public class DXErrorProvider : ErrorProvider { }
+}
+
+namespace DevExpress.XtraEditors.ViewInfo
+{
+    /// <summary>Only its namespace is named (a using line of FrmFirmaListesi).</summary>
+    public class BaseEditViewInfo { }
 }

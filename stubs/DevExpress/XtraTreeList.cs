@@ -108,7 +108,7 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsPrint OptionsPrint { get { return optionsPrint; } }
         public TreeListOptionsBehavior OptionsBehavior { get { return optionsBehavior; } }
         public TreeListOptionsView OptionsView { get { return optionsView; } }
-        public new TreeListAppearanceCollection Appearance { get { return appearance; } }
+        public TreeListAppearanceCollection Appearance { get { return appearance; } }
         public TreeListColumnCollection Columns { get { return columns; } }
         public new TreeListNodes Nodes { get { return nodes; } }
         public string KeyFieldName { get; set; } = "ID";
@@ -119,7 +119,7 @@ namespace DevExpress.XtraTreeList
         public int TreeLevelWidth { get; set; }
         public LineStyle TreeLineStyle { get; set; }
         public object SelectImageList { get; set; }
-        public object StateImageList { get; set; }
+        public new object StateImageList { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
