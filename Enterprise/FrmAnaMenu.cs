@@ -26,6 +26,8 @@ namespace Enterprise
             { "FrmBarindiriciListesi", () => new DosyaYonetimi.FrmBarindiriciListesi() },
             { "FrmFirmaListesi", () => new FirmaYonetimi.FrmFirmaListesi() },
             { "FrmDisVeriAl", () => new FirmaYonetimi.FrmFirmaDisVeriAl() },
+            { "FrmMalzemeTalepListesi", () => new MalzemeTalepYonetimi.FrmMalzemeTalepListesi() },
+            { "FrmSeyahatTalepEkle", () => new SeyahatYonetimi.FrmSeyahatTalepEkle(0) },
         };
 
         /// <summary>
@@ -36,6 +38,7 @@ namespace Enterprise
             new G_Objeler { Gvn_GrupAdi = "Program Ayarları", Gvn_ObjeAd = "FrmKisiDisVeriAl", Gvn_ObjeBaslik = "Programa Dışarıdan Kişi Aktarımı" },
             new G_Objeler { Gvn_GrupAdi = "Program Ayarları", Gvn_ObjeAd = "FrmPersonelDisVeriAl", Gvn_ObjeBaslik = "Programa Dışarıdan Personel Aktarımı" },
             new G_Objeler { Gvn_GrupAdi = "Program Yönetimi", Gvn_ObjeAd = "FrmIsPlanAnaliz", Gvn_ObjeBaslik = "İş Plan Analizi" },
+            new G_Objeler { Gvn_GrupAdi = "Program Yönetimi", Gvn_ObjeAd = "FrmSeyahatTalepEkle", Gvn_ObjeBaslik = "Yeni Seyahat Talebi" },
         };
 
         public FrmAnaMenu()

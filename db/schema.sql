@@ -367,3 +367,64 @@ CREATE VIEW S_CariKart AS
     LEFT JOIN M_Kullanicilar K ON K.Kul_Id = C.Car_KayKulId
     LEFT JOIN M_Kullanicilar D ON D.Kul_Id = C.Car_DuzKulId
     LEFT JOIN M_PersonelKart P ON P.Per_Id = C.Car_PerId;
+
+-- A material request: Ofs_Durum 1 new, 2 being supplied, 3 done; Ofs_OnemSeviye 1 low, 2 urgent, 3 very urgent.
+CREATE TABLE M_MalzemeTalep (
+  Ofs_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Ofs_Durum SMALLINT,
+  Ofs_OnemSeviye SMALLINT,
+  Ofs_Kod VARCHAR(20),
+  Ofs_TalepTarih DATETIME,
+  Ofs_TalepEdilen VARCHAR(400),
+  Ofs_PerId INT,
+  Ofs_CarId INT,
+  Ofs_KayKulId INT,
+  Ofs_KayitTarihi DATETIME,
+  Ofs_DuzKulId INT,
+  Ofs_DuzeltmeTarihi DATETIME
+);
+
+CREATE VIEW S_MalzemeTalep AS
+  SELECT T.*, CONCAT_WS(' ', P.Per_Ad, P.Per_Soyad) AS Ofs_PerAdSoyad, C.Car_Unvani,
+    CONCAT_WS(' ', K.Kul_Ad, K.Kul_Soyad) AS Ofs_KayKul, CONCAT_WS(' ', D.Kul_Ad, D.Kul_Soyad) AS Ofs_DuzKul, 0 AS Secim
+  FROM M_MalzemeTalep T
+    LEFT JOIN M_PersonelKart P ON P.Per_Id = T.Ofs_PerId
+    LEFT JOIN M_CariKart C ON C.Car_Id = T.Ofs_CarId
+    LEFT JOIN M_Kullanicilar K ON K.Kul_Id = T.Ofs_KayKulId
+    LEFT JOIN M_Kullanicilar D ON D.Kul_Id = T.Ofs_DuzKulId;
+
+CREATE TABLE M_AracKart (
+  Arc_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Arc_Plaka VARCHAR(20),
+  Arc_Model VARCHAR(100),
+  Arc_Sahibi VARCHAR(100)
+);
+
+-- A travel request: Syh_Tur 1 car … 5 ship, Syh_AracTur 1 company car, 2 own car, 3 other.
+CREATE TABLE M_SeyahatTalep (
+  Syh_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Syh_Durum SMALLINT,
+  Syh_Konusu VARCHAR(200),
+  Syh_BasTarih DATETIME,
+  Syh_BitTarih DATETIME,
+  Syh_GidecegiYer VARCHAR(200),
+  Syh_CarId INT,
+  Syh_KisId INT,
+  Syh_PlanId INT,
+  Syh_Aciklama VARCHAR(1000),
+  Syh_Zimmet VARCHAR(1000),
+  Syh_IsAvansTutar DECIMAL(18,2),
+  Syh_Tur SMALLINT,
+  Syh_AracTur SMALLINT,
+  Syh_AracId INT,
+  Syh_AracBasKm INT,
+  Syh_AracBitKm INT,
+  Syh_TalepPerId INT,
+  Syh_OnayPerId INT,
+  Syh_OnayTarih DATETIME,
+  Syh_OnayMesaj VARCHAR(1000),
+  Syh_KayKulId INT,
+  Syh_KayitTarihi DATETIME,
+  Syh_DuzKulId INT,
+  Syh_DuzeltmeTarihi DATETIME
+);

@@ -107,8 +107,10 @@ namespace SeyahatYonetimi
              {
                  // For a new request (id 0) the query returns no rows, so a row is added here;
                  // BsTalep_AddingNew supplies its defaults. EndEdit commits it so the table
-                 // reports it as Added until it is saved.
-                 BsTalep.AddNew();
+                 // reports it as Added until it is saved. Mono's BindingSource.AddNew adds the
+                 // handler's row to the DataView again, which the view refuses, so the handler is
+                 // called directly.
+                 BsTalep_AddingNew(BsTalep, new AddingNewEventArgs());
                  BsTalep.EndEdit();
              }
          }
@@ -335,10 +337,11 @@ namespace SeyahatYonetimi
              Row["Syh_AracTur"] = 1;
              Row["Syh_AracBasKm"] = 0;
              Row["Syh_AracBitKm"] = 0;
-             // The default approver is the requester's Per_UstPerId. When no value comes back,
-             // Syh_OnayPerId stays empty and the user picks an approver.
-             object OnaysayPersonel = Araclar.Getir.GetData(Getir.GetDataMod.tek_Alan, "Per_UstPerId", "M_PersonelKart", "Per_Id=" + ClsAktif.PersonelID);
-             if (OnaysayPersonel != null) Row["Syh_OnayPerId"] = Convert.ToInt32(OnaysayPersonel);
+             // The default approver is the requester's Per_UstPerId. When no value comes back (no
+             // personnel row, or an empty Per_UstPerId), Syh_OnayPerId stays empty and the user
+             // picks an approver.
+             object OnaysayPersonel = Araclar.Getir.GetData(Getir.GetDataMod.Lookup, "Per_UstPerId", "M_PersonelKart", "Per_Id=" + ClsAktif.PersonelID);
+             if (OnaysayPersonel != null && OnaysayPersonel != DBNull.Value) Row["Syh_OnayPerId"] = Convert.ToInt32(OnaysayPersonel);
              Row["Syh_KayKulId"] = ClsAktif.KullaniciID;
              Row["Syh_KayitTarihi"] = ClsAktif.Simdi;
              e.NewObject = Row;

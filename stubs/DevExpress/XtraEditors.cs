@@ -39,6 +39,17 @@ namespace DevExpress.XtraEditors
                 foreach (Form f in Application.OpenForms)
                     if (f != this) f.Enabled = true;
         }
+
+        /// <summary>
+        /// Mono's MessageBox takes the active form as its owner and is never disposed; its finalizer would
+        /// detach it from this form when this form's fonts may be gone, so a closing form lets go of its
+        /// hidden owned forms.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            foreach (Form f in OwnedForms) if (!f.Visible) f.Owner = null;
+            base.OnFormClosed(e);
+        }
     }
     public class XtraUserControl : UserControl
     {
@@ -93,6 +104,8 @@ namespace DevExpress.XtraEditors
         public DateEdit() { Bosalt(true); }
         public RepositoryItemDateEdit Properties { get { return properties; } }
         public event EventHandler EditValueChanged;
+        /// <summary>Takes the focus, where the user picks the date.</summary>
+        public void ShowPopup() { Focus(); }
         public object EditValue
         {
             get { return bos ? null : (object)Value; }
@@ -144,6 +157,8 @@ namespace DevExpress.XtraEditors
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
+        public void ShowPopup() { DroppedDown = true; }
+
         internal void Sec()
         {
             if (DataSource == null || BindingContext == null) return;
@@ -203,6 +218,62 @@ namespace DevExpress.XtraEditors
                 Degisti();
             }));
             new ToolStripDropDown { Items = { new ToolStripControlHost(liste) } }.Show(this, 0, Height);
+        }
+    }
+
+    /// <summary>A number field with two decimals; EditValue is its decimal value.</summary>
+    public class SpinEdit : NumericUpDown
+    {
+        readonly RepositoryItemSpinEdit properties = new RepositoryItemSpinEdit();
+        public SpinEdit()
+        {
+            DecimalPlaces = 2;
+            Maximum = decimal.MaxValue;
+            Minimum = decimal.MinValue;
+            ValueChanged += (s, e) => EditValueChanged?.Invoke(this, e);
+        }
+        public RepositoryItemSpinEdit Properties { get { return properties; } }
+        public event EventHandler EditValueChanged;
+        public object EditValue
+        {
+            get { return Value; }
+            set { Value = value == null || value is DBNull ? 0 : Convert.ToDecimal(value); }
+        }
+    }
+
+    /// <summary>Radio buttons, one per item; EditValue is the checked item's value.</summary>
+    public class RadioGroup : Panel
+    {
+        readonly RepositoryItemRadioGroup properties;
+        object editValue;
+        public RadioGroup()
+        {
+            properties = new RepositoryItemRadioGroup();
+            properties.Items.Degisti += Kur;
+        }
+        public RepositoryItemRadioGroup Properties { get { return properties; } }
+        public event EventHandler EditValueChanged;
+
+        public object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                editValue = value;
+                foreach (RadioButton r in Controls.OfType<RadioButton>()) r.Checked = Convert.ToString(((RadioGroupItem)r.Tag).Value) == Convert.ToString(value);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        void Kur()
+        {
+            Controls.Clear();
+            foreach (RadioGroupItem item in properties.Items.Reverse())
+            {
+                RadioButton r = new RadioButton { Text = item.Description, Tag = item, Dock = DockStyle.Left, AutoSize = true };
+                r.CheckedChanged += (s, e) => { if (r.Checked && !Equals(editValue, item.Value)) EditValue = item.Value; };
+                Controls.Add(r);
+            }
         }
     }
 
@@ -323,7 +394,8 @@ namespace DevExpress.XtraEditors
             for (int i = dugmeler.Count - 1; i >= 1; i--)
             {
                 EditorButton dugme = dugmeler[i];
-                Button b = new Button { Name = "Dugme" + i, Text = string.IsNullOrEmpty(dugme.Caption) ? "…" : dugme.Caption, Width = 20, Dock = DockStyle.Right };
+                Button b = new Button { Name = "Dugme" + i, Text = string.IsNullOrEmpty(dugme.Caption) ? "…" : dugme.Caption, Width = 20, Dock = DockStyle.Right, Enabled = dugme.Enabled };
+                dugme.EnabledDegisti += () => b.Enabled = dugme.Enabled;
                 b.Click += (s, e) => basildi(dugme);
                 editor.Controls.Add(b);
             }
@@ -456,6 +528,27 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() { return Description ?? Convert.ToString(Value); }
     }
 
+    public class RadioGroupItem
+    {
+        public RadioGroupItem(object value, string description)
+        {
+            Value = value;
+            Description = description;
+        }
+        public object Value { get; }
+        public string Description { get; }
+    }
+
+    public class RadioGroupItemCollection : System.Collections.ObjectModel.Collection<RadioGroupItem>
+    {
+        internal event Action Degisti;
+        public void AddRange(RadioGroupItem[] items)
+        {
+            foreach (RadioGroupItem i in items) Add(i);
+            Degisti?.Invoke();
+        }
+    }
+
     public class CheckedListBoxItemCollection : System.Collections.ObjectModel.Collection<CheckedListBoxItem> { }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
@@ -488,6 +581,9 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
             : this(kind) { Caption = caption; }
         public string Caption { get; }
+        bool enabled = true;
+        internal event Action EnabledDegisti;
+        public bool Enabled { get { return enabled; } set { enabled = value; EnabledDegisti?.Invoke(); } }
         public Image Image { get; set; }
         public string ToolTip { get; set; }
         /// <summary>The button's place in its editor's Buttons.</summary>
@@ -588,6 +684,9 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo EditFormat { get; } = new FormatInfo();
+        public DefaultBoolean CalendarTimeEditing { get; set; }
         readonly RepositoryItemButtonEdit calendarTimeProperties = new RepositoryItemButtonEdit();
         public RepositoryItemButtonEdit CalendarTimeProperties { get { return calendarTimeProperties; } }
     }
@@ -606,7 +705,18 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
         public string NullText { get; set; }
         public Size PopupFormSize { get; set; }
+        public bool PopupSizeable { get; set; }
         public System.Collections.Generic.List<RepositoryItem> RepositoryItems { get; } = new System.Collections.Generic.List<RepositoryItem>();
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        public string NullText { get; set; }
+    }
+
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemButtonEdit

@@ -24,7 +24,7 @@ namespace Enterprise.Tests
             Ortam.GirisYap();
             foreach (string tablo in new[] { "M_CariKart", "M_CariGrup", "M_KisiKart", "M_CariSube", "M_PlanKart", "M_Dosyalar", "M_PersonelKart" })
                 Ortam.Calistir("Delete From " + tablo);
-            Ortam.Calistir("Delete From P_Gruplar Where Grp_Kategori='CARI'");
+            Ortam.Calistir("Delete From P_Gruplar Where Grp_Kategori='CARI' Or Grp_Id In (5, 6)");
             Ortam.Calistir("Insert Into M_CariKart (Car_Id, Car_Durum, Car_Unvani, Car_KayKulId) Values (1, 1, 'Alfa', " + Ortam.AdminId + "), (2, 1, 'Beta', " + Ortam.AdminId + "), (3, 1, 'Gama', 99)");
             Ortam.Calistir("Insert Into P_Gruplar (Grp_Id, Grp_Kategori, Grp_Ad) Values (5, 'CARI', 'Müşteri'), (6, 'CARI', 'Boş')");
             Ortam.Calistir("Insert Into M_CariGrup (Car_Id, Grp_Id) Values (1, 5), (3, 5)");
