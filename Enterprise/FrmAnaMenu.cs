@@ -28,6 +28,7 @@ namespace Enterprise
             { "FrmDisVeriAl", () => new FirmaYonetimi.FrmFirmaDisVeriAl() },
             { "FrmMalzemeTalepListesi", () => new MalzemeTalepYonetimi.FrmMalzemeTalepListesi() },
             { "FrmSeyahatTalepEkle", () => new SeyahatYonetimi.FrmSeyahatTalepEkle(0) },
+            { "FrmRaporMerkezi", () => new RaporMerkezi.FrmRaporMerkezi() },
         };
 
         /// <summary>

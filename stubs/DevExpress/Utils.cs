@@ -16,6 +16,13 @@ namespace DevExpress.Utils
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum WordWrap { Default, NoWrap, Wrap }
 
+    public struct PointFloat
+    {
+        public PointFloat(float x, float y) { X = x; Y = y; }
+        public float X { get; }
+        public float Y { get; }
+    }
+
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }

@@ -517,7 +517,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum PictureStoreMode { Default, Image, ByteArray }
-    public enum StyleIndeterminate { Inactive, Unchecked, Grayed }
+    public enum StyleIndeterminate { Inactive, Unchecked, Grayed, Gray }
 
     public class CheckedListBoxItem
     {

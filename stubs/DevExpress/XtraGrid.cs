@@ -35,6 +35,8 @@ namespace DevExpress.XtraGrid
             BindingContext = new BindingContext()
         };
         readonly Label altBilgi = new Label { Dock = DockStyle.Bottom, Height = 18, Visible = false };
+        /// <summary>The new item row: a button under the rows that adds a row to type into (AddNewRow).</summary>
+        internal readonly Button YeniSatirDugmesi = new Button { Name = "btnYeniSatir", Text = "Yeni Satır", Dock = DockStyle.Bottom, Height = 22, Visible = false };
         readonly List<BaseView> viewCollection = new List<BaseView>();
         readonly List<RepositoryItem> repositoryItems = new List<RepositoryItem>();
         BaseView mainView;
@@ -44,6 +46,14 @@ namespace DevExpress.XtraGrid
         {
             Controls.Add(tablo);
             Controls.Add(altBilgi);
+            Controls.Add(YeniSatirDugmesi);
+            YeniSatirDugmesi.Click += (s, e) =>
+            {
+                GridView view = mainView as GridView;
+                if (view == null) return;
+                view.AddNewRow();
+                tablo.Focus();
+            };
         }
 
         public List<RepositoryItem> RepositoryItems { get { return repositoryItems; } }
@@ -119,6 +129,23 @@ namespace DevExpress.XtraGrid
             DisplayFormat = displayFormat;
         }
     }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    /// <summary>An appearance for the rows or cells whose column value meets the condition; kept, not drawn.</summary>
+    public class StyleFormatCondition
+    {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public bool ApplyToRow { get; set; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public FormatConditionEnum Condition { get; set; }
+        public object Value1 { get; set; }
+    }
+
+    public class StyleFormatConditionCollection : List<StyleFormatCondition> { }
 }
 
 namespace DevExpress.Data
@@ -277,6 +304,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean ShowVerticalLines { get; set; }
     }
 
+    public class GridOptionsCustomization
+    {
+        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowColumnResizing { get; set; } = true;
+        public bool AllowGroup { get; set; } = true;
+        public bool AllowQuickHideColumns { get; set; } = true;
+    }
+
     public class GridOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
@@ -322,6 +357,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsPrint OptionsPrint { get { return optionsPrint; } }
         public GridOptionsMenu OptionsMenu { get { return optionsMenu; } }
         public GridOptionsSelection OptionsSelection { get { return optionsSelection; } }
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
+        public event KeyEventHandler KeyDown;
         public GridViewAppearances Appearance { get { return appearance; } }
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event EventHandler RowCountChanged;
@@ -378,7 +416,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public List<GridColumn> VisibleColumns { get { return GorunenSutunlar.ToList(); } }
 
         /// <summary>The rows of the data source, without a new row that is still being entered.</summary>
-        public int DataRowCount { get { return RowCount - (yeniSatir == null ? 0 : 1); } }
+        public int DataRowCount { get { return Adet - (yeniSatir == null ? 0 : 1); } }
 
         public int GetRowHandle(int dataSourceIndex) { return dataSourceIndex; }
 
@@ -392,7 +430,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             IBindingList liste = Satirlar as IBindingList;
             if (liste == null) return;
             yeniSatir = liste.AddNew();
-            odak = RowCount - 1;
+            odak = Adet - 1;
             OdakDegisti();
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(odak));
         }
@@ -400,7 +438,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Accepts the new row if ValidateRow finds it valid; otherwise raises InvalidRowException and keeps it.</summary>
         bool YeniSatiriKapat()
         {
-            int satir = RowCount - 1;
+            int satir = Adet - 1;
             ValidateRowEventArgs e = new ValidateRowEventArgs(satir, yeniSatir);
             ValidateRow?.Invoke(this, e);
             if (!e.Valid)
@@ -420,7 +458,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Marks the column of the focused row with the error text.</summary>
         public void SetColumnError(GridColumn column, string errorText)
         {
-            DataRowView satir = RowCount == 0 ? null : Satirlar[FocusedRowHandle] as DataRowView;
+            DataRowView satir = Adet == 0 ? null : Satirlar[FocusedRowHandle] as DataRowView;
             if (satir != null) satir.Row.SetColumnError(column.FieldName, errorText);
             GridControl.Tablo.Invalidate();
         }
@@ -442,16 +480,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         IList Satirlar { get { return GridControl == null ? null : GridControl.Satirlar; } }
 
-        public int RowCount { get { return Satirlar == null ? 0 : Satirlar.Count; } }
+        /// <summary>The bound rows, with a new row that is being entered.</summary>
+        int Adet { get { return Satirlar == null ? 0 : Satirlar.Count; } }
+
+        /// <summary>The rows shown: the bound rows, and the empty new item row when it stands at the bottom.</summary>
+        public int RowCount { get { return Adet + (optionsView.NewItemRowPosition == NewItemRowPosition.Bottom && yeniSatir == null ? 1 : 0); } }
 
         public int FocusedRowHandle
         {
-            get { return RowCount == 0 ? GridControl.InvalidRowHandle : Math.Min(Math.Max(odak, 0), RowCount - 1); }
+            get { return Adet == 0 ? GridControl.InvalidRowHandle : Math.Min(Math.Max(odak, 0), Adet - 1); }
             set
             {
-                if (RowCount == 0) return;
-                int hedef = Math.Min(Math.Max(value, 0), RowCount - 1);
-                if (yeniSatir != null && hedef != RowCount - 1 && !YeniSatiriKapat()) return;
+                if (Adet == 0) return;
+                int hedef = Math.Min(Math.Max(value, 0), Adet - 1);
+                if (yeniSatir != null && hedef != Adet - 1 && !YeniSatiriKapat()) return;
                 odak = hedef;
                 DataGridView t = GridControl.Tablo;
                 if (odak < t.Rows.Count && t.Columns.Count > 0 && (t.CurrentCell == null || t.CurrentCell.RowIndex != odak))
@@ -488,8 +530,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         object Ozet(GridSummaryItem ozet)
         {
-            if (ozet.SummaryType == SummaryItemType.Count) return RowCount;
-            List<decimal> degerler = Enumerable.Range(0, RowCount).Select(i => GetRowCellValue(i, ozet.FieldName))
+            if (ozet.SummaryType == SummaryItemType.Count) return Adet;
+            List<decimal> degerler = Enumerable.Range(0, Adet).Select(i => GetRowCellValue(i, ozet.FieldName))
                 .Where(d => d != null && d != DBNull.Value).Select(Convert.ToDecimal).ToList();
             switch (ozet.SummaryType)
             {
@@ -508,7 +550,19 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void MoveLast()
         {
-            FocusedRowHandle = RowCount - 1;
+            FocusedRowHandle = Adet - 1;
+        }
+
+        public void MoveFirst()
+        {
+            FocusedRowHandle = 0;
+        }
+
+        /// <summary>The handles of the selected rows, or the focused row's when none is selected.</summary>
+        public int[] GetSelectedRows()
+        {
+            int[] secili = GridControl.Tablo.SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Index).OrderBy(i => i).ToArray();
+            return secili.Length > 0 || Adet == 0 ? secili : new[] { FocusedRowHandle };
         }
 
         /// <summary>Deletes the selected rows, or the focused row when none is selected.</summary>
@@ -516,7 +570,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataGridView t = GridControl.Tablo;
             List<object> silinecek = t.SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToList();
-            if (silinecek.Count == 0 && RowCount > 0) silinecek.Add(Satirlar[FocusedRowHandle]);
+            if (silinecek.Count == 0 && Adet > 0) silinecek.Add(Satirlar[FocusedRowHandle]);
             foreach (object satir in silinecek)
             {
                 if (satir == yeniSatir) yeniSatir = null;
@@ -536,7 +590,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
-            if (rowHandle < 0 || rowHandle >= RowCount) return null;
+            if (rowHandle < 0 || rowHandle >= Adet) return null;
             object satir = Satirlar[rowHandle];
             PropertyDescriptor alan = Alan(satir, fieldName);
             return alan == null ? null : alan.GetValue(satir);
@@ -544,7 +598,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
-            if (rowHandle < 0 || rowHandle >= RowCount) return;
+            if (rowHandle < 0 || rowHandle >= Adet) return;
             object satir = Satirlar[rowHandle];
             if (satir is DataRowView)
                 ((DataRowView)satir).Row[fieldName] = value ?? DBNull.Value;
@@ -581,7 +635,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             List<GridColumn> sutunlar = GorunenSutunlar.ToList();
             yield return string.Join("\t", sutunlar.Select(c => c.GetCaption()));
-            for (int i = 0; i < RowCount; i++)
+            for (int i = 0; i < Adet; i++)
                 yield return string.Join("\t", sutunlar.Select(c => Convert.ToString(GetRowCellValue(i, c.FieldName))));
         }
 
@@ -598,6 +652,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 bagli = true;
                 t.CurrentCellChanged += (s, e) => { if (t.CurrentCell != null) { odak = t.CurrentCell.RowIndex; OdakDegisti(); } };
                 t.DoubleClick += (s, e) => CiftTiklandi();
+                t.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
                 t.CellMouseClick += (s, e) =>
                 {
                     if (e.Button == MouseButtons.Right && e.RowIndex == -1 && e.ColumnIndex >= 0)
@@ -626,13 +681,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.ColumnHeadersVisible = optionsView.ShowColumnHeaders;
             t.RowHeadersVisible = optionsView.ShowIndicator;
             t.MultiSelect = optionsSelection.MultiSelect;
+            GridControl.YeniSatirDugmesi.Visible = optionsView.NewItemRowPosition != NewItemRowPosition.None;
             foreach (GridColumn c in GorunenSutunlar)
             {
                 RepositoryItemCheckEdit isaret = c.ColumnEdit as RepositoryItemCheckEdit;
                 DataGridViewColumn sutun = c.ColumnEdit is RepositoryItemButtonEdit && string.IsNullOrEmpty(c.FieldName)
                     ? new DataGridViewButtonColumn { Text = "…", UseColumnTextForButtonValue = true, Tag = c.ColumnEdit }
                     : isaret != null
-                    ? new DataGridViewCheckBoxColumn { DataPropertyName = c.FieldName, ReadOnly = !c.OptionsColumn.AllowEdit, TrueValue = isaret.ValueChecked, FalseValue = isaret.ValueUnchecked, Tag = isaret }
+                    ? new DataGridViewCheckBoxColumn { CellTemplate = new IsaretHucresi(), DataPropertyName = c.FieldName, ReadOnly = !c.OptionsColumn.AllowEdit, TrueValue = isaret.ValueChecked, FalseValue = isaret.ValueUnchecked, Tag = isaret }
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, ReadOnly = !c.OptionsColumn.AllowEdit };
                 sutun.Name = c.Name ?? c.FieldName;
                 sutun.HeaderText = c.OptionsColumn.ShowCaption ? c.GetCaption() : "";
@@ -651,6 +707,24 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Izlenen_ListChanged(object sender, ListChangedEventArgs e)
         {
             AdetDegisti();
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>
+    /// A check box cell that reads the check editor's ValueChecked as ticked and anything else as cleared; Mono's own
+    /// cell takes only true as ticked, so a ticked 1 could not be cleared.
+    /// </summary>
+    class IsaretHucresi : DataGridViewCheckBoxCell
+    {
+        RepositoryItemCheckEdit Isaret { get { return OwningColumn == null ? null : OwningColumn.Tag as RepositoryItemCheckEdit; } }
+
+        protected override object GetValue(int rowIndex)
+        {
+            object deger = base.GetValue(rowIndex);
+            return Isaret == null || deger == null || deger is bool ? deger : (object)(Convert.ToString(deger) == Convert.ToString(Isaret.ValueChecked));
         }
     }
 }

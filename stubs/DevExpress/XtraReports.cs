@@ -30,11 +30,50 @@ namespace DevExpress.XtraReports.UI
 
     public class BandCollection : List<Band> { }
 
+    public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Pixels }
+    public enum MultiColumnMode { None, UseColumnCount, UseColumnWidth }
+
+    /// <summary>Which of a control's own style settings win over its style sheet's.</summary>
+    public class StylePriority
+    {
+        public bool UseFont { get; set; } = true;
+        public bool UseTextAlignment { get; set; } = true;
+        public bool UseBorders { get; set; } = true;
+        public bool UseBorderColor { get; set; } = true;
+        public bool UseBorderWidth { get; set; } = true;
+    }
+
+    /// <summary>How a band's rows are laid out in columns across the page.</summary>
+    public class MultiColumn
+    {
+        public int ColumnCount { get; set; }
+        public float ColumnSpacing { get; set; }
+        public float ColumnWidth { get; set; }
+        public ColumnLayout Layout { get; set; }
+        public MultiColumnMode Mode { get; set; }
+    }
+
+    public class ReportPrintOptions
+    {
+        public int DetailCountOnEmptyDataSource { get; set; }
+    }
+
     public class XRControl : Component
     {
         public string Name { get; set; }
         public virtual string Text { get; set; }
         public Font Font { get; set; }
+        public bool Visible { get; set; } = true;
+        public float Dpi { get; set; }
+        public SizeF SizeF { get; set; }
+        public DevExpress.Utils.PointFloat LocationFloat { get; set; }
+        public PaddingInfo Padding { get; set; }
+        public Color BorderColor { get; set; }
+        public BorderSide Borders { get; set; }
+        public float BorderWidth { get; set; }
+        public TextAlignment TextAlignment { get; set; }
+        public bool CanGrow { get; set; } = true;
+        public StylePriority StylePriority { get; } = new StylePriority();
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
         public XRControlCollection Controls { get; } = new XRControlCollection();
 
@@ -63,17 +102,29 @@ namespace DevExpress.XtraReports.UI
     public class Band : XRControl
     {
         public float HeightF { get; set; }
+        public MultiColumn MultiColumn { get; } = new MultiColumn();
     }
 
     public class DetailBand : Band { }
     public class TopMarginBand : Band { }
     public class BottomMarginBand : Band { }
 
-    public class XtraReport : Component
+    public class XtraReport : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public BandCollection Bands { get; } = new BandCollection();
         public object DataSource { get; set; }
         public string DataMember { get; set; }
+        public float Dpi { get; set; }
+        public System.Drawing.Printing.Margins Margins { get; set; }
+        public int PageHeight { get; set; }
+        public int PageWidth { get; set; }
+        public System.Drawing.Printing.PaperKind PaperKind { get; set; }
+        public ReportPrintOptions ReportPrintOptions { get; } = new ReportPrintOptions();
+        public ReportUnit ReportUnit { get; set; }
+        public bool ShowPrintMarginsWarning { get; set; }
+        public string Version { get; set; }
 
         IEnumerable<DataRow> Satirlar()
         {
@@ -96,7 +147,7 @@ namespace DevExpress.XtraReports.UI
             foreach (DataRow satir in Satirlar())
                 foreach (XRControl k in Hepsi(Bands.Cast<XRControl>()))
                 {
-                    string yazi = k is Band ? null : k.Yazi(satir);
+                    string yazi = k is Band || !k.Visible ? null : k.Yazi(satir);
                     if (!string.IsNullOrEmpty(yazi)) yield return yazi;
                 }
         }

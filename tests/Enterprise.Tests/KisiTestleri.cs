@@ -55,7 +55,7 @@ namespace Enterprise.Tests
             Tikla(frm, "btnSecilenleriKaldir");
             view.FocusedRowHandle = 2;
             Tikla(frm, "btnSecilenleriKaldir");
-            Assert.Equal(2, view.RowCount);
+            Assert.Equal(2, view.DataRowCount);
 
             Ortam.Cevapla(() => Tikla(frm, "btnKaydet"), DialogResult.Yes);
             Assert.Equal("Ali,Ayşe", Ortam.Deger("Select Group_Concat(Kis_Ad Order By Kis_Ad) From M_KisiKart"));
@@ -81,7 +81,7 @@ namespace Enterprise.Tests
             Tikla(frm, "btnYapistir");
             Assert.Equal(1, view.RowCount);
             Tikla(frm, "btnListeyiTemizle");
-            Assert.Equal(0, view.RowCount);
+            Assert.Equal(0, view.DataRowCount);
             frm.Close();
         }
 
