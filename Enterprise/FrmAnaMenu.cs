@@ -29,6 +29,7 @@ namespace Enterprise
             { "FrmMalzemeTalepListesi", () => new MalzemeTalepYonetimi.FrmMalzemeTalepListesi() },
             { "FrmSeyahatTalepEkle", () => new SeyahatYonetimi.FrmSeyahatTalepEkle(0) },
             { "FrmRaporMerkezi", () => new RaporMerkezi.FrmRaporMerkezi() },
+            { "FrmKasaListesi", () => new KasaYonetimi.FrmKasaListesi() },
         };
 
         /// <summary>
@@ -40,6 +41,7 @@ namespace Enterprise
             new G_Objeler { Gvn_GrupAdi = "Program Ayarları", Gvn_ObjeAd = "FrmPersonelDisVeriAl", Gvn_ObjeBaslik = "Programa Dışarıdan Personel Aktarımı" },
             new G_Objeler { Gvn_GrupAdi = "Program Yönetimi", Gvn_ObjeAd = "FrmIsPlanAnaliz", Gvn_ObjeBaslik = "İş Plan Analizi" },
             new G_Objeler { Gvn_GrupAdi = "Program Yönetimi", Gvn_ObjeAd = "FrmSeyahatTalepEkle", Gvn_ObjeBaslik = "Yeni Seyahat Talebi" },
+            new G_Objeler { Gvn_GrupAdi = "Program Yönetimi", Gvn_ObjeAd = "FrmKasaListesi", Gvn_ObjeBaslik = "Kasa Yönetimi" },
         };
 
         public FrmAnaMenu()

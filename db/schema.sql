@@ -428,3 +428,125 @@ CREATE TABLE M_SeyahatTalep (
   Syh_DuzKulId INT,
   Syh_DuzeltmeTarihi DATETIME
 );
+
+-- Cash entries. Kas_Tip (P_KasaTip): 1 income, 2 expense, 3 transfer from the cash box Kas_KasaId to the
+-- cash box Kas_HesapId, 10 open receivable, 11 open payable. Kas_CariTip: 1 company (Kas_CariId),
+-- 2 person (Kas_KisiId), 3 employee (Kas_PersonelId).
+CREATE TABLE M_Kasa (
+  Kas_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Kas_Tip SMALLINT,
+  Kas_FisNo VARCHAR(50),
+  Kas_FisTarih DATETIME,
+  Kas_VadeTarih DATETIME,
+  Kas_HesapId INT,
+  Kas_KasaId INT,
+  Kas_Tutar DECIMAL(18,2),
+  Kas_Aciklama VARCHAR(1000),
+  Kas_CariTip SMALLINT,
+  Kas_CariId INT,
+  Kas_KisiId INT,
+  Kas_PersonelId INT,
+  Kas_OzelAlanText VARCHAR(200),
+  Kas_OzelAlanSayi DECIMAL(18,2),
+  Kas_DovizId INT,
+  Kas_DovizKur DECIMAL(18,4),
+  Kas_DovizTutar DECIMAL(18,2),
+  Kas_KayKulId INT,
+  Kas_KayitTarihi DATETIME,
+  Kas_DuzKulId INT,
+  Kas_DuzeltmeTarihi DATETIME
+);
+
+-- Accounts of each entry type (Hsp_Cins = Kas_Tip); the accounts of type 3 are the cash boxes.
+CREATE TABLE P_HesapPlan (
+  Hsp_Id INT AUTO_INCREMENT PRIMARY KEY,
+  Hsp_HesapAd VARCHAR(100),
+  Hsp_Cins SMALLINT
+);
+
+CREATE TABLE P_KasaTip (
+  Hpt_Id INT PRIMARY KEY,
+  Hpt_TipAd VARCHAR(50)
+);
+
+CREATE VIEW S_Kasalar AS
+  SELECT K.*, T.Hpt_TipAd, H.Hsp_HesapAd AS HesapAd, KB.Hsp_HesapAd AS IslemKasasi, C.Car_Unvani AS CariUnvan,
+    CONCAT_WS(' ', KS.Kis_Ad, KS.Kis_Soyad) AS KisiUnvan, CONCAT_WS(' ', P.Per_Ad, P.Per_Soyad) AS PersonelUnvan,
+    CASE WHEN K.Kas_Tip = 1 THEN K.Kas_Tutar ELSE 0 END AS Gelir,
+    CASE WHEN K.Kas_Tip = 2 THEN K.Kas_Tutar ELSE 0 END AS Gider,
+    CASE WHEN K.Kas_Tip = 3 THEN K.Kas_Tutar ELSE 0 END AS KasalarArasi,
+    CASE WHEN K.Kas_Tip = 10 THEN K.Kas_Tutar ELSE 0 END AS AlacakTahakkuk,
+    CASE WHEN K.Kas_Tip = 11 THEN K.Kas_Tutar ELSE 0 END AS BorcTahakkuk,
+    YEAR(K.Kas_FisTarih) AS IslemYil, MONTH(K.Kas_FisTarih) AS IslemAy,
+    CONCAT_WS(' ', U1.Kul_Ad, U1.Kul_Soyad) AS KaydedenKullanici, CONCAT_WS(' ', U2.Kul_Ad, U2.Kul_Soyad) AS DuzeltenKullanici
+  FROM M_Kasa K
+    LEFT JOIN P_KasaTip T ON T.Hpt_Id = K.Kas_Tip
+    LEFT JOIN P_HesapPlan H ON H.Hsp_Id = K.Kas_HesapId
+    LEFT JOIN P_HesapPlan KB ON KB.Hsp_Id = K.Kas_KasaId
+    LEFT JOIN M_CariKart C ON C.Car_Id = K.Kas_CariId
+    LEFT JOIN M_KisiKart KS ON KS.Kis_Id = K.Kas_KisiId
+    LEFT JOIN M_PersonelKart P ON P.Per_Id = K.Kas_PersonelId
+    LEFT JOIN M_Kullanicilar U1 ON U1.Kul_Id = K.Kas_KayKulId
+    LEFT JOIN M_Kullanicilar U2 ON U2.Kul_Id = K.Kas_DuzKulId;
+
+-- Each entry with its party (CariTip, CariId, Unvan) and its effect on the party's balance (Etki): income
+-- and open payables raise it, expenses and open receivables lower it; a balance below 0 is owed to us.
+CREATE VIEW S_KasaCariHareket AS
+  SELECT S.*, S.Kas_CariTip AS CariTip,
+    CASE S.Kas_CariTip WHEN 1 THEN S.Kas_CariId WHEN 2 THEN S.Kas_KisiId WHEN 3 THEN S.Kas_PersonelId END AS CariId,
+    CASE S.Kas_CariTip WHEN 1 THEN S.CariUnvan WHEN 2 THEN S.KisiUnvan WHEN 3 THEN S.PersonelUnvan END AS Unvan,
+    S.Gelir - S.Gider + S.BorcTahakkuk - S.AlacakTahakkuk AS Etki
+  FROM S_Kasalar S
+  WHERE S.Kas_Tip <> 3;
+
+DELIMITER //
+
+-- The balance of each party for the dates @Bastarih … @Bittarih (yyyyMMdd): Devir is its balance before them.
+CREATE PROCEDURE sp_MusteriBakiye(IN Bastarih VARCHAR(8), IN Bittarih VARCHAR(8))
+BEGIN
+  SELECT ROW_NUMBER() OVER (ORDER BY MAX(Unvan)) AS SiraId, CariTip, CariId, MAX(Unvan) AS Unvan,
+    SUM(CASE WHEN DATE(Kas_FisTarih) < DATE(Bastarih) THEN Etki ELSE 0 END) AS Devir,
+    SUM(CASE WHEN DATE(Kas_FisTarih) BETWEEN DATE(Bastarih) AND DATE(Bittarih) THEN Gelir ELSE 0 END) AS Gelir,
+    SUM(CASE WHEN DATE(Kas_FisTarih) BETWEEN DATE(Bastarih) AND DATE(Bittarih) THEN Gider ELSE 0 END) AS Gider,
+    SUM(CASE WHEN DATE(Kas_FisTarih) BETWEEN DATE(Bastarih) AND DATE(Bittarih) THEN AlacakTahakkuk ELSE 0 END) AS Alacaklarim,
+    SUM(CASE WHEN DATE(Kas_FisTarih) BETWEEN DATE(Bastarih) AND DATE(Bittarih) THEN BorcTahakkuk ELSE 0 END) AS Odemelerim
+  FROM S_KasaCariHareket
+  WHERE CariId IS NOT NULL AND DATE(Kas_FisTarih) <= DATE(Bittarih)
+  GROUP BY CariTip, CariId;
+END //
+
+-- The statement of one party (@Tip, @CariId) for the dates: its entries with a running balance from Devir.
+CREATE PROCEDURE sp_musteriextre(IN Bastarih VARCHAR(8), IN Bittarih VARCHAR(8), IN Tip INT, IN CariId INT)
+BEGIN
+  DECLARE Devir DECIMAL(18,2);
+  SELECT IFNULL(SUM(H.Etki), 0) INTO Devir FROM S_KasaCariHareket H
+    WHERE H.CariTip = Tip AND H.CariId = CariId AND DATE(H.Kas_FisTarih) < DATE(Bastarih);
+  SELECT ROW_NUMBER() OVER (ORDER BY H.Kas_FisTarih, H.Kas_Id) AS SiraId, H.Kas_FisTarih AS FisTarih, H.Kas_FisNo AS FisNo,
+    H.Unvan, H.Hpt_TipAd AS IslemTip, H.HesapAd, H.IslemKasasi, H.Kas_VadeTarih AS VadeTarih,
+    CASE WHEN H.Etki < 0 THEN -H.Etki ELSE 0 END AS Alacak, CASE WHEN H.Etki > 0 THEN H.Etki ELSE 0 END AS Borc,
+    Devir + SUM(H.Etki) OVER (ORDER BY H.Kas_FisTarih, H.Kas_Id) AS Bakiye
+  FROM S_KasaCariHareket H
+  WHERE H.CariTip = Tip AND H.CariId = CariId AND DATE(H.Kas_FisTarih) BETWEEN DATE(Bastarih) AND DATE(Bittarih)
+  ORDER BY SiraId;
+END //
+
+-- The movements of one cash box (@KasaId) for the dates: income, expense and transfers, with a running
+-- balance from what it held before them.
+CREATE PROCEDURE sp_kasahareketlist(IN KasaId INT, IN Bastarih VARCHAR(8), IN Bittarih VARCHAR(8))
+BEGIN
+  WITH Hareket AS (
+    SELECT Kas_Id, Kas_FisTarih, Kas_FisNo, Kas_Aciklama,
+      CASE WHEN Kas_Tip = 3 AND Kas_HesapId = KasaId THEN IslemKasasi ELSE HesapAd END AS HesapAd,
+      CASE WHEN Kas_Tip = 1 OR (Kas_Tip = 3 AND Kas_HesapId = KasaId) THEN Kas_Tutar ELSE 0 END AS Gelir,
+      CASE WHEN Kas_Tip = 2 OR (Kas_Tip = 3 AND Kas_KasaId = KasaId) THEN Kas_Tutar ELSE 0 END AS Gider
+    FROM S_Kasalar
+    WHERE (Kas_KasaId = KasaId AND Kas_Tip IN (1, 2, 3)) OR (Kas_Tip = 3 AND Kas_HesapId = KasaId))
+  SELECT ROW_NUMBER() OVER (ORDER BY Kas_FisTarih, Kas_Id) AS SiraId, Kas_FisTarih, Kas_FisNo, HesapAd, Kas_Aciklama, Gelir, Gider,
+    (SELECT IFNULL(SUM(O.Gelir - O.Gider), 0) FROM Hareket O WHERE DATE(O.Kas_FisTarih) < DATE(Bastarih))
+      + SUM(Gelir - Gider) OVER (ORDER BY Kas_FisTarih, Kas_Id) AS Bakiye
+  FROM Hareket
+  WHERE DATE(Kas_FisTarih) BETWEEN DATE(Bastarih) AND DATE(Bittarih)
+  ORDER BY SiraId;
+END //
+
+DELIMITER ;

@@ -16,3 +16,4 @@ INSERT INTO P_OzelAlanlar (Aln_Ad, Aln_YeniAd) VALUES
 -- A mail account on the local SMTP server that setup.sh starts (127.0.0.1:2525).
 INSERT INTO P_MailAyar (Ayr_Baslik, Ayr_EmailAdres, Ayr_KullaniciAdi, Ayr_KullaniciSifre, Ayr_Server, Ayr_SSL, Ayr_SPA, Ayr_PortNo)
   VALUES ('Yerel Posta', 'ofis@localhost', 'ofis', 'ofis', '127.0.0.1', 0, 0, '2525');
+INSERT INTO P_KasaTip (Hpt_Id, Hpt_TipAd) VALUES (1, 'Gelir'), (2, 'Gider'), (3, 'Kasa-Banka'), (10, 'Açık Alacak'), (11, 'Açık Ödeme');

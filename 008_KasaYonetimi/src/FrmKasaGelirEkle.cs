@@ -125,8 +125,7 @@ namespace KasaYonetimi
             {
                 if (!string.IsNullOrEmpty(Convert.ToString(this.cbKisiList.EditValue)))
                 {
-                    // The contact id is passed to the company editor form as it stands.
-                    new FirmaYonetimi.FrmFirmaEkle(Conversions.ToInteger(this.cbKisiList.EditValue)).Show();
+                    new KisiYonetimi.FrmKisiEkle(Conversions.ToInteger(this.cbKisiList.EditValue)).Show();
                 }
             }
             else if (e.Button.Index == 2)
@@ -274,11 +273,12 @@ namespace KasaYonetimi
             this.BsData.DataSource = this.DtKasa;
             if (this.FormKasaId == 0)
             {
-                // A new entry is started only when no record id was given. AddNew raises
-                // BsData_AddingNew, which fills the defaults, and EndEdit commits the row so that
-                // KasaKaydet finds it as Added. Without EndEdit the row could stay pending and
-                // GetChanges would return null.
-                this.BsData.AddNew();
+                // A new entry is started only when no record id was given. BsData_AddingNew fills
+                // the defaults, and EndEdit commits the row so that KasaKaydet finds it as Added.
+                // Without EndEdit the row could stay pending and GetChanges would return null.
+                // Mono's BindingSource.AddNew adds the handler's row to the DataView again, which
+                // the view refuses, so the handler is called directly.
+                this.BsData_AddingNew(this.BsData, new AddingNewEventArgs());
                 this.BsData.EndEdit();
             }
         }

@@ -57,6 +57,7 @@ namespace KasaYonetimi
             link.Component = chrtAnaliz;
             compositeLink.Links.Add(link);
             RaporBasligi = "İş Analizi Listesi ve Grafiği";
+            compositeLink.CreateMarginalHeaderArea += new CreateAreaEventHandler(RaporBasligiEkle);
             compositeLink.CreateDocument();
             // The preview is modal, so this handler returns only after the preview is closed.
             pSystem.PreviewFormEx.ShowDialog();
@@ -88,6 +89,7 @@ namespace KasaYonetimi
             link.Component = grdAnaliz;
             compositeLink.Links.Add(link);
             RaporBasligi = "İş Analizi Listesi";
+            compositeLink.CreateMarginalHeaderArea += new CreateAreaEventHandler(RaporBasligiEkle);
             compositeLink.CreateDocument();
             pSystem.PreviewFormEx.ShowDialog();
         }
@@ -115,6 +117,7 @@ namespace KasaYonetimi
             link.Component = chrtAnaliz;
             compositeLink.Links.Add(link);
             RaporBasligi = "İş Analizi Grafiği";
+            compositeLink.CreateMarginalHeaderArea += new CreateAreaEventHandler(RaporBasligiEkle);
             compositeLink.CreateDocument();
             pSystem.PreviewFormEx.ShowDialog();
         }
@@ -135,7 +138,7 @@ namespace KasaYonetimi
         private void FrmKasaHareketAnalizi_Load(object sender, EventArgs e)
         {
             // Restores the split saved in FormClosed, falling back to 450 when none is stored.
-            PanelAna.SplitterPosition = Convert.ToInt32(Parametreler.ParametreGetir(Parametreler.Mod.ISPLAN_ANALIZI, "ISPLAN_ANALIZI", 450));
+            PanelAna.SplitterPosition = Convert.ToInt32(Parametreler.ParametreGetir(Parametreler.Mod.Int, "ISPLAN_ANALIZI", 450));
         }
 
         private void grdAnaliz_PopupMenuShowing(object sender, DevExpress.XtraPivotGrid.PopupMenuShowingEventArgs e)
@@ -160,7 +163,7 @@ namespace KasaYonetimi
 
         private void FrmKasaHareketAnalizi_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Parametreler.ParametreKaydet(Parametreler.Mod.ISPLAN_ANALIZI, "ISPLAN_ANALIZI", PanelAna.SplitterPosition);
+            Parametreler.ParametreKaydet(Parametreler.Mod.Int, "ISPLAN_ANALIZI", PanelAna.SplitterPosition);
         }
 
         private void grdAnaliz_Click(object sender, EventArgs e)

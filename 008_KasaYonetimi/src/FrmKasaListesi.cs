@@ -58,7 +58,7 @@ namespace KasaYonetimi
         {
             // Without view permission the method returns at once, so the grid keeps whatever it
             // showed before.
-            bool yetkili = ClsGuvenlikKontrol.Goruntuleme("FrmKasaListesi", false, 0);
+            bool yetkili = ClsGuvenlikKontrol.Goruntuleme("FrmKasaListesi", false, 0, 0, "", "", false);
             if (!yetkili)
                 return;
             // A cleared date editor falls back to the same defaults the constructor sets, so the
@@ -281,7 +281,7 @@ namespace KasaYonetimi
         {
             // Printing is allowed only when the permission check passes. The action description
             // and the user name are passed along with the form name.
-            if (ClsGuvenlikKontrol.Yazdirma("FrmKasaListesi", true, 0, "Kasa Listesinin Yazdırılması", ClsAktif.KullaniciAd))
+            if (ClsGuvenlikKontrol.Yazdirma("FrmKasaListesi", true, 0, "Kasa Listesinin Yazdırılması", ClsAktif.KullaniciAd, true))
                 Araclar.ClsGridControlTools.GridRenkliYazdir(grdKasaListesi, "Kasa Listesi");
         }
 

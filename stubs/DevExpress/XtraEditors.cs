@@ -221,7 +221,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A number field with two decimals; EditValue is its decimal value.</summary>
+    /// <summary>A number field; EditValue is its decimal value.</summary>
     public class SpinEdit : NumericUpDown
     {
         readonly RepositoryItemSpinEdit properties = new RepositoryItemSpinEdit();
@@ -239,6 +239,8 @@ namespace DevExpress.XtraEditors
             get { return Value; }
             set { Value = value == null || value is DBNull ? 0 : Convert.ToDecimal(value); }
         }
+        /// <summary>Shows the value as it is, as DevExpress does without a display format: 1 as "1", 250.50 as "250,50".</summary>
+        protected override void UpdateEditText() { Text = Value.ToString(System.Globalization.CultureInfo.CurrentCulture); }
     }
 
     /// <summary>Radio buttons, one per item; EditValue is the checked item's value.</summary>
@@ -313,6 +315,8 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : CheckBox { }
     public class GroupControl : GroupBox, ISupportInitialize
     {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool ShowCaption { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -328,6 +332,7 @@ namespace DevExpress.XtraEditors
     public class SimpleButton : Button
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public BorderStyles ButtonStyle { get; set; }
         public ImageLocation ImageLocation { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
@@ -650,10 +655,12 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
         public event ButtonPressedEventHandler ButtonClick;
+        public event EventHandler Click;
 
-        /// <summary>Raised when a grid cell that this item edits has its button pressed.</summary>
+        /// <summary>Raised when a grid cell that this item edits has its button pressed: the editor is clicked, then its button.</summary>
         internal void DugmeyeBasildi(object editor)
         {
+            Click?.Invoke(editor, EventArgs.Empty);
             ButtonClick?.Invoke(editor, new ButtonPressedEventArgs(buttons.Count > 0 ? buttons[0] : new EditorButton(ButtonPredefines.Ellipsis)));
         }
     }
@@ -695,6 +702,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         readonly ComboBox sahip;
         internal RepositoryItemGridLookUpEdit(GridLookUpEdit sahip) { this.sahip = sahip; }
+        /// <summary>A grid column's look-up: a look-up of its own holds the list.</summary>
+        public RepositoryItemGridLookUpEdit() : this(new GridLookUpEdit()) { }
         public object DataSource
         {
             get { return sahip.DataSource; }
@@ -703,6 +712,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get { return sahip.DisplayMember; } set { sahip.DisplayMember = value; } }
         public string ValueMember { get { return sahip.ValueMember; } set { sahip.ValueMember = value; } }
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
+        public bool AutoComplete { get; set; } = true;
         public string NullText { get; set; }
         public Size PopupFormSize { get; set; }
         public bool PopupSizeable { get; set; }

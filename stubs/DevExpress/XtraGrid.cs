@@ -89,6 +89,12 @@ namespace DevExpress.XtraGrid
 
         internal DataGridView Tablo { get { return tablo; } }
 
+        /// <summary>A click on the rows is a click on the grid.</summary>
+        internal void Tiklandi(EventArgs e) { OnClick(e); }
+
+        /// <summary>The grid shows one view, so the focused view never changes.</summary>
+        public event ViewFocusEventHandler FocusedViewChanged;
+
         /// <summary>The rows that the grid shows, in order; a row handle is an index into this list.</summary>
         internal IList Satirlar
         {
@@ -122,6 +128,8 @@ namespace DevExpress.XtraGrid
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
+        /// <summary>A summary of its own column's field.</summary>
+        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
         {
             SummaryType = summaryType;
@@ -133,6 +141,15 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid
 {
+    public class ViewFocusEventArgs : EventArgs
+    {
+        public ViewFocusEventArgs(DevExpress.XtraGrid.Views.Base.BaseView previousView, DevExpress.XtraGrid.Views.Base.BaseView view) { PreviousView = previousView; View = view; }
+        public DevExpress.XtraGrid.Views.Base.BaseView PreviousView { get; }
+        public DevExpress.XtraGrid.Views.Base.BaseView View { get; }
+    }
+
+    public delegate void ViewFocusEventHandler(object sender, ViewFocusEventArgs e);
+
     public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
     /// <summary>An appearance for the rows or cells whose column value meets the condition; kept, not drawn.</summary>
@@ -143,13 +160,32 @@ namespace DevExpress.XtraGrid
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public FormatConditionEnum Condition { get; set; }
         public object Value1 { get; set; }
+        public object Tag { get; set; }
     }
 
     public class StyleFormatConditionCollection : List<StyleFormatCondition> { }
 }
 
+namespace DevExpress.XtraGrid
+{
+    /// <summary>A summary of each group; the stand-in grid does not group, so it is kept, not shown.</summary>
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, DevExpress.XtraGrid.Columns.GridColumn showInGroupColumnFooter, string displayFormat)
+        {
+            SummaryType = summaryType;
+            FieldName = fieldName;
+            DisplayFormat = displayFormat;
+        }
+    }
+
+    public class GridGroupSummaryItemCollection : List<GridSummaryItem> { }
+}
+
 namespace DevExpress.Data
 {
+    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 }
 
@@ -195,6 +231,9 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
+        public UnboundColumnType UnboundType { get; set; }
+        /// <summary>A criteria-language formula over the row's fields; the grid adds it to the bound table as a computed column.</summary>
+        public string UnboundExpression { get; set; }
         public int VisibleIndex
         {
             get { return visibleIndex; }
@@ -219,6 +258,8 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
     public class FocusedRowChangedEventArgs : EventArgs
     {
         public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
@@ -302,6 +343,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowViewCaption { get; set; }
         public DefaultBoolean ShowHorizontalLines { get; set; }
         public DefaultBoolean ShowVerticalLines { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
+    }
+
+    public class GridOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool ReadOnly { get; set; }
     }
 
     public class GridOptionsCustomization
@@ -310,6 +358,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowColumnResizing { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowQuickHideColumns { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
     }
 
     public class GridOptionsMenu
@@ -337,6 +387,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsPrint
     {
         public bool UsePrintStyles { get; set; } = true;
+        public bool EnableAppearanceEvenRow { get; set; }
         public bool ExpandAllDetails { get; set; }
         public bool PrintDetails { get; set; }
     }
@@ -358,6 +409,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsMenu OptionsMenu { get { return optionsMenu; } }
         public GridOptionsSelection OptionsSelection { get { return optionsSelection; } }
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
+        public event RowCellStyleEventHandler RowCellStyle;
         public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
         public event KeyEventHandler KeyDown;
         public GridViewAppearances Appearance { get { return appearance; } }
@@ -525,13 +579,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Label altBilgi = GridControl.AltBilgi;
             altBilgi.Visible = optionsView.ShowFooter;
-            altBilgi.Text = string.Join("   ", GorunenSutunlar.SelectMany(c => c.Summary).Select(o => string.Format(o.DisplayFormat ?? "{0}", Ozet(o))));
+            altBilgi.Text = string.Join("   ", GorunenSutunlar.SelectMany(c => c.Summary.Select(o => string.Format(o.DisplayFormat ?? "{0}", Ozet(o, c)))));
         }
 
-        object Ozet(GridSummaryItem ozet)
+        /// <summary>A summary of its field, or of its column's field when it names none.</summary>
+        object Ozet(GridSummaryItem ozet, GridColumn sutun)
         {
             if (ozet.SummaryType == SummaryItemType.Count) return Adet;
-            List<decimal> degerler = Enumerable.Range(0, Adet).Select(i => GetRowCellValue(i, ozet.FieldName))
+            List<decimal> degerler = Enumerable.Range(0, Adet).Select(i => GetRowCellValue(i, ozet.FieldName ?? sutun.FieldName))
                 .Where(d => d != null && d != DBNull.Value).Select(Convert.ToDecimal).ToList();
             switch (ozet.SummaryType)
             {
@@ -639,10 +694,45 @@ namespace DevExpress.XtraGrid.Views.Grid
                 yield return string.Join("\t", sutunlar.Select(c => Convert.ToString(GetRowCellValue(i, c.FieldName))));
         }
 
+        /// <summary>
+        /// Adds each column with an UnboundExpression to the bound table as a computed column, once its fields
+        /// are there: the criteria language's IsNull and Iif are the table's own, abs(x) is written as Iif.
+        /// </summary>
+        void HesaplananSutunlariEkle(DataTable tablo)
+        {
+            List<GridColumn> bekleyen = Columns.Where(c => !string.IsNullOrEmpty(c.UnboundExpression) && !tablo.Columns.Contains(c.FieldName)).ToList();
+            for (bool eklendi = true; eklendi && bekleyen.Count > 0; )
+            {
+                eklendi = false;
+                foreach (GridColumn c in bekleyen.ToList())
+                {
+                    try { tablo.Columns.Add(c.FieldName, typeof(decimal), IfadeyeCevir(c.UnboundExpression)); }
+                    catch (EvaluateException) { continue; }
+                    bekleyen.Remove(c);
+                    eklendi = true;
+                }
+            }
+        }
+
+        static string IfadeyeCevir(string ifade)
+        {
+            for (int i; (i = ifade.IndexOf("abs(", StringComparison.OrdinalIgnoreCase)) >= 0; )
+            {
+                int derinlik = 0, j = i + 3;
+                for (; j < ifade.Length; j++)
+                    if (ifade[j] == '(') derinlik++;
+                    else if (ifade[j] == ')' && --derinlik == 0) break;
+                string ic = "(" + ifade.Substring(i + 4, j - i - 4) + ")";
+                ifade = ifade.Substring(0, i) + "IIF(" + ic + "<0,-" + ic + "," + ic + ")" + ifade.Substring(j + 1);
+            }
+            return ifade;
+        }
+
         internal void Bagla()
         {
             if (GridControl == null) return;
             IList satirlar = Satirlar;
+            if (satirlar is DataView) HesaplananSutunlariEkle(((DataView)satirlar).Table);
             if (Columns.Count == 0 && satirlar is ITypedList)
                 foreach (PropertyDescriptor p in ((ITypedList)satirlar).GetItemProperties(null))
                     Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.Name, VisibleIndex = Columns.Count });
@@ -652,6 +742,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 bagli = true;
                 t.CurrentCellChanged += (s, e) => { if (t.CurrentCell != null) { odak = t.CurrentCell.RowIndex; OdakDegisti(); } };
                 t.DoubleClick += (s, e) => CiftTiklandi();
+                t.Click += (s, e) => GridControl.Tiklandi(e);
                 t.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
                 t.CellMouseClick += (s, e) =>
                 {
@@ -732,6 +823,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum GridMenuType { User, Summary, Column, Group, Row }
+
+    /// <summary>Raised for a cell to style it; the stand-in grid does not draw cell styles, so it is not raised.</summary>
+    public class RowCellStyleEventArgs : EventArgs
+    {
+        public int RowHandle { get; set; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+    }
+
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
     public class PopupMenuShowingEventArgs : EventArgs
     {

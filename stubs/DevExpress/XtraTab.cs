@@ -20,10 +20,17 @@ namespace DevExpress.XtraTab
 
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
+    [Flags]
+    public enum TabButtons { None = 0, Prev = 1, Next = 2, Close = 4, Default = 8 }
+
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         XtraTabPage onceki;
         public event TabPageChangedEventHandler SelectedPageChanged;
+
+        public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
+        public TabButtons HeaderButtons { get; set; }
+        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
 
         public XtraTabPage SelectedTabPage
         {
