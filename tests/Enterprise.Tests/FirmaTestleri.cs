@@ -190,5 +190,53 @@ namespace Enterprise.Tests
             Assert.Equal("Alfa Ltd,Beta AŞ,Gama", Ortam.Deger("Select Group_Concat(Car_Unvani Order By Car_Unvani) From M_CariKart"));
             Assert.Equal(3L, Ortam.Deger("Select Count(*) From M_CariKart Where Car_Durum=1 And Car_KayKulId=" + Ortam.AdminId));
         }
+    
+        static long Log(ClsLog.LogTuru tur, string metin)
+        {
+            return (long)Ortam.Deger("Select Count(*) From M_Loglar Where Log_Turu=" + (int)tur + " And Log_GonderenFormAd='FrmFirmaListesi' And Log_Metni Like '" + metin + "%'");
+        }
+
+        [Fact]
+        public void FirmaEkranlariYetkiyeGoreIzinVerirReddederVeLoglar()
+        {
+            Hazirla();
+            Ortam.Calistir("Delete From M_Loglar");
+            Ortam.Calistir("Update M_Guvenlik Set Gvn_LEkleme=1, Gvn_LGoruntuleme=1, Gvn_BDuzenleme=2, Gvn_BSilme=2 Where Gvn_ObjeAd='FrmFirmaListesi' And Gvn_KulId=" + Ortam.AdminId);
+            ClsGuvenlikKontrol.GuvenlikAyarlariniAl(Ortam.AdminId);
+            try
+            {
+                FrmFirmaEkle frm = new FrmFirmaEkle(0);
+                frm.Show();
+                Bul(frm, "txtUnvani").Text = "Delta";
+                frm.ValidateChildren();
+                Ortam.Cevapla(() => frm.FirmayiKaydet(), DialogResult.Yes);
+                Assert.Equal(1L, Log(ClsLog.LogTuru.Ekleme, "Delta Adlı Firma Eklendi"));
+                frm.Close();
+
+                // Another user's company: viewing it from the list is logged, editing and deleting it are refused and logged.
+                FrmFirmaListesi liste = new FrmFirmaListesi();
+                liste.Show();
+                GridView view = Ortam.Alan<GridView>(liste, "grdFirmaListesiIc");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetRowCellValue(i, "Car_Unvani") == "Gama");
+                Ortam.Cevapla(() => Ortam.CiftTikla(Ortam.Alan<GridControl>(liste, "grdFirmaListesi")), ozel: f => { f.Close(); return true; });
+                Assert.Equal(1L, Log(ClsLog.LogTuru.Görüntüleme, "Gama Adlı Firm"));
+                liste.Close();
+                frm = new FrmFirmaEkle(3);
+                frm.Show();
+                Bul(frm, "txtUnvani").Text = "Gama 2";
+                frm.ValidateChildren();
+                Assert.Contains("İzniniz BULUNMAMAKTADIR", string.Join("|", Ortam.Cevapla(() => frm.FirmayiKaydet(), DialogResult.Yes)));
+                Assert.Contains("İzniniz BULUNMAMAKTADIR", string.Join("|", Ortam.Cevapla(() => Ortam.Alan<SimpleButton>(frm, "btnSil").PerformClick(), DialogResult.Yes)));
+                Assert.Equal("Gama", Ortam.Deger("Select Car_Unvani From M_CariKart Where Car_Id=3"));
+                Assert.Equal(1L, Log(ClsLog.LogTuru.YetkisizDüzenleme, "Gama 2 Adlı Firma Bilgilerinin"));
+                Assert.Equal(1L, Log(ClsLog.LogTuru.YetkisizSilme, "Gama 2 Adlı Firmanın Silinmesi"));
+                frm.Close();
+            }
+            finally
+            {
+                Ortam.Calistir("Delete From M_Guvenlik Where Gvn_KulId=" + Ortam.AdminId);
+                ClsGuvenlikKontrol.GuvenlikAyarlariniAl(Ortam.AdminId);
+            }
+        }
     }
 }
