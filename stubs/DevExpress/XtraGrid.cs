@@ -141,12 +141,7 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid
 {
-    public class ViewFocusEventArgs : EventArgs
-    {
-        public ViewFocusEventArgs(DevExpress.XtraGrid.Views.Base.BaseView previousView, DevExpress.XtraGrid.Views.Base.BaseView view) { PreviousView = previousView; View = view; }
-        public DevExpress.XtraGrid.Views.Base.BaseView PreviousView { get; }
-        public DevExpress.XtraGrid.Views.Base.BaseView View { get; }
-    }
+    public class ViewFocusEventArgs : EventArgs { }
 
     public delegate void ViewFocusEventHandler(object sender, ViewFocusEventArgs e);
 
@@ -825,12 +820,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridMenuType { User, Summary, Column, Group, Row }
 
     /// <summary>Raised for a cell to style it; the stand-in grid does not draw cell styles, so it is not raised.</summary>
-    public class RowCellStyleEventArgs : EventArgs
-    {
-        public int RowHandle { get; set; }
-        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-    }
+    public class RowCellStyleEventArgs : EventArgs { }
 
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 

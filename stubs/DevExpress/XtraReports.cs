@@ -154,7 +154,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>Shows a report in the print preview.</summary>
-    public class ReportPrintTool : IDisposable
+    public class ReportPrintTool
     {
         readonly XtraReport report;
         public ReportPrintTool(XtraReport report)
@@ -177,13 +177,5 @@ namespace DevExpress.XtraReports.UI
             Olustur();
             PreviewForm.Show();
         }
-
-        public void ShowPreviewDialog()
-        {
-            Olustur();
-            PreviewForm.ShowDialog();
-        }
-
-        public void Dispose() { PrintingSystem.Dispose(); }
     }
 }
