@@ -20,7 +20,7 @@ namespace Araclar
                 XPCustomMemberInfo Uye = Sinif.CreateMember(Sutun.ColumnName, Sutun.DataType);
                 if (Sutun.ColumnName == AnahtarAlan) Uye.AddAttribute(new KeyAttribute());
             }
-            DbConnection Baglanti = DbProviderFactories.GetFactory(DBHelper.S_PROVIDER).CreateConnection();
+            DbConnection Baglanti = DBHelper.Fabrika.CreateConnection();
             Baglanti.ConnectionString = DBHelper.S_CONNECTION;
             return new XPServerCollectionSource(new Session { Connection = Baglanti }, Sinif);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Data.Common;
 
@@ -28,9 +29,18 @@ namespace Araclar
             public object ParamValue;
         }
 
-        DbProviderFactory Fabrika
+        /// <summary>
+        /// App.config'te S_PROVIDER adıyla kayıtlı sağlayıcı. DbProviderFactories.GetFactory(string) çerçevenin kendi
+        /// sağlayıcılarını (System.Data.SqlClient de) kayıtlılardan önce tuttuğu için önce kayıtlı satır okunur.
+        /// </summary>
+        internal static DbProviderFactory Fabrika
         {
-            get { return DbProviderFactories.GetFactory(S_PROVIDER); }
+            get
+            {
+                DataSet ayar = ConfigurationManager.GetSection("system.data") as DataSet;
+                DataRow satir = ayar == null ? null : ayar.Tables["DbProviderFactories"].Rows.Find(S_PROVIDER);
+                return satir != null ? DbProviderFactories.GetFactory(satir) : DbProviderFactories.GetFactory(S_PROVIDER);
+            }
         }
 
         DbConnection BaglantiAc()

@@ -66,13 +66,13 @@ namespace Enterprise.Tests
             Assert.Equal(0, elemanlar.RowCount);
             Assert.Equal("Beta Grubundaki Firmalar", frm.Controls["lblKayitliOlanlar"].Text);
 
-            // The given KISI query adds strings with "+", which MariaDB adds as numbers: the name column shows 0.
+            // The given KISI query joins the names with "+", which the SQL Server stand-in reads as SQL Server does.
             Ortam.Alan<ImageComboBoxEdit>(frm, "cbKategori").EditValue = "KISI";
             Assert.Equal(1, gruplar.RowCount);
             Assert.True(Ortam.Alan<GridColumn>(frm, "gcKis_AdSoyad").Visible);
             Assert.Equal(1, elemanlar.RowCount);
             Assert.Equal(20, Convert.ToInt32(elemanlar.GetRowCellValue(0, "Kis_Id")));
-            Assert.Equal("0", Convert.ToString(elemanlar.GetRowCellValue(0, "Kis_AdSoyad")));
+            Assert.Equal("Ali Veli", Convert.ToString(elemanlar.GetRowCellValue(0, "Kis_AdSoyad")));
             frm.Close();
         }
 

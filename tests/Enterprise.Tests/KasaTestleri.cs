@@ -230,9 +230,10 @@ namespace Enterprise.Tests
         }
     
         [Fact]
-        public void KasaListesiMenudenAcilirTurDugmeleriSutunlariSecerYeniFisVeDigerEkranlariAcar()
+        public void KasaListesiMenudenAcilirTurDugmeleriSutunlariVeFisleriSecerYeniFisVeDigerEkranlariAcar()
         {
             Hazirla();
+            Hareketler();
             FrmAnaMenu menu = new FrmAnaMenu();
             menu.Show();
             Tikla(menu, "btnFrmKasaListesi");
@@ -241,8 +242,12 @@ namespace Enterprise.Tests
             GridView view = Ortam.Alan<GridView>(frm, "grdKasaListesiIc");
             Func<string> tutarlar = () => string.Join(",", view.VisibleColumns.Select(c => c.FieldName).Where(f => new[] { "Kas_Tutar", "Gelir", "Gider", "KasalarArasi", "AlacakTahakkuk", "BorcTahakkuk" }.Contains(f)).OrderBy(f => f));
             Assert.Equal("Kas_Tutar", tutarlar());
+            Ortam.Alan<DateEdit>(frm, "txtBasTarih").EditValue = new DateTime(2026, 12, 1);
+            Ortam.Alan<DateEdit>(frm, "txtBitTarih").EditValue = new DateTime(2026, 12, 31);
             Tikla(frm, "chTumu");
             Assert.Equal("AlacakTahakkuk,BorcTahakkuk,Gelir,Gider,KasalarArasi", tutarlar());
+            // The receivable of November is outside the range.
+            Assert.Equal("F1;500;0;0|F2;0;200;0|F4;0;0;50", Satirlar(view, "Kas_FisNo", "Gelir", "Gider", "KasalarArasi"));
 
             // In "Tümü" a new entry first asks for its type; a type button opens that type at once.
             Tikla(frm, "cmdYeniKayit");
@@ -253,6 +258,10 @@ namespace Enterprise.Tests
             gider.Close();
             Tikla(frm, "chGelir");
             Assert.Equal("Kas_Tutar", tutarlar());
+            Assert.Equal("F1;500", Satirlar(view, "Kas_FisNo", "Kas_Tutar"));
+            string acilan = null;
+            Ortam.Cevapla(() => Ortam.CiftTikla(Ortam.Alan<GridControl>(frm, "grdKasaListesi")), ozel: f => { acilan = f.Text + "/" + Ortam.Alan<TextEdit>(f, "txtFisNo").Text; f.Close(); return true; });
+            Assert.Equal("GELİR GİRİŞİ/F1", acilan);
             Assert.Single(Ortam.Cevapla(() => Tikla(frm, "cmdYeniKayit"), ozel: f => { Assert.Equal("GELİR GİRİŞİ", f.Text); f.Close(); return true; }));
 
             Assert.Contains("Kasa Listesi", Ortam.Cevapla(() => Tikla(frm, "btnListeyiYazdir")).Single());

@@ -368,6 +368,7 @@ namespace Enterprise.Tests
                 Assert.Contains("[X] Zati", metin);
                 Assert.Contains("[ ] Firma", metin);
                 Assert.Contains("06 ABC 12", metin);
+                Assert.Contains("Deniz Ak", metin);
                 Assert.Contains("Yalnız ( " + ClsSayi.ParayiYaziyaCevir("250,50") + " )", metin);
                 Assert.StartsWith("iki yüz elli", ClsSayi.ParayiYaziyaCevir("250,50"));
                 Assert.Contains("RESMİ BELGE", metin);

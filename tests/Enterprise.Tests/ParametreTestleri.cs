@@ -54,5 +54,17 @@ namespace Enterprise.Tests
             Parametreler.ParametreSil("TEST_GUNCEL", -1);
             Assert.Equal(0L, Ortam.Deger("Select Count(*) From Parametreler Where Parametre='TEST_GUNCEL'"));
         }
+
+        [Fact]
+        public void BoolDegerDegistirildikceKaydedilirVeOkunur()
+        {
+            Ortam.GirisYap();
+            Parametreler.ParametreSil("TEST_BOOL", -1);
+            foreach (bool deger in new[] { true, false, true })
+            {
+                Parametreler.ParametreKaydet(Parametreler.Mod.Bool, "TEST_BOOL", deger);
+                Assert.Equal(deger, Parametreler.ParametreGetir(Parametreler.Mod.Bool, "TEST_BOOL", null));
+            }
+        }
     }
 }
