@@ -8,7 +8,7 @@ namespace Araclar
     /// <summary>
     /// Bir tablonun tek kaydını düzenleyen kartların ortak işleri, firma kartının düzeniyle: kayıt bağlanır,
     /// Fc_Kaydet ile eklenir ya da güncellenir, zorunlu alan denetlenir, yetki ve soru ile silinir.
-    /// Alanlar "Onek_" ile başlar: Onek_Id, Onek_Durum, Onek_KayKulId, Onek_KayitTarihi.
+    /// Alanlar "Onek_" ile başlar: Onek_Id, Onek_Durum, Onek_KayKulId, Onek_KayitTarihi, varsa Onek_DuzKulId, Onek_DuzeltmeTarihi.
     /// </summary>
     public partial class FrmKart : XtraForm
     {
@@ -86,6 +86,9 @@ namespace Araclar
                 if (soru == DialogResult.Yes)
                 {
                     if (!ZorunluAlanKontroluYap()) return DialogResult.Cancel;
+                    // Düzelten ve düzeltme zamanı, tabloda varsa, yazılmadan hemen önce işlenir.
+                    if (DtKart.Columns.Contains(Onek + "_DuzKulId")) DtKart.Rows[0][Onek + "_DuzKulId"] = ClsAktif.KullaniciID;
+                    if (DtKart.Columns.Contains(Onek + "_DuzeltmeTarihi")) DtKart.Rows[0][Onek + "_DuzeltmeTarihi"] = ClsAktif.Simdi;
                     oFactory.Fc_Kaydet(DtKart, DBHelper.RecMode.Tum, "Select * From " + Tablo + " Where " + Onek + "_Id=-1");
                     KartiYukle();
                 }

@@ -142,10 +142,11 @@ namespace DevExpress.XtraEditors
         {
             properties = new RepositoryItemGridLookUpEdit(this);
             DropDownStyle = ComboBoxStyle.DropDownList;
-            properties.Buttons.Degisti += () => EditorDugmeleri.Kur(this, properties.Buttons, d => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(d)));
+            properties.Buttons.Degisti += () => EditorDugmeleri.Kur(this, properties.Buttons, d => properties.ButonaBasildi(this, d));
         }
         public RepositoryItemGridLookUpEdit Properties { get { return properties; } }
-        public event ButtonPressedEventHandler ButtonClick;
+        /// <summary>The same handlers as Properties.ButtonClick, as in DevExpress.</summary>
+        public event ButtonPressedEventHandler ButtonClick { add { properties.ButtonClick += value; } remove { properties.ButtonClick -= value; } }
         public event EventHandler EditValueChanged;
         public object EditValue
         {
@@ -382,11 +383,12 @@ namespace DevExpress.XtraEditors
             this.properties.Buttons.Degisti += DugmeleriKur;
         }
         public RepositoryItemComboBox Properties { get { return properties; } }
-        public event ButtonPressedEventHandler ButtonClick;
+        /// <summary>The same handlers as Properties.ButtonClick, as in DevExpress.</summary>
+        public event ButtonPressedEventHandler ButtonClick { add { properties.ButtonClick += value; } remove { properties.ButtonClick -= value; } }
 
         void DugmeleriKur()
         {
-            EditorDugmeleri.Kur(this, properties.Buttons, d => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(d)));
+            EditorDugmeleri.Kur(this, properties.Buttons, d => properties.ButonaBasildi(this, d));
         }
     }
 
@@ -661,8 +663,11 @@ namespace DevExpress.XtraEditors.Repository
         internal void DugmeyeBasildi(object editor)
         {
             Click?.Invoke(editor, EventArgs.Empty);
-            ButtonClick?.Invoke(editor, new ButtonPressedEventArgs(buttons.Count > 0 ? buttons[0] : new EditorButton(ButtonPredefines.Ellipsis)));
+            ButonaBasildi(editor, buttons.Count > 0 ? buttons[0] : new EditorButton(ButtonPredefines.Ellipsis));
         }
+
+        /// <summary>Raised when a button of an editor with these settings is pressed.</summary>
+        internal void ButonaBasildi(object editor, EditorButton dugme) { ButtonClick?.Invoke(editor, new ButtonPressedEventArgs(dugme)); }
     }
 
     public class RepositoryItemMemoExEdit : RepositoryItemButtonEdit { }
@@ -707,8 +712,10 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource
         {
             get { return sahip.DataSource; }
-            set { sahip.DataSource = value; ((GridLookUpEdit)sahip).Sec(); }
+            set { sahip.DataSource = value; ((GridLookUpEdit)sahip).Sec(); DataSourceDegisti?.Invoke(); }
         }
+        /// <summary>Raised when the list is set, so that a grid column that this item edits shows its texts.</summary>
+        internal event Action DataSourceDegisti;
         public string DisplayMember { get { return sahip.DisplayMember; } set { sahip.DisplayMember = value; } }
         public string ValueMember { get { return sahip.ValueMember; } set { sahip.ValueMember = value; } }
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }

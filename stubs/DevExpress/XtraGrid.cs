@@ -657,7 +657,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.Tablo.Invalidate();
         }
 
-        /// <summary>Opens the field chooser: a window with a check box for each column.</summary>
+        /// <summary>Opens the field chooser: a window with a check box for each column, owned by the grid's form.</summary>
         public void ColumnsCustomization()
         {
             if (CustomizationForm == null || CustomizationForm.IsDisposed)
@@ -671,6 +671,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     Bagla();
                 };
                 CustomizationForm.Controls.Add(liste);
+                // Mono does not close a form's owned forms with it, as Windows does.
+                Form secici = CustomizationForm;
+                secici.Owner = GridControl == null ? null : GridControl.FindForm();
+                if (secici.Owner != null) secici.Owner.FormClosed += (s, e) => secici.Close();
             }
             CustomizationForm.Show();
         }
@@ -773,6 +777,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 RepositoryItemCheckEdit isaret = c.ColumnEdit as RepositoryItemCheckEdit;
                 DataGridViewColumn sutun = c.ColumnEdit is RepositoryItemButtonEdit && string.IsNullOrEmpty(c.FieldName)
                     ? new DataGridViewButtonColumn { Text = "…", UseColumnTextForButtonValue = true, Tag = c.ColumnEdit }
+                    : c.ColumnEdit is RepositoryItemImageComboBox || c.ColumnEdit is RepositoryItemGridLookUpEdit
+                    ? SecimSutunu(c, satirlar)
                     : isaret != null
                     ? new DataGridViewCheckBoxColumn { CellTemplate = new IsaretHucresi(), DataPropertyName = c.FieldName, ReadOnly = !c.OptionsColumn.AllowEdit, TrueValue = isaret.ValueChecked, FalseValue = isaret.ValueUnchecked, Tag = isaret }
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, ReadOnly = !c.OptionsColumn.AllowEdit };
@@ -788,6 +794,40 @@ namespace DevExpress.XtraGrid.Views.Grid
             sonAdet = -1;
             AdetDegisti();
             OdakDegisti();
+        }
+
+        /// <summary>
+        /// A column whose editor is an image combo or a look-up: it shows the description of the item (the DisplayMember of
+        /// the row) whose value (ValueMember) the cell holds, and is edited by choosing among them. The values take the
+        /// bound field's type, so that a short item matches an int cell; a look-up that gets its list later binds again.
+        /// </summary>
+        DataGridViewComboBoxColumn SecimSutunu(GridColumn c, IList satirlar)
+        {
+            PropertyDescriptor alan = ListBindingHelper.GetListItemProperties(satirlar).Find(c.FieldName, true);
+            Type tur = alan == null ? typeof(object) : Nullable.GetUnderlyingType(alan.PropertyType) ?? alan.PropertyType;
+            DataTable secenekler = new DataTable();
+            secenekler.Columns.Add("Deger", tur);
+            secenekler.Columns.Add("Metin", typeof(string));
+            RepositoryItemGridLookUpEdit bakma = c.ColumnEdit as RepositoryItemGridLookUpEdit;
+            IEnumerable<object[]> ogeler;
+            if (bakma == null)
+                ogeler = ((RepositoryItemImageComboBox)c.ColumnEdit).Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(o => new[] { o.Value, o.Description });
+            else
+            {
+                bakma.DataSourceDegisti -= Bagla;
+                bakma.DataSourceDegisti += Bagla;
+                PropertyDescriptorCollection alanlar = ListBindingHelper.GetListItemProperties(bakma.DataSource);
+                IList liste = ListBindingHelper.GetList(bakma.DataSource) as IList;
+                ogeler = bakma.DataSource == null || liste == null ? Enumerable.Empty<object[]>()
+                    : liste.Cast<object>().Select(o => new[] { alanlar.Find(bakma.ValueMember, true).GetValue(o), alanlar.Find(bakma.DisplayMember, true).GetValue(o) });
+            }
+            foreach (object[] oge in ogeler)
+                secenekler.Rows.Add(oge[0] == null || oge[0] is DBNull || tur == typeof(object) ? oge[0] : Convert.ChangeType(oge[0], tur), Convert.ToString(oge[1]));
+            return new DataGridViewComboBoxColumn
+            {
+                CellTemplate = new SecimHucresi(), DataSource = secenekler, ValueMember = "Deger", DisplayMember = "Metin", DataPropertyName = c.FieldName,
+                ReadOnly = !c.OptionsColumn.AllowEdit, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing
+            };
         }
 
         void Izlenen_ListChanged(object sender, ListChangedEventArgs e)
@@ -817,6 +857,31 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    /// <summary>
+    /// A cell of an image combo or look-up column, over the column's table of values (Deger) and texts (Metin): it shows
+    /// the text of its value and takes the value of the chosen text. Mono's own cell shows the value itself.
+    /// </summary>
+    class SecimHucresi : DataGridViewComboBoxCell
+    {
+        DataRow Bul(int sutun, object deger)
+        {
+            DataTable secenekler = DataSource as DataTable;
+            return secenekler == null ? null : secenekler.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r[sutun], deger));
+        }
+
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            DataRow secenek = Bul(0, value);
+            return secenek == null ? Convert.ToString(value) : secenek[1];
+        }
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            DataRow secenek = Bul(1, formattedValue);
+            return secenek == null ? DBNull.Value : secenek[0];
+        }
+    }
+
     public enum GridMenuType { User, Summary, Column, Group, Row }
 
     /// <summary>Raised for a cell to style it; the stand-in grid does not draw cell styles, so it is not raised.</summary>

@@ -181,6 +181,9 @@ namespace Enterprise.Tests
             frm.Show();
             Ortam.Bekle(300);
             GridView view = Ortam.Alan<GridView>(frm, "grdFirmaListesiIc");
+            Tikla(frm, "btnAlanEkleCikar");
+            Form secici = view.CustomizationForm;
+            Assert.True(secici.Visible);
             Func<string, string> satir = unvan => string.Join("\t", view.VisibleColumns.Select(c => c.FieldName == "Car_Unvani" ? unvan : "x"));
             Ortam.PanoyaKopyala(satir("Alfa Ltd") + "\r\n" + satir("") + "\r\n" + satir("Beta AŞ") + "\r\n" + satir("Gama"));
             Tikla(frm, "btnYapistir");
@@ -189,6 +192,9 @@ namespace Enterprise.Tests
             Ortam.Cevapla(() => Tikla(frm, "btnKaydet"), DialogResult.Yes);
             Assert.Equal("Alfa Ltd,Beta AŞ,Gama", Ortam.Deger("Select Group_Concat(Car_Unvani Order By Car_Unvani) From M_CariKart"));
             Assert.Equal(3L, Ortam.Deger("Select Count(*) From M_CariKart Where Car_Durum=1 And Car_KayKulId=" + Ortam.AdminId));
+            // The field chooser belongs to the import screen and closed with it after the save.
+            Assert.True(frm.IsDisposed);
+            Assert.False(secici.Visible);
         }
     
         static long Log(ClsLog.LogTuru tur, string metin)

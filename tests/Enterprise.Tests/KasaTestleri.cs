@@ -93,6 +93,17 @@ namespace Enterprise.Tests
             Assert.Contains("Lütfen Fiş Tarihini Giriniz.", Kaydet(frm));
             Ortam.Alan<DateEdit>(frm, "txtFisTarihi").EditValue = new DateTime(2026, 12, 1);
 
+            // The cash box's add button opens the account plan of the cash boxes, whose type column shows its text.
+            string kasalar = null;
+            Ortam.Cevapla(() => Tikla(Bul(frm, "cbKasa"), "Dugme1"), ozel: f =>
+            {
+                DataGridView tablo = Ortam.Alan<GridControl>(f, "_grdHesapPlan").Controls.OfType<DataGridView>().Single();
+                kasalar = string.Join(",", tablo.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Hsp_HesapAd"].FormattedValue + "/" + r.Cells["Hsp_Cins"].FormattedValue).OrderBy(k => k));
+                f.Close();
+                return true;
+            });
+            Assert.Equal("Banka/Kasa-Banka,Merkez Kasa/Kasa-Banka", kasalar);
+
             // One party at a time: choosing a person clears the company, choosing an employee clears the person.
             Sec(frm, "cbCariList", 1);
             Ortam.Alan<RadioButton>(frm, "rdKisiler").Checked = true;

@@ -56,7 +56,7 @@ namespace Enterprise.Tests
             Ortam.GirisYap();
             YetkileriSifirla();
             Ortam.Calistir("Delete From M_MalzemeTalep");
-            Ortam.Calistir("Insert Into M_MalzemeTalep (Ofs_Id, Ofs_Kod, Ofs_TalepEdilen, Ofs_KayKulId) Values (1, 'MT-1', 'Kablo', " + Ortam.AdminId + "), (2, Null, 'Somun', " + Ortam.AdminId + "), (3, 'MT-3', 'Vida', 99)");
+            Ortam.Calistir("Insert Into M_MalzemeTalep (Ofs_Id, Ofs_Kod, Ofs_TalepEdilen, Ofs_Durum, Ofs_OnemSeviye, Ofs_KayKulId) Values (1, 'MT-1', 'Kablo', 1, 3, " + Ortam.AdminId + "), (2, Null, 'Somun', 2, 1, " + Ortam.AdminId + "), (3, 'MT-3', 'Vida', 3, 2, 99)");
             FrmAnaMenu menu = new FrmAnaMenu();
             menu.Show();
             Tikla(menu, "btnFrmMalzemeTalepListesi");
@@ -64,6 +64,10 @@ namespace Enterprise.Tests
             FrmMalzemeTalepListesi frm = Application.OpenForms.OfType<FrmMalzemeTalepListesi>().Single();
             GridView view = Ortam.Alan<GridView>(frm, "grdTalepListesiIc");
             Assert.Equal(new[] { "Kablo", "Somun", "Vida" }, Talepler(view));
+            // The status and priority columns show their items' texts.
+            DataGridView tablo = Ortam.Alan<GridControl>(frm, "grdTalepListesi").Controls.OfType<DataGridView>().Single();
+            int kablo = Enumerable.Range(0, view.RowCount).Single(i => (string)view.GetRowCellValue(i, "Ofs_TalepEdilen") == "Kablo");
+            Assert.Equal("Yeni Talep/Çok Acil", tablo.Rows[kablo].Cells["gridColumn3"].FormattedValue + "/" + tablo.Rows[kablo].Cells["gridColumn4"].FormattedValue);
 
             // Without the right to see others' records, only the user's own requests are listed.
             Yetki("FrmMalzemeTalepListesi", "Gvn_BGoruntuleme=2");
@@ -164,6 +168,7 @@ namespace Enterprise.Tests
             Yaz(frm, "txtKod", "MT-9");
             Ortam.Cevapla(() => frm.KartiKaydet(), DialogResult.Yes);
             Assert.Equal("MT-9", Ortam.Deger("Select Ofs_Kod From M_MalzemeTalep Where Ofs_Id=" + id));
+            Assert.Equal(1L, Ortam.Deger("Select Count(*) From M_MalzemeTalep Where Ofs_DuzeltmeTarihi Is Not Null And Ofs_DuzKulId=" + Ortam.AdminId));
 
             Ortam.Cevapla(() => Tikla(frm, "btnSil"), DialogResult.No);
             Assert.Equal(1L, Ortam.Deger("Select Count(*) From M_MalzemeTalep"));
