@@ -27,6 +27,8 @@ namespace DosyaYonetimi
         private DataTable DtBarindirici;
         private FtpWebRequest FTP;
         private Thread KopyalamaThreadi;
+        // The window's thread, which shows the copy thread's messages even after the window has closed.
+        private SynchronizationContext ArayuzBaglami;
 
         public FrmDosyaKopyala(DataTable _KopyalanacakDosyalar, int _BarindiriciId)
         {
@@ -45,8 +47,8 @@ namespace DosyaYonetimi
 
         private void Bitti()
         {
-            // Runs on the copy thread when called from DosyalariKaydet, and on the UI thread when
-            // the user cancels with No.
+            // Runs on the UI thread: DosyalariKaydet hands it over when the copy ends, and the
+            // user's No on cancel calls it there.
             TmrGecenSure.Stop();
             lblResim.Appearance.Image = Resources.DosyaKopyalaniyorDurdu;
             Text = "DOSYA KOPYALAMA İŞLEMİ TAMAMLANDI";
@@ -116,6 +118,7 @@ namespace DosyaYonetimi
             // The close box stays hidden while copying. It is shown again only when finishing
             // leaves the window open.
             CloseBox = false;
+            ArayuzBaglami = SynchronizationContext.Current;
             // Copying runs on a background thread so the form stays responsive. As a background
             // thread, it does not keep the process alive after the last form closes.
             KopyalamaThreadi = new Thread(DosyalariKaydet);
@@ -391,9 +394,6 @@ namespace DosyaYonetimi
                             int bytesAPI = dosya.Read(bufferi, 0, boyutBuffer);
                             while (bytesAPI != 0)
                             {
-                                // DoEvents pumps the message queue of this worker thread, not the
-                                // form's UI thread.
-                                Application.DoEvents();
                                 requestStream.Write(bufferi, 0, bytesAPI);
                                 bytesAPI = dosya.Read(bufferi, 0, boyutBuffer);
                                 var sfsf = Convert.ToInt32((dosya.Position/1024));
@@ -470,9 +470,9 @@ namespace DosyaYonetimi
                         }
                         catch (Exception Err)
                         {
-                            // The error is reported and the loop moves on to the next file.
-                            // Counters are not updated for a file that fails this way.
-                            MessageBox.Show("Dosya Kopyalama İşlemi Durduruldu.\n Hata Açıklaması: " + Err, "Dosya Kopyalanamadı.");
+                            // The error is reported on the window's thread (ArayuzBaglami) and the loop moves on to
+                            // the next file. Counters are not updated for a file that fails this way.
+                            ArayuzBaglami.Send(d => MessageBox.Show("Dosya Kopyalama İşlemi Durduruldu.\n Hata Açıklaması: " + Err, "Dosya Kopyalanamadı."), null);
                         }
                     }
                 }
@@ -518,7 +518,6 @@ namespace DosyaYonetimi
                             int bytesAPI = dosya.Read(bufferi, 0, boyutBuffer);
                             while (bytesAPI != 0)
                             {
-                                Application.DoEvents();
                                 requestStream.Write(bufferi, 0, bytesAPI);
                                 bytesAPI = dosya.Read(bufferi, 0, boyutBuffer);
                                 var sfsf = Convert.ToInt32((dosya.Position/1024));
@@ -584,8 +583,9 @@ namespace DosyaYonetimi
                         }
                         catch (Exception Err)
                         {
-                            // The error is reported and copying continues with the next row.
-                            MessageBox.Show("Dosya Kopyalama İşlemi Durduruldu.\n Hata Açıklaması: " + Err, "Dosya Kopyalanamadı.");
+                            // The error is reported on the window's thread and copying continues
+                            // with the next row.
+                            ArayuzBaglami.Send(d => MessageBox.Show("Dosya Kopyalama İşlemi Durduruldu.\n Hata Açıklaması: " + Err, "Dosya Kopyalanamadı."), null);
                         }
                     }
                 }
@@ -633,7 +633,6 @@ namespace DosyaYonetimi
                             int bytesAPI = dosya.Read(bufferi, 0, boyutBuffer);
                             while (bytesAPI != 0)
                             {
-                                Application.DoEvents();
                                 requestStream.Write(bufferi, 0, bytesAPI);
                                 bytesAPI = dosya.Read(bufferi, 0, boyutBuffer);
                                 var sfsf = Convert.ToInt32((dosya.Position/1024));
@@ -697,16 +696,17 @@ namespace DosyaYonetimi
                         }
                         catch (Exception Err)
                         {
-                            // The error is reported and copying continues with the next row.
-                            MessageBox.Show("Dosya Kopyalama İşlemi Durduruldu.\n Hata Açıklaması: " + Err, "Dosya Kopyalanamadı.");
+                            // The error is reported on the window's thread and copying continues
+                            // with the next row.
+                            ArayuzBaglami.Send(d => MessageBox.Show("Dosya Kopyalama İşlemi Durduruldu.\n Hata Açıklaması: " + Err, "Dosya Kopyalanamadı."), null);
                         }
                     }
                 }
             }
 
             // This is reached after every row has been visited, whether it was copied, logged as
-            // failed, or skipped.
-            KopyalamaBitti = true;
+            // failed, or skipped. The window finishes on its own thread.
+            Invoke((Action)(() => KopyalamaBitti = true));
         }
 
         #endregion

@@ -196,50 +196,42 @@ namespace Enterprise.Tests
         }
 
         /// <summary>
-        /// Lets the copy run until the window closes or the time is up. The copy shows its progress through the
-        /// window's thread, so this lets that thread take each step at once, as an idle window does.
+        /// Runs the form with its own message loop, as the program runs its windows, with no DoEvents of the test's own,
+        /// and takes the steps from a timer: each is asked again on each tick until it returns true. The form closes
+        /// after the last step, after a failed step, or after a minute; the number of steps taken is returned.
         /// </summary>
-        static void Bitmesini(Form frm, int saniye = 30)
+        static int Calistir(Form frm, params Func<bool>[] adimlar)
         {
-            DateTime son = DateTime.Now.AddSeconds(saniye);
-            while (!frm.IsDisposed && frm.Visible && !frm.ControlBox && DateTime.Now < son)
+            int sira = 0;
+            bool adimda = false;
+            Exception hata = null;
+            DateTime son = DateTime.Now.AddMinutes(1);
+            using (Timer zamanlayici = new Timer { Interval = 50 })
             {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(1);
+                zamanlayici.Tick += delegate
+                {
+                    if (adimda) return;
+                    adimda = true;
+                    try
+                    {
+                        if (sira < adimlar.Length && DateTime.Now < son && adimlar[sira]()) sira++;
+                    }
+                    catch (Exception e) { hata = e; }
+                    adimda = false;
+                    if (sira < adimlar.Length && DateTime.Now < son && hata == null) return;
+                    zamanlayici.Stop();
+                    frm.Close();
+                };
+                zamanlayici.Start();
+                Application.Run(frm);
             }
+            if (hata != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(hata).Throw();
+            return sira;
         }
 
-        [Fact]
-        public void DosyalarKlasorVeFtpBarindiricilaraKopyalanirVeKaydedilir()
-        {
-            TurkceIle(DosyalarKopyalanir);
-        }
+        /// <summary>A step that waits until the copy window has closed itself.</summary>
+        static bool KopyalamaBitti() { return !Application.OpenForms.OfType<FrmDosyaKopyala>().Any(); }
 
-        static void DosyalarKopyalanir()
-        {
-            Ortam.GirisYap();
-            Ortam.Calistir("Delete From M_Dosyalar");
-            Ortam.Calistir("Delete From M_Barindiricilar");
-            string kaynak = GeciciKlasor(), hedef = GeciciKlasor();
-            Ortam.Calistir("Insert Into M_Barindiricilar (Bar_Id, Bar_Adi, Bar_Tip, Bar_Yolu) Values (1, 'Yerel', 3, '" + hedef + "')");
-            Ortam.Calistir("Insert Into M_Barindiricilar (Bar_Id, Bar_Adi, Bar_Tip, Bar_Yolu, Bar_KullaniciAdi, Bar_KullaniciSifre) Values (2, 'FTP', 1, 'ftp://127.0.0.1:2121', 'enterprise', 'enterprise')");
-            DataTable dosyalar = KopyalanacakDosyalar(Dosya(kaynak, "teklif.txt", 5000), Dosya(kaynak, "resim.png", 300));
-            FrmDosyaKopyala frm = new FrmDosyaKopyala(dosyalar, 1);
-            frm.Show();
-            Bitmesini(frm);
-            Assert.True(frm.IsDisposed);
-            foreach (DataRow r in dosyalar.Rows)
-                Assert.Equal(File.ReadAllBytes((string)r["Dos_Yolu"]), File.ReadAllBytes(Path.Combine(hedef, r["Dos_Guide"] + (string)r["Dos_Uzanti"])));
-            Assert.Equal("resim,teklif", Ortam.Deger("Select Group_Concat(Dos_Adi Order By Dos_Adi) From M_Dosyalar Where Dos_BarId=1 And Dos_KlsId=7"));
-
-            dosyalar = KopyalanacakDosyalar(Dosya(kaynak, "rapor.pdf", 7000));
-            frm = new FrmDosyaKopyala(dosyalar, 2);
-            frm.Show();
-            Bitmesini(frm);
-            Assert.Equal(File.ReadAllBytes((string)dosyalar.Rows[0]["Dos_Yolu"]), File.ReadAllBytes(Path.Combine("/tmp/enterprise-ftp", dosyalar.Rows[0]["Dos_Guide"] + ".pdf")));
-            Assert.Equal(1L, Ortam.Deger("Select Count(*) From M_Dosyalar Where Dos_BarId=2 And Dos_Adi='rapor'"));
-        }
-    
         [Fact]
         public void KopyalamaDurdurulurIptalEvetleGeriAlinirHayirlaBitirilir()
         {
@@ -247,21 +239,26 @@ namespace Enterprise.Tests
         }
 
         /// <summary>
-        /// Closes the message that the stopped copy thread shows: the thread takes its abort in the copy's catch,
-        /// which reports it as a failed copy.
+        /// Waits for the stopped copy thread to end, closing the message that it shows: the thread takes its abort in
+        /// the copy's catch, which reports it as a failed copy.
         /// </summary>
-        static void DurdurulduMesajiniKapat()
+        static bool DurdurulduMesajiKapandi(System.Threading.Thread kopyalama)
         {
-            Form kutu = null;
-            Beklerken(() => (kutu = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Dosya Kopyalanamadı.")) != null);
-            Assert.NotNull(kutu);
-            kutu.BeginInvoke((Action)kutu.Close);
+            foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Dosya Kopyalanamadı." && f.Visible && f.IsHandleCreated).ToList())
+                kutu.BeginInvoke((Action)kutu.Close);
+            return !kopyalama.IsAlive && !Application.OpenForms.Cast<Form>().Any(f => f.Text == "Dosya Kopyalanamadı.");
         }
 
-        static void Beklerken(Func<bool> kosul)
+        static System.Threading.Thread KopyalamaThreadi(FrmDosyaKopyala frm)
         {
-            DateTime son = DateTime.Now.AddSeconds(20);
-            while (!kosul() && DateTime.Now < son) Ortam.Bekle(10);
+            return (System.Threading.Thread)typeof(FrmDosyaKopyala).GetField("KopyalamaThreadi", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+        }
+
+        static FrmDosyaKopyala KopyalamayiAc(DataTable dosyalar)
+        {
+            FrmDosyaKopyala frm = new FrmDosyaKopyala(dosyalar, 1);
+            frm.Show();
+            return frm;
         }
 
         static void KopyalamaDurdurulur()
@@ -274,55 +271,80 @@ namespace Enterprise.Tests
             string kucuk = Dosya(kaynak, "kucuk.txt", 100), buyuk = Dosya(kaynak, "buyuk.bin", 4000000);
             Func<DataTable, int, string> kopya = (dt, i) => Path.Combine(hedef, dt.Rows[i]["Dos_Guide"] + (string)dt.Rows[i]["Dos_Uzanti"]);
             Func<DataTable, long> kopyalanan = dt => File.Exists(kopya(dt, 1)) ? new FileInfo(kopya(dt, 1)).Length : 0;
+            DataTable dosyalar = null;
+            FrmDosyaKopyala frm = null;
+            long durdugunda = 0;
+            DateTime durdugu = DateTime.MaxValue;
+            System.Threading.Thread kopyalama = null;
+            Func<string, Button> dugme = ad => (Button)Bul(frm, ad);
             try
             {
-                // "Durdur" holds the copy of the big file until "Devam Et".
-                DataTable dosyalar = KopyalanacakDosyalar(kucuk, buyuk);
-                FrmDosyaKopyala frm = new FrmDosyaKopyala(dosyalar, 1);
-                frm.Show();
-                Beklerken(() => kopyalanan(dosyalar) > 0);
-                Button durdur = (Button)Bul(frm, "btnDurdur");
-                durdur.PerformClick();
-                Assert.Equal("Devam Et", durdur.Text);
-                Assert.Equal("1", Bul(frm, "lblTamamlanan").Text);
-                Assert.Equal("1", Bul(frm, "lblKalan").Text);
-                long durdugunda = kopyalanan(dosyalar);
-                Ortam.Bekle(300);
-                Assert.Equal(durdugunda, kopyalanan(dosyalar));
-                Assert.True(durdugunda < 4000000);
-                durdur.PerformClick();
-                Bitmesini(frm);
-                Assert.True(frm.IsDisposed);
-                Assert.Equal(4000000, kopyalanan(dosyalar));
-                Assert.Equal(2L, Ortam.Deger("Select Count(*) From M_Dosyalar"));
-
-                // "İptal": Cancel resumes, Yes stops and takes back the copied files and their rows.
-                Ortam.Calistir("Delete From M_Dosyalar");
-                dosyalar = KopyalanacakDosyalar(kucuk, buyuk);
-                frm = new FrmDosyaKopyala(dosyalar, 1);
-                frm.Show();
-                Beklerken(() => kopyalanan(dosyalar) > 0);
-                Ortam.Cevapla(() => ((Button)Bul(frm, "btnIptalEt")).PerformClick(), DialogResult.Cancel);
-                Assert.Equal("Durdur", ((Button)Bul(frm, "btnDurdur")).Text);
-                Ortam.Cevapla(() => ((Button)Bul(frm, "btnIptalEt")).PerformClick(), DialogResult.Yes);
-                DurdurulduMesajiniKapat();
-                Assert.True(frm.IsDisposed);
-                Assert.False(File.Exists(kopya(dosyalar, 0)));
-                Assert.Equal(0L, Ortam.Deger("Select Count(*) From M_Dosyalar"));
-
-                // No finishes at once with what was copied.
-                dosyalar = KopyalanacakDosyalar(kucuk, buyuk);
-                frm = new FrmDosyaKopyala(dosyalar, 1);
-                frm.Show();
-                Beklerken(() => kopyalanan(dosyalar) > 0);
-                Ortam.Cevapla(() => ((Button)Bul(frm, "btnIptalEt")).PerformClick(), DialogResult.No);
-                Assert.True(frm.IsDisposed);
-                Assert.Equal("kucuk", Ortam.Deger("Select Dos_Adi From M_Dosyalar"));
-                // The window leaves its copy thread suspended; under Mono that thread would keep the tests from ending.
+                int adimlar = Calistir(new FrmDosyaYonetimi(),
+                    // "Durdur" holds the copy of the big file until "Devam Et".
+                    () => { frm = KopyalamayiAc(dosyalar = KopyalanacakDosyalar(kucuk, buyuk)); return true; },
+                    () =>
+                    {
+                        if (kopyalanan(dosyalar) == 0) return false;
+                        dugme("btnDurdur").PerformClick();
+                        Assert.Equal("Devam Et", dugme("btnDurdur").Text);
+                        Assert.Equal("1", Bul(frm, "lblTamamlanan").Text);
+                        Assert.Equal("1", Bul(frm, "lblKalan").Text);
+                        durdugunda = kopyalanan(dosyalar);
+                        durdugu = DateTime.Now;
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (DateTime.Now - durdugu < TimeSpan.FromMilliseconds(300)) return false;
+                        Assert.Equal(durdugunda, kopyalanan(dosyalar));
+                        Assert.True(durdugunda < 4000000);
+                        dugme("btnDurdur").PerformClick();
+                        return true;
+                    },
+                    () => frm.IsDisposed,
+                    () =>
+                    {
+                        Assert.Equal(4000000, kopyalanan(dosyalar));
+                        Assert.Equal(2L, Ortam.Deger("Select Count(*) From M_Dosyalar"));
+                        // "İptal": Cancel resumes, Yes stops and takes back the copied files and their rows.
+                        Ortam.Calistir("Delete From M_Dosyalar");
+                        frm = KopyalamayiAc(dosyalar = KopyalanacakDosyalar(kucuk, buyuk));
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (kopyalanan(dosyalar) == 0) return false;
+                        Ortam.Cevapla(() => dugme("btnIptalEt").PerformClick(), DialogResult.Cancel);
+                        Assert.Equal("Durdur", dugme("btnDurdur").Text);
+                        kopyalama = KopyalamaThreadi(frm);
+                        Ortam.Cevapla(() => dugme("btnIptalEt").PerformClick(), DialogResult.Yes);
+                        return true;
+                    },
+                    () => DurdurulduMesajiKapandi(kopyalama),
+                    () =>
+                    {
+                        Assert.True(frm.IsDisposed);
+                        Assert.False(File.Exists(kopya(dosyalar, 0)));
+                        Assert.Equal(0L, Ortam.Deger("Select Count(*) From M_Dosyalar"));
+                        // No finishes at once with what was copied.
+                        frm = KopyalamayiAc(dosyalar = KopyalanacakDosyalar(kucuk, buyuk));
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (kopyalanan(dosyalar) == 0) return false;
+                        Ortam.Cevapla(() => dugme("btnIptalEt").PerformClick(), DialogResult.No);
+                        Assert.True(frm.IsDisposed);
+                        Assert.Equal("kucuk", Ortam.Deger("Select Dos_Adi From M_Dosyalar"));
+                        // The window leaves its copy thread suspended; under Mono that thread would keep the tests from ending.
+                        kopyalama = KopyalamaThreadi(frm);
 #pragma warning disable 618
-                ((System.Threading.Thread)typeof(FrmDosyaKopyala).GetField("KopyalamaThreadi", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm)).Abort();
+                        kopyalama.Abort();
 #pragma warning restore 618
-                DurdurulduMesajiniKapat();
+                        return true;
+                    },
+                    () => DurdurulduMesajiKapandi(kopyalama));
+                Assert.Equal(10, adimlar);
             }
             finally
             {
@@ -341,25 +363,31 @@ namespace Enterprise.Tests
                 Ortam.Calistir("Delete From M_Barindiricilar");
                 string kaynak = GeciciKlasor(), hedef = GeciciKlasor();
                 Ortam.Calistir("Insert Into M_Barindiricilar (Bar_Id, Bar_Adi, Bar_Tip, Bar_Yolu) Values (1, 'Yerel', 3, '" + hedef + "')");
-                FrmDosyaKopyala frm = new FrmDosyaKopyala(KopyalanacakDosyalar(Dosya(kaynak, "var.txt", 10), Path.Combine(kaynak, "yok.txt")), 1);
-                frm.Show();
-                Bitmesini(frm);
-                Assert.False(frm.IsDisposed);
-                Assert.True(frm.ControlBox);
-                Assert.Equal("1", Bul(frm, "lblHatali").Text);
-                Assert.Equal("0", Bul(frm, "lblKalan").Text);
-                Assert.False(((CheckBox)Bul(frm, "chOtomatikKapat")).Checked);
-                DataTable hatali = (DataTable)Ortam.Alan<GridControl>(frm, "grdKopyalanamayanDosyalar").DataSource;
-                Assert.Equal("yok", hatali.Rows.Cast<DataRow>().Single()["Adi"]);
-                Assert.False(Bul(frm, "btnDurdur").Enabled);
-                frm.Close();
-                Assert.Equal("var", Ortam.Deger("Select Dos_Adi From M_Dosyalar"));
+                FrmDosyaKopyala frm = null;
+                int adimlar = Calistir(new FrmDosyaYonetimi(),
+                    () => { frm = KopyalamayiAc(KopyalanacakDosyalar(Dosya(kaynak, "var.txt", 10), Path.Combine(kaynak, "yok.txt"))); return true; },
+                    // The failed list keeps the window open, with its close box.
+                    () => frm.Text == "DOSYA KOPYALAMA İŞLEMİ TAMAMLANDI",
+                    () =>
+                    {
+                        Assert.False(frm.IsDisposed);
+                        Assert.True(frm.ControlBox);
+                        Assert.Equal("1", Bul(frm, "lblHatali").Text);
+                        Assert.Equal("0", Bul(frm, "lblKalan").Text);
+                        Assert.False(((CheckBox)Bul(frm, "chOtomatikKapat")).Checked);
+                        DataTable hatali = (DataTable)Ortam.Alan<GridControl>(frm, "grdKopyalanamayanDosyalar").DataSource;
+                        Assert.Equal("yok", hatali.Rows.Cast<DataRow>().Single()["Adi"]);
+                        Assert.False(Bul(frm, "btnDurdur").Enabled);
+                        frm.Close();
+                        Assert.Equal("var", Ortam.Deger("Select Dos_Adi From M_Dosyalar"));
 
-                frm = new FrmDosyaKopyala(KopyalanacakDosyalar(Path.Combine(kaynak, "yok.txt")), 1);
-                ((CheckBox)Bul(frm, "chHataliDosyalariAtla")).Checked = true;
-                frm.Show();
-                Bitmesini(frm);
-                Assert.True(frm.IsDisposed);
+                        frm = new FrmDosyaKopyala(KopyalanacakDosyalar(Path.Combine(kaynak, "yok.txt")), 1);
+                        ((CheckBox)Bul(frm, "chHataliDosyalariAtla")).Checked = true;
+                        frm.Show();
+                        return true;
+                    },
+                    () => frm.IsDisposed);
+                Assert.Equal(4, adimlar);
                 Assert.Equal(1L, Ortam.Deger("Select Count(*) From M_Dosyalar"));
             });
         }
@@ -372,7 +400,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void DosyaEkraniKlasorunDosyalariniGosterirVeSecilenleriEkler()
+        public void DosyaEkraniKlasorunDosyalariniGosterirSecilenleriFtpVeKlasorBarindiricilaraKopyalar()
         {
             TurkceIle(() =>
             {
@@ -382,9 +410,11 @@ namespace Enterprise.Tests
                 Ortam.Calistir("Delete From M_Barindiricilar");
                 string kaynak = GeciciKlasor(), hedef = GeciciKlasor();
                 Ortam.Calistir("Insert Into M_Barindiricilar (Bar_Id, Bar_Adi, Bar_Tip, Bar_Yolu) Values (1, 'Yerel', 3, '" + hedef + "')");
+                Ortam.Calistir("Insert Into M_Barindiricilar (Bar_Id, Bar_Adi, Bar_Tip, Bar_Yolu, Bar_KullaniciAdi, Bar_KullaniciSifre) Values (2, 'FTP', 1, 'ftp://127.0.0.1:2121', 'enterprise', 'enterprise')");
                 Ortam.Calistir("Insert Into M_Klasorler (Kls_Id, Kls_ParentId, Kls_Adi) Values (1, -1, 'Belgeler'), (2, -1, 'Resimler')");
                 Ortam.Calistir("Insert Into M_Dosyalar (Dos_KlsId, Dos_Adi) Values (2, 'deniz')");
                 Parametreler.ParametreSil("BARINDIRICI_DEFAULT", ClsAktif.KullaniciID);
+                string teklif = Dosya(kaynak, "teklif.txt", 500000), resim = Dosya(kaynak, "resim.png", 300000), sozlesme = Dosya(kaynak, "sozlesme.pdf", 300000);
 
                 FrmAnaMenu menu = new FrmAnaMenu();
                 menu.Show();
@@ -392,24 +422,45 @@ namespace Enterprise.Tests
                 menu.Close();
                 FrmDosyaYonetimi frm = Application.OpenForms.OfType<FrmDosyaYonetimi>().Single();
                 GridView dosyalar = Ortam.Alan<GridView>(frm, "grdDosyaListesiIc");
-                Assert.Contains("Lütfen Dosyaların Ekleneceği Klasörü Seçiniz.", Ortam.Cevapla(() => ((Button)Bul(frm, "btnDosyaEkle")).PerformClick()).Single());
-                frm.ctlKlasorListesi.SecilenKlasorId = 2;
-                Assert.Equal("deniz", dosyalar.GetRowCellValue(0, "Dos_Adi"));
-                frm.ctlKlasorListesi.SecilenKlasorId = 1;
-                Assert.Equal(0, dosyalar.RowCount);
-
-                string dosya = Dosya(kaynak, "sozlesme.pdf", 3000);
-                Assert.Contains("Varsayılan Barındırıcınızı Seçiniz", Ortam.Cevapla(() => ((Button)Bul(frm, "btnDosyaEkle")).PerformClick()).Single());
-                VarsayilanBarindirici(1);
-                Ortam.Cevapla(() => ((Button)Bul(frm, "btnDosyaEkle")).PerformClick(), dosya: dosya);
-                FrmDosyaKopyala kopyala = Application.OpenForms.OfType<FrmDosyaKopyala>().Single();
-                Bitmesini(kopyala);
-                Assert.True(kopyala.IsDisposed);
-                Assert.Equal("sozlesme", dosyalar.GetRowCellValue(0, "Dos_Adi"));
-                Assert.Equal("Belgeler (1 Dosya)", Metin(Ortam.Alan<TreeList>(frm.ctlKlasorListesi, "KlasorListesi").Nodes[0]));
-                object guide = Ortam.Deger("Select Dos_Guide From M_Dosyalar Where Dos_KlsId=1 And Dos_BarId=1 And Dos_Uzanti='.pdf'");
-                Assert.True(File.Exists(Path.Combine(hedef, guide + ".pdf")));
-                frm.Close();
+                Func<string> liste = () => string.Join(",", Enumerable.Range(0, dosyalar.RowCount).Select(i => dosyalar.GetRowCellValue(i, "Dos_Adi")).OrderBy(a => a));
+                Action dosyaEkle = () => ((Button)Bul(frm, "btnDosyaEkle")).PerformClick();
+                int adimlar = Calistir(frm,
+                    () =>
+                    {
+                        Assert.Contains("Lütfen Dosyaların Ekleneceği Klasörü Seçiniz.", Ortam.Cevapla(dosyaEkle).Single());
+                        frm.ctlKlasorListesi.SecilenKlasorId = 2;
+                        Assert.Equal("deniz", liste());
+                        frm.ctlKlasorListesi.SecilenKlasorId = 1;
+                        Assert.Equal("", liste());
+                        Assert.Contains("Varsayılan Barındırıcınızı Seçiniz", Ortam.Cevapla(dosyaEkle).Single());
+                        // Two files to the FTP host: the window closes itself and the list shows them.
+                        VarsayilanBarindirici(2);
+                        Ortam.Cevapla(dosyaEkle, dosya: "\"" + teklif + "\" \"" + resim + "\"");
+                        return true;
+                    },
+                    KopyalamaBitti,
+                    () =>
+                    {
+                        Assert.Equal("resim,teklif", liste());
+                        VarsayilanBarindirici(1);
+                        Ortam.Cevapla(dosyaEkle, dosya: sozlesme);
+                        return true;
+                    },
+                    KopyalamaBitti,
+                    () =>
+                    {
+                        Assert.Equal("resim,sozlesme,teklif", liste());
+                        Assert.Equal("Belgeler (3 Dosya)", Metin(Ortam.Alan<TreeList>(frm.ctlKlasorListesi, "KlasorListesi").Nodes[0]));
+                        return true;
+                    });
+                Assert.Equal(5, adimlar);
+                foreach (string ad in new[] { "teklif", "resim" })
+                {
+                    DataRow r = new DBHelper().DataAdapter(CommandType.Text, "Select * From M_Dosyalar Where Dos_BarId=2 And Dos_KlsId=1 And Dos_Adi='" + ad + "'").Tables[0].Rows[0];
+                    Assert.Equal(File.ReadAllBytes((string)r["Dos_Yolu"]), File.ReadAllBytes(Path.Combine("/tmp/enterprise-ftp", r["Dos_Guide"] + (string)r["Dos_Uzanti"])));
+                }
+                object guide = Ortam.Deger("Select Dos_Guide From M_Dosyalar Where Dos_KlsId=1 And Dos_BarId=1 And Dos_Adi='sozlesme'");
+                Assert.Equal(File.ReadAllBytes(sozlesme), File.ReadAllBytes(Path.Combine(hedef, guide + ".pdf")));
             });
         }
 
@@ -426,16 +477,23 @@ namespace Enterprise.Tests
                 Ortam.Calistir("Insert Into M_Dosyalar (Dos_CarId, Dos_Adi) Values (10, 'teklif'), (11, 'baska')");
                 VarsayilanBarindirici(1);
                 ctlDosyaListesi ctl = new ctlDosyaListesi { GelenListeTipi = "FIRMA", GelenId = 10, GelenBaslik = "Deneme Firmasına Dosya Ekleme İşlemi" };
-                new Form { Controls = { ctl } }.Show();
+                Form kart = new Form { Controls = { ctl } };
+                kart.Show();
                 ctl.DosyaListesiniYukle();
                 Assert.Equal(1, ctl.grdDosyaListesiIc.RowCount);
                 Assert.Equal("teklif", ctl.grdDosyaListesiIc.GetRowCellValue(0, "Dos_Adi"));
 
-                Ortam.Cevapla(() => ((Button)Bul(ctl, "btnDosyaEkle")).PerformClick(), dosya: Dosya(kaynak, "fatura.xls", 100));
-                FrmDosyaKopyala kopyala = Application.OpenForms.OfType<FrmDosyaKopyala>().Single();
-                Assert.Equal("Deneme Firmasına Dosya Ekleme İşlemi", kopyala.Text);
-                Bitmesini(kopyala);
-                Assert.Equal(2, ctl.grdDosyaListesiIc.RowCount);
+                string fatura = Dosya(kaynak, "fatura.xls", 100);
+                int adimlar = Calistir(kart,
+                    () =>
+                    {
+                        Ortam.Cevapla(() => ((Button)Bul(ctl, "btnDosyaEkle")).PerformClick(), dosya: fatura);
+                        Assert.Equal("Deneme Firmasına Dosya Ekleme İşlemi", Application.OpenForms.OfType<FrmDosyaKopyala>().Single().Text);
+                        return true;
+                    },
+                    KopyalamaBitti,
+                    () => ctl.grdDosyaListesiIc.RowCount == 2);
+                Assert.Equal(3, adimlar);
                 Assert.Equal(1L, Ortam.Deger("Select Count(*) From M_Dosyalar Where Dos_CarId=10 And Dos_Adi='fatura'"));
             });
         }
