@@ -709,10 +709,18 @@ namespace DevExpress.XtraEditors.Repository
         internal RepositoryItemGridLookUpEdit(GridLookUpEdit sahip) { this.sahip = sahip; }
         /// <summary>A grid column's look-up: a look-up of its own holds the list.</summary>
         public RepositoryItemGridLookUpEdit() : this(new GridLookUpEdit()) { }
+        object dataSource;
+        /// <summary>The look-up shows the list through a BindingSource of its own, so that it keeps its own position when another look-up shows the same list.</summary>
         public object DataSource
         {
-            get { return sahip.DataSource; }
-            set { sahip.DataSource = value; ((GridLookUpEdit)sahip).Sec(); DataSourceDegisti?.Invoke(); }
+            get { return dataSource; }
+            set
+            {
+                dataSource = value;
+                sahip.DataSource = value == null ? null : new BindingSource(value, "");
+                ((GridLookUpEdit)sahip).Sec();
+                DataSourceDegisti?.Invoke();
+            }
         }
         /// <summary>Raised when the list is set, so that a grid column that this item edits shows its texts.</summary>
         internal event Action DataSourceDegisti;

@@ -234,10 +234,17 @@ namespace DevExpress.XtraGrid.Columns
             get { return visibleIndex; }
             set { visibleIndex = value; }
         }
+        /// <summary>The view that last bound this column; showing or hiding the column binds it again.</summary>
+        internal GridView Gorunum;
         public bool Visible
         {
             get { return visibleIndex >= 0; }
-            set { if (value != Visible) visibleIndex = value ? int.MaxValue : -1; }
+            set
+            {
+                if (value == Visible) return;
+                visibleIndex = value ? int.MaxValue : -1;
+                Gorunum?.Bagla();
+            }
         }
         public string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
     }
@@ -668,7 +675,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 liste.ItemCheck += (s, e) =>
                 {
                     Columns[e.Index].Visible = e.NewValue == CheckState.Checked;
-                    Bagla();
                 };
                 CustomizationForm.Controls.Add(liste);
                 // Mono does not close a form's owned forms with it, as Windows does.
@@ -772,6 +778,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.RowHeadersVisible = optionsView.ShowIndicator;
             t.MultiSelect = optionsSelection.MultiSelect;
             GridControl.YeniSatirDugmesi.Visible = optionsView.NewItemRowPosition != NewItemRowPosition.None;
+            foreach (GridColumn c in Columns) c.Gorunum = this;
             foreach (GridColumn c in GorunenSutunlar)
             {
                 RepositoryItemCheckEdit isaret = c.ColumnEdit as RepositoryItemCheckEdit;

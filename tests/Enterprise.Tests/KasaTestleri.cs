@@ -251,7 +251,9 @@ namespace Enterprise.Tests
             menu.Close();
             FrmKasaListesi frm = Application.OpenForms.OfType<FrmKasaListesi>().Single();
             GridView view = Ortam.Alan<GridView>(frm, "grdKasaListesiIc");
-            Func<string> tutarlar = () => string.Join(",", view.VisibleColumns.Select(c => c.FieldName).Where(f => new[] { "Kas_Tutar", "Gelir", "Gider", "KasalarArasi", "AlacakTahakkuk", "BorcTahakkuk" }.Contains(f)).OrderBy(f => f));
+            // The amount columns that the grid shows.
+            DataGridView tablo = Ortam.Alan<GridControl>(frm, "grdKasaListesi").Controls.OfType<DataGridView>().Single();
+            Func<string> tutarlar = () => string.Join(",", tablo.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.DataPropertyName).Where(f => new[] { "Kas_Tutar", "Gelir", "Gider", "KasalarArasi", "AlacakTahakkuk", "BorcTahakkuk" }.Contains(f)).OrderBy(f => f));
             Assert.Equal("Kas_Tutar", tutarlar());
             Ortam.Alan<DateEdit>(frm, "txtBasTarih").EditValue = new DateTime(2026, 12, 1);
             Ortam.Alan<DateEdit>(frm, "txtBitTarih").EditValue = new DateTime(2026, 12, 31);

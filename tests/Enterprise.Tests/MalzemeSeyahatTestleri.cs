@@ -358,10 +358,13 @@ namespace Enterprise.Tests
                 MemoryStream logo = new MemoryStream();
                 new Bitmap(8, 5).Save(logo, ImageFormat.Png);
                 new DBHelper().ExecuteNonQuery(System.Data.CommandType.Text, "Update M_Sirket Set Srk_Logo=@Logo", new[] { new DBHelper.Parameters { ParamName = "@Logo", ParamValue = logo.ToArray() } });
-                Ortam.Calistir("Insert Into M_SeyahatTalep (Syh_Id, Syh_Konusu, Syh_TalepPerId, Syh_BasTarih, Syh_BitTarih, Syh_Tur, Syh_AracTur, Syh_AracId, Syh_IsAvansTutar, Syh_KayKulId) " +
-                               "Values (9, 'Fuar', 4, '2026-12-14', '2026-12-16', 1, 2, 1, 250.50, " + Ortam.AdminId + ")");
+                Ortam.Calistir("Insert Into M_SeyahatTalep (Syh_Id, Syh_Konusu, Syh_TalepPerId, Syh_OnayPerId, Syh_BasTarih, Syh_BitTarih, Syh_Tur, Syh_AracTur, Syh_AracId, Syh_IsAvansTutar, Syh_KayKulId) " +
+                               "Values (9, 'Fuar', 4, 5, '2026-12-14', '2026-12-16', 1, 2, 1, 250.50, " + Ortam.AdminId + ")");
                 FrmSeyahatTalepEkle frm = new FrmSeyahatTalepEkle(9);
                 frm.Show();
+                // The requester and the approver share one list, and each look-up shows its own person.
+                Assert.Equal("Deniz Ak", Bul(frm, "cbTalepEdenPersonel").Text);
+                Assert.Equal("Ece Er", Bul(frm, "cbOnaylayanPersonel").Text);
                 Tikla(frm, "btnYazdir");
                 Form onizleme = Application.OpenForms.OfType<DevExpress.XtraPrinting.PrintPreviewFormEx>().Last();
                 string metin = Yazilar(onizleme);
