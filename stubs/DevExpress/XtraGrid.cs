@@ -672,10 +672,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CustomizationForm = new XtraForm { FormBorderStyle = FormBorderStyle.SizableToolWindow, Width = 220 };
                 CheckedListBox liste = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
                 foreach (GridColumn c in Columns) liste.Items.Add(c.GetCaption(), c.Visible);
-                liste.ItemCheck += (s, e) =>
-                {
-                    Columns[e.Index].Visible = e.NewValue == CheckState.Checked;
-                };
+                liste.ItemCheck += (s, e) => Columns[e.Index].Visible = e.NewValue == CheckState.Checked;
                 CustomizationForm.Controls.Add(liste);
                 // Mono does not close a form's owned forms with it, as Windows does.
                 Form secici = CustomizationForm;
@@ -825,7 +822,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 bakma.DataSourceDegisti += Bagla;
                 PropertyDescriptorCollection alanlar = ListBindingHelper.GetListItemProperties(bakma.DataSource);
                 IList liste = ListBindingHelper.GetList(bakma.DataSource) as IList;
-                ogeler = bakma.DataSource == null || liste == null ? Enumerable.Empty<object[]>()
+                ogeler = liste == null ? Enumerable.Empty<object[]>()
                     : liste.Cast<object>().Select(o => new[] { alanlar.Find(bakma.ValueMember, true).GetValue(o), alanlar.Find(bakma.DisplayMember, true).GetValue(o) });
             }
             foreach (object[] oge in ogeler)

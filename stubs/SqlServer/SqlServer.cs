@@ -126,7 +126,6 @@ namespace SqlServer
             QuoteSuffix = "`";
         }
 
-        public override string QuoteIdentifier(string unquotedIdentifier) { return "`" + unquotedIdentifier.Replace("`", "``") + "`"; }
         protected override void ApplyParameterInfo(DbParameter parameter, DataRow row, StatementType statementType, bool whereClause) { }
         protected override string GetParameterName(int parameterOrdinal) { return "@p" + parameterOrdinal; }
         protected override string GetParameterName(string parameterName) { return "@" + parameterName; }
