@@ -373,8 +373,8 @@ namespace Araclar
     public class ClsFormEfekt
     {
         /// <summary>
-        /// Both tick handlers work on this one shared field. A fade started while another is still
-        /// running makes the earlier timer act on the newer form.
+        /// Holds the form most recently passed to SoldurmaEfekti. Each timer keeps its own form in
+        /// its Tag, so the tick handlers act on the form their fade was started for.
         /// </summary>
         public static DevExpress.XtraEditors.XtraForm Oform;
 
@@ -387,6 +387,7 @@ namespace Araclar
         {
             Oform = GelenForm;
             Timer t = new Timer();
+            t.Tag = GelenForm;
             if (_Tip == EfektTipi.AÇILIŞ)
             {
                 Oform.Opacity = 0.0;
@@ -476,22 +477,24 @@ namespace Araclar
         {
             // Form clamps Opacity to the range 0 to 1, so the step that runs after the stop leaves
             // the value at the limit.
-            if (Oform.Opacity >= 1.0)
+            var Ta = (sender as Timer);
+            XtraForm F = (XtraForm)Ta.Tag;
+            if (F.Opacity >= 1.0)
             {
-                var Ta = (sender as Timer);
                 Ta.Stop();
             }
-            Oform.Opacity += .10;
+            F.Opacity += .10;
         }
         private static void KapanisTick(object sender, EventArgs e)
         {
-            if (Oform.Opacity == 0.0)
+            var Ta = (sender as Timer);
+            XtraForm F = (XtraForm)Ta.Tag;
+            if (F.Opacity == 0.0)
             {
-                var Ta = (sender as Timer);
                 Ta.Stop();
-                Oform.Dispose();
+                F.Dispose();
             }
-            Oform.Opacity -= .10;
+            F.Opacity -= .10;
         }
     }
     #endregion
