@@ -27,7 +27,7 @@ namespace Araclar
                 e.Message + Environment.NewLine,
                 e.Source + Environment.NewLine,
                 e.StackTrace + Environment.NewLine,
-                e.TargetSite.ToString() + Environment.NewLine,
+                e.TargetSite + Environment.NewLine,
                 DateTime.Now.ToString() + Environment.NewLine,
                 Environment.MachineName);
 
