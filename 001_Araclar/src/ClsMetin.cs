@@ -84,12 +84,12 @@ namespace Araclar
                     }
                 }
                 string yenideger;
-                // If the digits reach the start of the word, or there are none, iSon stays -1.
-                // Substring then throws and the method returns an empty string.
+                // If the digits reach the start of the word, they start at 0. If there are none,
+                // Substring throws and the method returns an empty string.
+                if (iSon == -1 && iBasla != -1) iSon = 0;
                 string kelimeninIcindekiSayi = deger.Substring(iSon, iBasla - iSon);
-                // The run is parsed as a float, so runs longer than about seven digits lose
-                // precision.
-                float floatDeger = float.Parse(kelimeninIcindekiSayi) + 1f;
+                // The run is parsed as a decimal, so runs of more than 28 digits may throw.
+                decimal floatDeger = decimal.Parse(kelimeninIcindekiSayi) + 1m;
                 // Leading zeros keep the width. For "FT0099", "0099" becomes 100 and is padded to
                 // "0100", giving "FT0100". "099" becomes "100" with no padding.
                 if (kelimeninIcindekiSayi.Substring(0, 1) == "0")
@@ -98,10 +98,9 @@ namespace Araclar
                     for (int i = 0; i < kelimeninIcindekiSayi.Length - floatDeger.ToString().Length; i++) birler += "0";
                     yenideger = birler + Convert.ToString(floatDeger);
                 }
-                else yenideger = Convert.ToString(float.Parse(kelimeninIcindekiSayi) + 1f);
-                // Replace changes every occurrence of the digit run, not only the last one: "A5B5"
-                // becomes "A6B6".
-                return deger.Replace(kelimeninIcindekiSayi, yenideger);
+                else yenideger = Convert.ToString(floatDeger);
+                // Only the last digit run is changed: "A5B5" becomes "A5B6".
+                return deger.Substring(0, iSon) + yenideger + deger.Substring(iBasla);
             }
             catch { return string.Empty; }
         }
@@ -114,24 +113,24 @@ namespace Araclar
         public static string SayiyiYaziyaCevir(string number)
         {
             if (number == string.Empty) return string.Empty;
-            float flo = 0;
+            decimal flo = 0;
             try
             {
-                // float.Parse follows the current thread culture, so the decimal separator depends
+                // decimal.Parse follows the current thread culture, so the decimal separator depends
                 // on ProgramDiliniAlayla.
-                flo = float.Parse(number);
+                flo = decimal.Parse(number, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands);
             }
             catch (Exception ex)
             {
-                // Only a failure whose message text equals this Turkish string returns the notice.
+                // Only a format failure returns the notice.
                 // Any other failure leaves flo at 0, and the result is "Sıfır".
-                if (ex.Message.ToString() == "Giriş dizesi doğru biçimde değildi.") return "Girilen Değer Sayı Değil";
+                if (ex is FormatException) return "Girilen Değer Sayı Değil";
             }
 
 
             // After reformatting, the digits before the first non-digit are lira. One separator
             // character is skipped, and the next digits are kuruş.
-            number = flo.ToString();
+            number = flo.ToString("0.############################");
             if (number == "0") return "Sıfır";
             else
             {
@@ -202,14 +201,15 @@ namespace Araclar
                     }
                     mods = 10;
                     str += arkadaki[numdata[i] % mods];
-                    // Blocks are built right to left, and each block's scale word comes from split
+                    // Blocks are built right to left, and each non-zero block's scale word comes from split
                     // by its position from the end. Words are joined without spaces.
-                    totalstring = str + split[numdata.Length - 1 - i] + totalstring;
+                    totalstring = str + (numdata[i] == 0 ? "" : split[numdata.Length - 1 - i]) + totalstring;
                 }
-                // Only a whole result of exactly "birbin" (1000) is rewritten to "Bin".
-                if (totalstring.Trim() == "birbin")
-                    totalstring = "Bin";
+                // A leading "birbin" (1000 to 1999) is shortened to "bin".
+                if (totalstring.StartsWith("birbin", StringComparison.Ordinal))
+                    totalstring = totalstring.Substring(3);
                 // With a comma as decimal separator, "12,5" ends as "Oniki TL Elli KURUŞ".
+                if (totalstring == "") totalstring = "sıfır";
                 totalstring = totalstring.Substring(0, 1).ToUpper() + totalstring.Substring(1, totalstring.Length - 1) + reset[0] + " ";
                 if (kurus != "")
                 {

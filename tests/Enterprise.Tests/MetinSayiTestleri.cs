@@ -23,6 +23,9 @@ namespace Enterprise.Tests
                 ClsProgramAyarlari.ProgramDiliniAlayla("tr-TR");
                 Assert.Equal("Oniki TL Elli KURUŞ", ClsMetin.SayiyiYaziyaCevir("12,5"));
                 Assert.Equal("Bin TL", ClsMetin.SayiyiYaziyaCevir("1000"));
+                Assert.Equal("Binbeşyüz TL", ClsMetin.SayiyiYaziyaCevir("1500"));
+                Assert.Equal("Birmilyonbeşyüz TL", ClsMetin.SayiyiYaziyaCevir("1000500"));
+                Assert.Equal("Sıfır TL Elli KURUŞ", ClsMetin.SayiyiYaziyaCevir("0,5"));
                 Assert.Equal("Yüzyirmiüçbindörtyüzelli TL", ClsMetin.SayiyiYaziyaCevir("123450"));
                 Assert.Equal("Sıfır", ClsMetin.SayiyiYaziyaCevir("0"));
                 Assert.Equal("", ClsMetin.SayiyiYaziyaCevir(""));
@@ -55,7 +58,9 @@ namespace Enterprise.Tests
             Assert.Equal(" Veli", ClsMetin.KisiSoyadiniAyikla("Ali Veli"));
             Assert.Equal(" Veli", ClsMetin.KisiSoyadiniAyikla("Ali Can Veli"));
             Assert.Equal("FT0100", ClsMetin.KelimeIcindekiSayiyiBirArttir("FT0099"));
-            Assert.Equal("A6B6", ClsMetin.KelimeIcindekiSayiyiBirArttir("A5B5"));
+            Assert.Equal("A5B6", ClsMetin.KelimeIcindekiSayiyiBirArttir("A5B5"));
+            Assert.Equal("124", ClsMetin.KelimeIcindekiSayiyiBirArttir("123"));
+            Assert.Equal("FT100000000", ClsMetin.KelimeIcindekiSayiyiBirArttir("FT99999999"));
             Assert.Equal("1", ClsMetin.KelimeIcindekiSayiyiBirArttir(""));
             Assert.Equal("", ClsMetin.KelimeIcindekiSayiyiBirArttir("ABC"));
             Assert.True(ClsMetin.IcindeHarfVarmi("12-3"));
