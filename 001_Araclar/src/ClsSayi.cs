@@ -157,9 +157,9 @@ namespace Araclar
                                 int c = threeNumber - a * 100 - b * 10;
                                 if (a != 0)
                                 {
-                                    // A hundreds digit of 1 still says "bir": 123 gives "bir yüz
+                                    // A hundreds digit of 1 drops "bir": 123 gives "yüz
                                     // yirmi üç".
-                                    eachPart = enSmallNumber[a] + " yüz ";
+                                    eachPart = (a == 1 ? "" : enSmallNumber[a] + " ") + "yüz ";
                                 }
                                 if (b != 0)
                                 {
@@ -192,7 +192,7 @@ namespace Araclar
                         }
                         else
                         {
-                            // The leftover one or two leading digits. 1234 ends as "bir bin iki
+                            // The leftover one or two leading digits. 1234 ends as "bin iki
                             // yüz otuz dört".
                             int last = int.Parse(lira.Substring(0, unit + 1));
                             if (last != 0)
@@ -221,6 +221,7 @@ namespace Araclar
                                         smallPart = enSmallNumber[c] + " ";
                                     }
                                 }
+                                if (last == 1 && count == 1) smallPart = "";
                                 word = largePart + smallPart + enUnit[count] + " " + word;
                             }
                         }

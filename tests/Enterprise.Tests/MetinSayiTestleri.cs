@@ -12,8 +12,9 @@ namespace Enterprise.Tests
         [Fact]
         public void ParaVeSayiYaziyaCevrilir()
         {
-            Assert.Equal("bir yüz yirmi üç yeni türk lirası kırk beş  yeni kuruş", ClsSayi.ParayiYaziyaCevir("123,45"));
+            Assert.Equal("yüz yirmi üç yeni türk lirası kırk beş  yeni kuruş", ClsSayi.ParayiYaziyaCevir("123,45"));
             Assert.Equal("bir milyon yeni türk lirası", ClsSayi.ParayiYaziyaCevir("1000000"));
+            Assert.Equal("bin iki yüz elli yeni türk lirası", ClsSayi.ParayiYaziyaCevir("1250"));
             Assert.Equal("beş  yeni kuruş", ClsSayi.ParayiYaziyaCevir("0,05"));
             Assert.Equal("", ClsSayi.ParayiYaziyaCevir("12.5"));
 
