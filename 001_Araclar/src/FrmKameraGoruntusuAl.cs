@@ -169,7 +169,19 @@ namespace Araclar
 
             // The preview holds the frame scaled to the picture box (360x302 at design size), not
             // the 640x480 capture, and the snapshot saves this scaled image.
-            pcKameraGoruntusu.Image = ResizeBitmap(bmp);
+            BeginInvoke(new Action(() =>
+            {
+                if (device == null)
+                {
+                    bmp.Dispose();
+                    return;
+                }
+                Image eskiResim = pcKameraGoruntusu.Image;
+                pcKameraGoruntusu.Image = ResizeBitmap(bmp);
+                bmp.Dispose();
+                if (eskiResim != null)
+                    eskiResim.Dispose();
+            }));
         }
 
         private Bitmap ResizeBitmap(Bitmap bmp)
@@ -206,6 +218,7 @@ namespace Araclar
             }
             // The caller reads the edited image from GidecekResim after this dialog closes.
             FrmRemiDuzelt frm = new FrmRemiDuzelt(ResimYolu, IstenilenGenislik, IstenilenYukseklik);
+            StopCamera();
             this.Hide();
             frm.ShowDialog();
             GidecekResim = frm.GidecekResim;
