@@ -185,6 +185,9 @@ namespace Araclar
                 if (dbrDataReader.Read())
                     Giris = Convert.ToInt32(dbrDataReader["Alan1"]);   
 
+                dbrDataReader.Close();
+                dbrDataReader.Dispose();
+
                 dbrDataReader = Baglanti.ExecuteReader(CommandType.Text, "Select Count(Gcs_Id) As Alan1 From M_Gecisler WHERE Gcs_Tipi=2 AND Gcs_BlgId=" + _BolgeId + " AND Gcs_SonucTipi=1 " +
                                                                           "AND Gcs_Tarih>@Baslangic And Gcs_Tarih<@Bitis", Parametreler);
 
@@ -238,6 +241,9 @@ namespace Araclar
 
                 if (dbrDataReader.Read())
                     Giris = Convert.ToInt32(dbrDataReader["Alan1"]);   
+
+                dbrDataReader.Close();
+                dbrDataReader.Dispose();
 
                 dbrDataReader = Baglanti.ExecuteReader(CommandType.Text, "Select Count(Gcs_Id) As Alan1 From M_Gecisler WHERE Gcs_Tipi=2 AND Gcs_BlgId=" + _BolgeId + " AND Gcs_SonucTipi=1 " +
                                                                           "AND Gcs_Tarih>@Baslangic And Gcs_Tarih<@Bitis", Parametreler);
