@@ -47,20 +47,26 @@ namespace Araclar.Kontroller
                 // The dimmed backdrop is shown before the modal dialog so it sits behind it, and
                 // it is disposed once the dialog returns.
                 FrmArkaPlan _frm = new FrmArkaPlan(Color.Black, 0.8, true, 0, 0, false, 0, 0);
-                _frm.Show();
-
-                if (DosyaAcma.ShowDialog() == DialogResult.OK)
+                try
                 {
-                    FrmRemiDuzelt remiduzelt = new FrmRemiDuzelt(DosyaAcma.FileName, Resim.Width, Resim.Height);
-                    remiduzelt.ShowDialog();
-                    // The result is read before the editor form is disposed.
-                    Bitmap ResimBitmap = remiduzelt.GidecekResim;
+                    _frm.Show();
 
-                    remiduzelt.Dispose();
+                    if (DosyaAcma.ShowDialog() == DialogResult.OK)
+                    {
+                        FrmRemiDuzelt remiduzelt = new FrmRemiDuzelt(DosyaAcma.FileName, Resim.Width, Resim.Height);
+                        remiduzelt.ShowDialog();
+                        // The result is read before the editor form is disposed.
+                        Bitmap ResimBitmap = remiduzelt.GidecekResim;
 
-                    Resim.Image = ResimBitmap;
+                        remiduzelt.Dispose();
+
+                        Resim.Image = ResimBitmap;
+                    }
                 }
-                _frm.Dispose();
+                finally
+                {
+                    _frm.Dispose();
+                }
 
             }
             catch
