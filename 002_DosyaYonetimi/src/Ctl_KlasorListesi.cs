@@ -228,9 +228,12 @@ namespace DosyaYonetimi
 
         private void MnAltKlasorEkle_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            FrmKlasorEkle frm = new FrmKlasorEkle(SecilenKlasorId, true);
-            frm.ShowDialog();
-            BilgileriYukle();
+            if (ClsGuvenlikKontrol.Ekleme("FrmKlasorEkle", true, ClsAktif.KullaniciID, 0, "Yeni Klasör Ekleme İşlemi", ClsAktif.KullaniciAd, true))
+            {
+                FrmKlasorEkle frm = new FrmKlasorEkle(SecilenKlasorId, true);
+                frm.ShowDialog();
+                BilgileriYukle();
+            }
         }
 
         private void MnAltKlasorleriAc_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
