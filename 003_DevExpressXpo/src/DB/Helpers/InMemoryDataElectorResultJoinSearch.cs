@@ -175,9 +175,9 @@ namespace DevExpress.Xpo.DB.Helpers
 					ReadOnlyCollection<string> aliases = node.ComplexRow.ComplexSet.GetAliasList();
 					foreach (string alias in aliases)
 					{
-						// Add rather than the indexer: this throws if an alias is already present,
-						// unlike the other branches.
-						nodesDict.Add(alias, true);
+						// The indexer is used, as in the other branches, so an alias already present
+						// is simply marked again.
+						nodesDict[alias] = true;
 					}
 				}
 				if (node.ComplexRowRight != null)
@@ -291,8 +291,10 @@ namespace DevExpress.Xpo.DB.Helpers
 
 		private static InMemoryComplexSet ProcessComplexRowList(List<InMemoryComplexRow> list)
 		{
-			// An empty list would fail at list[0]. The table layout is taken from the first row's
+			// An empty list yields an empty set. The table layout is taken from the first row's
 			// set and applied to all rows.
+			if (list.Count == 0)
+				return new InMemoryComplexSet();
 			InMemoryComplexSet resultSet = new InMemoryComplexSet(list.Count);
 			InMemoryComplexSet cSet = list[0].ComplexSet;
 			ReadOnlyCollection<string> aliases = cSet.GetAliasList();
