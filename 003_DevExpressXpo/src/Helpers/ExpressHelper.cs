@@ -67,7 +67,7 @@ namespace DevExpress.Xpo.Helpers
 
                 // The constant holding the member is read again on every call, so a cached
                 // accessor works for any closure instance of the same declaring type.
-                return expression(((ConstantExpression)e.Expression).Value);
+                return expression(e == null ? null : ((ConstantExpression)e.Expression).Value);
             }
         }
 
