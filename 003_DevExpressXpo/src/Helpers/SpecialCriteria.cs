@@ -160,7 +160,7 @@ namespace DevExpress.Xpo.Helpers {
             if(IsEmpty) {
                 if(clientVisitor != null)
                     return clientVisitor.Visit(Parser.ThisCriteria);
-            } else if(object.ReferenceEquals(Projection, null) && !object.ReferenceEquals(Property, null) && clientVisitor != null) {
+            } else if(object.ReferenceEquals(Projection, null) && object.ReferenceEquals(Condition, null) && !object.ReferenceEquals(Property, null) && clientVisitor != null) {
                 return clientVisitor.Visit(Property);
             }
             // Sets with a condition or projection, or visitors of other kinds, have no client
