@@ -96,7 +96,9 @@ namespace DevExpress.Xpo.Helpers {
                 // throws TypeNotFoundException.
                 if (result == null || !result.IsValidType)
                     throw new TypeNotFoundException(id);
-                loadedTypes.Add(result.TypeClassInfo, result);
+                if (!loadedTypes.ContainsKey(result.TypeClassInfo)) {
+                    loadedTypes.Add(result.TypeClassInfo, result);
+                }
             }
             return result;
         }
