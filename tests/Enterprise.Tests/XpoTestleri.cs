@@ -134,7 +134,7 @@ namespace Enterprise.Tests
             Assert.Equal("Deneme", sinif.TableName);
             Assert.Same(sinif, sozluk.QueryClassInfo(typeof(DenemeTablosu)));
             Assert.Equal(typeof(XPDataTableObject), sinif.BaseClass.ClassType);
-            XPMemberInfo ad = sinif.GetMember("Adı");
+            XPMemberInfo ad = sinif.GetMember("Dnm_Ad");
             Assert.Equal("Dnm_Ad", ad.MappingField);
             Assert.Equal(typeof(string), ad.MemberType);
             Assert.Equal("Dnm_Id", sinif.KeyProperty.Name);

@@ -61,9 +61,9 @@ namespace DevExpress.Xpo.Metadata {
                     relName = rel.RelationName;
                     break;
                 }
-                // Reference members are named after the column; plain members are named after the
-                // caption. The storage name is always the column name.
-                XPCustomMemberInfo mi = parentType != null ? CreateMember(col.ColumnName, parentType) : CreateMember(col.Caption, col.DataType);
+                // Reference members and plain members are named after the column; the caption is
+                // the display name. The storage name is always the column name.
+                XPCustomMemberInfo mi = parentType != null ? CreateMember(col.ColumnName, parentType) : CreateMember(col.ColumnName, col.DataType);
                 mi.AddAttribute(new PersistentAttribute(col.ColumnName));
                 mi.AddAttribute(new DisplayNameAttribute(col.Caption));
                 if(relName != null)
