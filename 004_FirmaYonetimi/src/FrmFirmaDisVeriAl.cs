@@ -122,9 +122,9 @@ namespace FirmaYonetimi
                 {
                     if (satirlar[i] != string.Empty)
                     {
-                        // Trailing tabs are trimmed, so a line whose last cells are empty has
-                        // fewer columns and fails the count check below.
-                        string SonStrngKontrol = satirlar[i].TrimEnd(new[] { '\t', '\r', '\t' });
+                        // Only the trailing carriage return is trimmed, so a line whose last cells
+                        // are empty keeps its full column count.
+                        string SonStrngKontrol = satirlar[i].TrimEnd(new[] { '\r' });
                         string[] KolanlaraAyir = SonStrngKontrol.Split(new[] { '\r', '\t' });
 
                         // Cells map to columns by position, in visible order. With the designer
@@ -152,7 +152,11 @@ namespace FirmaYonetimi
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                frm.Dispose();
+                MessageBox.Show(ex.Message);
+            }
             frm.Dispose();
         }
 

@@ -184,7 +184,7 @@ namespace Enterprise.Tests
             Tikla(frm, "btnAlanEkleCikar");
             Form secici = view.CustomizationForm;
             Assert.True(secici.Visible);
-            Func<string, string> satir = unvan => string.Join("\t", view.VisibleColumns.Select(c => c.FieldName == "Car_Unvani" ? unvan : "x"));
+            Func<string, string> satir = unvan => string.Join("\t", view.VisibleColumns.Select(c => c.FieldName == "Car_Unvani" ? unvan : ""));
             Ortam.PanoyaKopyala(satir("Alfa Ltd") + "\r\n" + satir("") + "\r\n" + satir("Beta AŞ") + "\r\n" + satir("Gama"));
             Tikla(frm, "btnYapistir");
             Ortam.PanoyaKopyala("bir\tiki");
