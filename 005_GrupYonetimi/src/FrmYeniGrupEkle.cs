@@ -56,8 +56,21 @@ namespace GrupYonetimi
             }
             else
             {
-                oFactory.ExecuteNonQuery(CommandType.Text, "Update P_Gruplar SET Grp_Ad='" + SqlMetin(txtYeniGrupAdi.Text) + "' Where Grp_Id=" + FormGrupId);
-                this.Close();
+                bool baskaGrupVar = false;
+                foreach (DataRow satir in DtGrupKayitKontrol.Rows)
+                    if (Convert.ToInt32(satir["Grp_Id"]) != FormGrupId)
+                        baskaGrupVar = true;
+                if (!baskaGrupVar)
+                {
+                    oFactory.ExecuteNonQuery(CommandType.Text, "Update P_Gruplar SET Grp_Ad='" + SqlMetin(txtYeniGrupAdi.Text) + "' Where Grp_Id=" + FormGrupId);
+                    this.Close();
+                }
+                else
+                {
+                    MessageBox.Show("Bu isimde Bir Grup Var. Tekrar Ekleyemezsiniz.");
+                    txtYeniGrupAdi.Focus();
+                    txtYeniGrupAdi.SelectAll();
+                }
             } 
         }
 

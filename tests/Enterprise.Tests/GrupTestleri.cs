@@ -118,6 +118,13 @@ namespace Enterprise.Tests
             tus.Invoke(ad, new object[] { new KeyEventArgs(Keys.Return) });
             Assert.False(frm.Visible);
             Assert.Equal("KISI", Ortam.Deger("Select Grp_Kategori From P_Gruplar Where Grp_Ad='Epsilon'"));
+
+            // Renaming to another group's name is refused too.
+            frm = new FrmYeniGrupEkle("KISI", Convert.ToInt32(Ortam.Deger("Select Grp_Id From P_Gruplar Where Grp_Ad='Epsilon'")), "Epsilon");
+            frm.Show();
+            frm.Controls["txtYeniGrupAdi"].Text = "Gama";
+            Assert.Single(Ortam.Cevapla(() => Tikla(frm, "btnEkle")));
+            Assert.Equal(1L, Ortam.Deger("Select Count(*) From P_Gruplar Where Grp_Ad='Gama'"));
         }
 
         [Fact]
