@@ -114,6 +114,10 @@ namespace GrupYonetimi.Kontroller
                 }
 
             }
+            else
+            {
+                DtSeciliGruplar = oFactory.DataAdapter(CommandType.Text, "Select * From P_Gruplar Where Grp_Id in(-1)").Tables[0];
+            }
 
             grdGrupListesi.DataSource = DtSeciliGruplar;
         }
