@@ -129,10 +129,9 @@ namespace KisiYonetimi
                         {
                             if (Satirlar[i] != string.Empty)
                             {
-                                // Trailing tabs and the carriage return are stripped. A line whose
-                                // last cells are empty therefore has fewer values than the number
-                                // of columns.
-                                string Satir2 = (Satirlar[i]).TrimEnd(new char[] { '\t', '\r', '\t' });
+                                // Only the trailing carriage return is stripped, so a line whose
+                                // last cells are empty still has one value per column.
+                                string Satir2 = (Satirlar[i]).TrimEnd(new char[] { '\r' });
                                 string[] DegerDizi = Satir2.Split(new char[] { '\r', '\t' });
 
                                 // Each pasted line must have exactly as many cells as there are
@@ -167,8 +166,11 @@ namespace KisiYonetimi
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                oWait.Dispose();
+                MessageBox.Show(ex.Message);
+                return;
             }
 
             oWait.Dispose();

@@ -22,7 +22,7 @@ namespace Enterprise.Tests
             return string.Join("\t", view.VisibleColumns.Select(c =>
             {
                 int i = Array.IndexOf(alanDeger, c.FieldName);
-                return i < 0 ? "x" : alanDeger[i + 1];
+                return i < 0 ? "" : alanDeger[i + 1];
             }));
         }
 
