@@ -116,7 +116,8 @@ namespace MailYonetimi
                         Mail.From = new MailAddress(GonderenEmailAdres, GonderenAdi);
                         foreach (var item in GonderilenEmailAdres.Split(';'))
                         {
-                            Mail.To.Add(item);
+                            if (item.Trim() != string.Empty)
+                                Mail.To.Add(item);
                         }
 
                         Mail.Subject = MailKonusu;
@@ -150,10 +151,10 @@ namespace MailYonetimi
                                     attachments[_Say - 1] = new  Attachment(filePath);
                                     attachments[_Say - 1].Name = "img" + _Say + ".img" ;                                
                                     
-                                    _Body = _Body.Replace("file:///" + item, attachments[_Say - 1].Name);                                    
+                                    _Body = _Body.Replace("file:///" + item, "cid:" + attachments[_Say - 1].Name);                                    
                                     
                                     attachments[_Say - 1].ContentDisposition.Inline = true;
-                                    attachments[_Say - 1].ContentId = filePath;
+                                    attachments[_Say - 1].ContentId = attachments[_Say - 1].Name;
 
                                     Mail.Attachments.Add(attachments[_Say - 1]);
                                     _Say++;
@@ -320,7 +321,7 @@ namespace MailYonetimi
                 if (!string.IsNullOrEmpty(_MailAdresi))
                 {
                     string pattern = @"\A(?:[a-z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-z0-9](?:[a-z0-9-]*[a-z0-9])?\.)+[a-z0-9](?:[a-z0-9-]*[a-z0-9])?)\Z";
-                    System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(pattern);
+                    System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                     if (!regex.IsMatch(_MailAdresi))
                     {
                         _Sonuc = false;

@@ -81,14 +81,16 @@ namespace Enterprise.Tests
             Assert.Contains("Aylık Rapor", posta);
             Assert.Contains("ekteki yazı", posta);
             Assert.Contains("name=img1.img", posta);
-            Assert.Contains("<img src=\"img1.img\"> Rapor ektedir.", posta);
+            Assert.Contains("<img src=\"cid:img1.img\"> Rapor ektedir.", posta);
+            Assert.Contains("Content-ID: <img1.img>", posta, StringComparison.OrdinalIgnoreCase);
 
-            // A trailing ';' gives an empty address, which fails the whole send.
-            ClsMail sonuNoktaliVirgul = new ClsMail(ayar) { GonderilenEmailAdres = "c@ornek.test;", MailKonusu = "x" };
+            // A trailing ';' leaves an empty entry, which is passed over.
+            ClsMail sonuNoktaliVirgul = new ClsMail(ayar) { GonderilenEmailAdres = "c@ornek.test;", MailKonusu = "x", MailIcerigi = "x" };
             PostalariSil();
             sonuNoktaliVirgul.MailGonder();
-            Assert.Equal((int)EnumEmailGonderimSonucu.Gonderilemedi, sonuNoktaliVirgul.DurumID);
-            Assert.Empty(Postalar());
+            Assert.Equal((int)EnumEmailGonderimSonucu.Gonderildi, sonuNoktaliVirgul.DurumID);
+            Assert.Contains("X-RcptTo: c@ornek.test", Postalar().Single());
+            PostalariSil();
 
             mail.GonderilenEmailAdres = "d@ornek.test";
             mail.EkliDosyalar = null;
