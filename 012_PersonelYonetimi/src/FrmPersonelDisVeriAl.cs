@@ -98,11 +98,10 @@ namespace PersonelYonetimi
                         {
                             if (satirlar[i] != string.Empty)
                             {
-                                // Trailing tabs are trimmed along with the '\r' that the '\n'
-                                // split leaves behind. So a line whose last cells are empty has
-                                // too few values. For example, "Ali\tVeli\t\r" becomes
-                                // "Ali\tVeli", which is 2 values.
-                                string kayit = satirlar[i].TrimEnd(new char[] { '\t', '\r', '\t' });
+                                // Only the '\r' that the '\n' split leaves behind is trimmed, so
+                                // empty trailing cells still count as values. For example,
+                                // "Ali\tVeli\t\r" becomes "Ali\tVeli\t", which is 3 values.
+                                string kayit = satirlar[i].TrimEnd(new char[] { '\r' });
                                 string[] sutunlar = kayit.Split(new char[] { '\r', '\t' });
                                 // Cells are matched by visible column order, not by name. With the
                                 // designer layout, each pasted line needs 12 values in this order:
@@ -130,7 +129,12 @@ namespace PersonelYonetimi
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                bekle.Dispose();
+                MessageBox.Show(ex.Message);
+                return;
+            }
             bekle.Dispose();
         }
         private void btnSecilenleriKaldir_Click(object sender, EventArgs e)
