@@ -288,11 +288,10 @@ Select 0 As Secim, 3 As Tur, Per_Id As ID, Per_Ad + ' ' + Per_Soyad As Unvan, Pe
             for (int i = 0; i < DtSecimListesi.Rows.Count; i++) {
                 grdSecimListesiIc.FocusedRowHandle = i;
                 if (DtSecimListesi.Rows[i]["Secim"].ToString() == "1") {
-                    // Tur and ID come from the focused grid row, while Secim comes from table row
-                    // i. The two are the same row only while the grid is neither sorted nor
-                    // filtered.
-                    int mTur = Convert.ToInt32(grdSecimListesiIc.GetFocusedRowCellValue("Tur").ToString());
-                    int mID = Convert.ToInt32(grdSecimListesiIc.GetFocusedRowCellValue("ID").ToString());
+                    // Tur and ID come from table row i, the same row as Secim, so grid sorting or
+                    // filtering does not change which row is read.
+                    int mTur = Convert.ToInt32(DtSecimListesi.Rows[i]["Tur"].ToString());
+                    int mID = Convert.ToInt32(DtSecimListesi.Rows[i]["ID"].ToString());
                     GonderilecekSil(mTur, mID);
                     DtSecimListesi.Rows[i]["Secim"] = 0;
                     grdSecilenler.Refresh();
@@ -339,8 +338,8 @@ Select 0 As Secim, 3 As Tur, Per_Id As ID, Per_Ad + ' ' + Per_Soyad As Unvan, Pe
                     grdSecimListesi.Refresh();
                 }
                 else {
-                    int mTur = Convert.ToInt32(grdSecimListesiIc.GetFocusedRowCellValue("Tur").ToString());
-                    int mID = Convert.ToInt32(grdSecimListesiIc.GetFocusedRowCellValue("ID").ToString());
+                    int mTur = Convert.ToInt32(DtSecimListesi.Rows[i]["Tur"].ToString());
+                    int mID = Convert.ToInt32(DtSecimListesi.Rows[i]["ID"].ToString());
                     GonderilecekSil(mTur, mID);
                     DtSecimListesi.Rows[i]["Secim"] = 0;
                     grdSecilenler.Refresh();
@@ -391,10 +390,9 @@ Select 0 As Secim, 3 As Tur, Per_Id As ID, Per_Ad + ' ' + Per_Soyad As Unvan, Pe
                         Sayac = TestStringSplit.Length;
                         for (Int32 i = 0; i < TestStringSplit.Length; i++) {
                             if (TestStringSplit[i] != string.Empty) {
-                                // Trailing tabs are trimmed before splitting. A row whose last
-                                // cells are empty therefore yields fewer than 8 fields and stops
-                                // the paste. Empty cells in the middle keep the count at 8.
-                                string MyTestStringSplit = TestStringSplit[i].TrimEnd(new char[] { '\t', '\r', '\t' });
+                                // Only the trailing carriage return is trimmed before splitting, so
+                                // a row whose last cells are empty still yields 8 fields.
+                                string MyTestStringSplit = TestStringSplit[i].TrimEnd(new char[] { '\r' });
                                 string[] strArray2 = MyTestStringSplit.Split(new char[] { '\r', '\t' });
 
                                 // Only exactly 8 columns are accepted, in the order Unvan, Tel,

@@ -123,15 +123,16 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void YapistirilanSekizSutunluSatirlarEklenirSonHucresiBosSatirYapistirmayiDurdurur()
+        public void YapistirilanSekizSutunluSatirlarSonHucresiBosOlsaDaEklenirEksikSutunluSatirYapistirmayiDurdurur()
         {
             Hazirla();
             FrmEtiketParametre frm = new FrmEtiketParametre();
             frm.Show();
-            Ortam.PanoyaKopyala("Gama AŞ\t555\tTR\tAnkara\tÇankaya\tKızılay\tAtatürk Blv 1\t06000\r\nDelta\t1\tTR\tİzmir\tKonak\tAlsancak\tKıbrıs Şht 2\t\r\nEpsilon\t1\tTR\tBursa\tOsmangazi\tHeykel\tCd 3\t16000\r\n");
+            Ortam.PanoyaKopyala("Gama AŞ\t555\tTR\tAnkara\tÇankaya\tKızılay\tAtatürk Blv 1\t06000\r\nDelta\t1\tTR\tİzmir\tKonak\tAlsancak\tKıbrıs Şht 2\t\r\nEpsilon\t1\tTR\tBursa\tOsmangazi\tHeykel\tCd 3\r\n");
             Assert.Contains("Sütun Adedi Listeye Sığmıyor", Ortam.Cevapla(() => Tikla(frm, "btnYapistir")).Single());
-            Assert.Equal(new[] { "Gama AŞ/4" }, SeciliUnvanlar(frm));
+            Assert.Equal(new[] { "Delta/4", "Gama AŞ/4" }, SeciliUnvanlar(frm));
             Assert.Equal("06000", frm.DtSecilenler.Rows[0]["PostaKod"]);
+            Assert.Equal("", frm.DtSecilenler.Rows[1]["PostaKod"]);
             Assert.Equal(0, frm.DtSecilenler.Rows[0]["ID"]);
             frm.Dispose();
         }
