@@ -81,7 +81,7 @@ namespace RaporMerkezi
             this.txtAdres,
             this.txtTel});
             this.Detail.Dpi = 254F;
-            this.Detail.HeightF = 1390F;
+            this.Detail.HeightF = 1386F;
             this.Detail.MultiColumn.ColumnCount = 2;
             this.Detail.MultiColumn.ColumnSpacing = 30F;
             this.Detail.MultiColumn.ColumnWidth = 980F;
