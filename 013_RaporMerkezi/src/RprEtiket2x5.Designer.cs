@@ -206,7 +206,7 @@ namespace RaporMerkezi
             this.txtAdres,
             this.txtTel});
             this.Detail.Dpi = 254F;
-            this.Detail.HeightF = 570F;
+            this.Detail.HeightF = 569.5F;
             this.Detail.MultiColumn.ColumnCount = 2;
             this.Detail.MultiColumn.ColumnWidth = 1040F;
             this.Detail.MultiColumn.Layout = DevExpress.XtraPrinting.ColumnLayout.AcrossThenDown;
