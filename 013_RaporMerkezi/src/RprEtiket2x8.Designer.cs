@@ -214,7 +214,7 @@ namespace RaporMerkezi
             this.txtAdres,
             this.txtTel});
             this.Detail.Dpi = 254F;
-            this.Detail.HeightF = 340F;
+            this.Detail.HeightF = 338.75F;
             this.Detail.MultiColumn.ColumnCount = 2;
             this.Detail.MultiColumn.ColumnSpacing = 30F;
             this.Detail.MultiColumn.ColumnWidth = 980F;
