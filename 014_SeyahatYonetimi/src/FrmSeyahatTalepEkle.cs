@@ -296,14 +296,14 @@ namespace SeyahatYonetimi
                  return false;
              }
 
-             if (txtBaslangicTarihi.EditValue == null)
+             if (txtBaslangicTarihi.EditValue == null || txtBaslangicTarihi.EditValue == DBNull.Value)
              {
                  ClsUyari.Dur("Lütfen Seyahat Başlangıç Tarihini Giriniz");
                  txtBaslangicTarihi.ShowPopup();
                  return false;
              }
 
-             if (txtBitisTarihi.EditValue == null)
+             if (txtBitisTarihi.EditValue == null || txtBitisTarihi.EditValue == DBNull.Value)
              {
                  ClsUyari.Dur("Lütfen Seyahat Bitiş Tarihini Giriniz");
                  txtBitisTarihi.ShowPopup();
