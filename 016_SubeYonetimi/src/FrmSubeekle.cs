@@ -1063,7 +1063,7 @@ namespace SubeYonetimi
             this.txtAdres.EditValue = "";
             this.txtAdres.Location = new System.Drawing.Point(63, 134);
             this.txtAdres.Name = "txtAdres";
-            this.txtAdres.Properties.MaxLength = 11;
+            this.txtAdres.Properties.MaxLength = 0;
             this.txtAdres.Size = new System.Drawing.Size(225, 47);
             this.txtAdres.TabIndex = 4;
             this.txtAdres.UseOptimizedRendering = true;
