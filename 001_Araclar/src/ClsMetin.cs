@@ -89,16 +89,16 @@ namespace Araclar
                 if (iSon == -1 && iBasla != -1) iSon = 0;
                 string kelimeninIcindekiSayi = deger.Substring(iSon, iBasla - iSon);
                 // The run is parsed as a decimal, so runs of more than 28 digits may throw.
-                decimal floatDeger = decimal.Parse(kelimeninIcindekiSayi) + 1m;
+                decimal sayiDeger = decimal.Parse(kelimeninIcindekiSayi) + 1m;
                 // Leading zeros keep the width. For "FT0099", "0099" becomes 100 and is padded to
                 // "0100", giving "FT0100". "099" becomes "100" with no padding.
                 if (kelimeninIcindekiSayi.Substring(0, 1) == "0")
                 {
                     string birler = string.Empty;
-                    for (int i = 0; i < kelimeninIcindekiSayi.Length - floatDeger.ToString().Length; i++) birler += "0";
-                    yenideger = birler + Convert.ToString(floatDeger);
+                    for (int i = 0; i < kelimeninIcindekiSayi.Length - sayiDeger.ToString().Length; i++) birler += "0";
+                    yenideger = birler + Convert.ToString(sayiDeger);
                 }
-                else yenideger = Convert.ToString(floatDeger);
+                else yenideger = Convert.ToString(sayiDeger);
                 // Only the last digit run is changed: "A5B5" becomes "A5B6".
                 return deger.Substring(0, iSon) + yenideger + deger.Substring(iBasla);
             }
