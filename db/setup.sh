@@ -18,7 +18,7 @@ if ! cmp -s db/mariadb.cnf /etc/mysql/mariadb.conf.d/99-enterprise.cnf; then
 fi
 mariadb-admin ping >/dev/null 2>&1 || service mariadb start >/dev/null
 for i in $(seq 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
-# The local SMTP server (DESIGN.md, Servers): mail to any address stays on this machine, in the
+# The local SMTP server: mail to any address stays on this machine, in the
 # Maildir /tmp/enterprise-posta.
 if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
   nohup /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox /tmp/enterprise-posta >/dev/null 2>&1 &
