@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.Data.Filtering: the criteria operators as a tree. Each operator hands itself to
 // the visitor's Visit in Accept, prints itself as criteria text, and is equal to an operator of the same
-// type and text. The evaluator bases that 003_DevExpressXpo derives from are here for its compile-only
+// type and text. The evaluator bases that DevExpress.Xpo derives from are here for its compile-only
 // parts; they evaluate nothing.
 using System;
 using System.Collections;

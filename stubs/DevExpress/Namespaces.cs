@@ -1,4 +1,4 @@
-// Stand-in for DevExpress namespaces that 008's using lines name and nothing in it uses: one empty type each.
+// Stand-in for DevExpress namespaces that KasaYonetimi's using lines name and nothing in it uses: one empty type each.
 namespace DevExpress.Utils.Drawing
 {
     public class ObjectPainter { }

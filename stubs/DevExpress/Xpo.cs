@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XPO, the part that ClsXpo and 003_DevExpressXpo run through: the dictionary of
+// Stand-in for DevExpress XPO, the part that ClsXpo and DevExpress.Xpo run through: the dictionary of
 // class and member infos, persistent objects that keep their values and changes in stores, a Session over
 // an ADO.NET connection that loads the rows of a class's table as objects, and XPServerCollectionSource,
 // which lists them for a grid, applies FixedFilterString as a DataView row filter, and takes cell edits.

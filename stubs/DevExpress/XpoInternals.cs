@@ -1,4 +1,4 @@
-// Stand-in for the XPO engine internals that 003_DevExpressXpo's compile-only parts build on: the
+// Stand-in for the XPO engine internals that DevExpress.Xpo's compile-only parts build on: the
 // in-memory data store, statements, object stubs of nested sessions, the evaluators, provider factories
 // and the logger. No job of the program runs through them, so they are types with plain bodies; only
 // MemberInfoCollection.TryResolveTypeAlsoByShortName, which SmellingJoinOperandFinder calls, looks up for real.
