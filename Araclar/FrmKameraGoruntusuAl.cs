@@ -187,7 +187,7 @@ namespace Araclar
         private Bitmap ResizeBitmap(Bitmap bmp)
         {
             ResizeBilinear resizer = new ResizeBilinear(pcKameraGoruntusu.Width, pcKameraGoruntusu.Height);
-            return resizer.Apply((Bitmap)bmp);
+            return resizer.Apply(bmp);
         }
 
         private void btnResimCek_Click(object sender, EventArgs e)

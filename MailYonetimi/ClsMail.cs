@@ -188,7 +188,7 @@ namespace MailYonetimi
                 }
                 catch (Exception ex)
                 {
-                    Sonuc = ex.Message.ToString();
+                    Sonuc = ex.Message;
                     DurumID = (short)EnumEmailGonderimSonucu.Gonderilemedi;
                 }
                 finally
