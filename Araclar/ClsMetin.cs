@@ -284,13 +284,13 @@ namespace Araclar
         /// <returns>Kişi Adı Soyadı</returns>
         public static string KisiAdiniAyikla(string AdSoyad)
         {
-            // Returns the text before the first space only when there are at least two spaces.
-            // "Ali Can Veli" gives "Ali", while "Ali Veli" and single words come back whole.
+            // Returns the text before the first space: "Ali Veli" and "Ali Can Veli" give "Ali",
+            // while a single word comes back whole.
             int i = 0; int k = 0;
             AdSoyad = AdSoyad.Trim();
             i = AdSoyad.IndexOf(" ", 0);
             k = AdSoyad.IndexOf(" ", i + 1);
-            if (i != -1 && k != -1) return AdSoyad.Substring(0, i);
+            if (i != -1) return AdSoyad.Substring(0, i);
             else if (k == -1) return AdSoyad.Substring(0, AdSoyad.Length);
             else return AdSoyad.Substring(0, k);
         }

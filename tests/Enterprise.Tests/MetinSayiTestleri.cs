@@ -55,7 +55,7 @@ namespace Enterprise.Tests
             Assert.True(ClsMetin.TurkceKarakterVarmi("Ağaç"));
             Assert.False(ClsMetin.TurkceKarakterVarmi("Agac'"));
             Assert.Equal("Ali", ClsMetin.KisiAdiniAyikla(" Ali Can Veli "));
-            Assert.Equal("Ali Veli", ClsMetin.KisiAdiniAyikla("Ali Veli"));
+            Assert.Equal("Ali", ClsMetin.KisiAdiniAyikla("Ali Veli"));
             Assert.Equal(" Veli", ClsMetin.KisiSoyadiniAyikla("Ali Veli"));
             Assert.Equal(" Veli", ClsMetin.KisiSoyadiniAyikla("Ali Can Veli"));
             Assert.Equal("FT0100", ClsMetin.KelimeIcindekiSayiyiBirArttir("FT0099"));
