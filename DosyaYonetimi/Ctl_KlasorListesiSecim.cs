@@ -7,6 +7,7 @@ namespace DosyaYonetimi
     using System;
     using System.ComponentModel;
     using System.Data;
+    using System.Linq;
     using System.Windows.Forms;
     using Araclar;
 
@@ -226,6 +227,10 @@ namespace DosyaYonetimi
                     if (ToplamKayıt == IsaretliKayit)
                     {
                         e.Node.ParentNode.CheckState = CheckState.Checked;
+                    }
+                    else if (IsaretliKayit == 0 && !SubNodes.Cast<TreeListNode>().Any(n => n.CheckState == CheckState.Indeterminate))
+                    {
+                        e.Node.ParentNode.CheckState = CheckState.Unchecked;
                     }
                     else if (ToplamKayıt > IsaretliKayit)
                     {

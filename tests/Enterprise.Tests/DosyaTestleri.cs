@@ -141,6 +141,10 @@ namespace Enterprise.Tests
             Assert.Equal(CheckState.Indeterminate, belgeler.CheckState);
             ((TreeNode)DugumAl(belgeler.Nodes[1])).Checked = true;
             Assert.Equal(CheckState.Checked, belgeler.CheckState);
+            ((TreeNode)DugumAl(belgeler)).Checked = false;
+            ((TreeNode)DugumAl(belgeler.Nodes[0])).Checked = true;
+            ((TreeNode)DugumAl(belgeler.Nodes[0])).Checked = false;
+            Assert.Equal(CheckState.Unchecked, belgeler.CheckState);
 
             agac.FocusedNode = belgeler.Nodes[0];
             Assert.Equal(2, ctl.SecilenKlasorId);
