@@ -116,6 +116,7 @@ namespace KasaYonetimi
                 this.FormFirmaId = _FirmaId;
                 this.FormTutar = _Tutar;
                 this.FormKisiId = _KisiId;
+                this.FormPersonelId = _PersonelId;
                 this.KisiListesiniYukle();
                 this.PersonelListesiniYukle();
                 this.CariListesiniYukle();

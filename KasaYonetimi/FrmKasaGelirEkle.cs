@@ -28,6 +28,7 @@ namespace KasaYonetimi
         private int FormFirmaId;
         private double FormTutar;
         private int FormKisiId;
+        private int FormPersonelId;
 
         // Methods
         private void btnKaydet_Click(object sender, EventArgs e)
@@ -252,8 +253,9 @@ namespace KasaYonetimi
         {
             this.DtKasa = this.oFactory.DataAdapter(CommandType.Text, "Select * from M_Kasa Where Kas_Id=" + Conversions.ToString(this.FormKasaId)).Tables[0];
             // Defaults passed in by the caller apply only to rows created after this point,
-            // through DefaultValue. They never overwrite an existing record. If both a company id
-            // and a contact id are given, the contact is applied second, so the contact tab wins.
+            // through DefaultValue. They never overwrite an existing record. If a company id, a
+            // contact id and an employee id are given, they are applied in that order, so the
+            // last one's tab wins.
             if (this.FormFirmaId > 0)
             {
                 this.DtKasa.Columns["Kas_CariId"].DefaultValue = this.FormFirmaId;
@@ -265,6 +267,12 @@ namespace KasaYonetimi
                 this.DtKasa.Columns["Kas_KisiId"].DefaultValue = this.FormKisiId;
                 this.Kas_CariTip.EditValue = 2;
                 this.rdKisiler.Checked = true;
+            }
+            if (this.FormPersonelId > 0)
+            {
+                this.DtKasa.Columns["Kas_PersonelId"].DefaultValue = this.FormPersonelId;
+                this.Kas_CariTip.EditValue = 3;
+                this.rdPersoneller.Checked = true;
             }
             this.TabSecim();
             // FormTutar becomes the default amount of a new row. A caller value of 0 leaves the

@@ -29,9 +29,9 @@ namespace Enterprise.Tests
             Ortam.Calistir("Insert Into M_PersonelKart (Per_Id, Per_Ad, Per_Soyad) Values (3, 'Deniz', 'Ak')");
         }
 
-        static FrmKasa KasaAc(int kasaId, int tip)
+        static FrmKasa KasaAc(int kasaId, int tip, int personel = 0)
         {
-            int firma = 0, kisi = 0, personel = 0, tutar = 0;
+            int firma = 0, kisi = 0, tutar = 0;
             FrmKasa frm = new FrmKasa(kasaId, tip, ref firma, ref kisi, ref personel, ref tutar);
             frm.Show();
             return frm;
@@ -139,6 +139,12 @@ namespace Enterprise.Tests
             Assert.Equal(1L, Ortam.Deger("Select Count(*) From M_Kasa"));
             Ortam.Cevapla(() => Tikla(frm, "btnSil"), DialogResult.Yes);
             Assert.Equal(0L, Ortam.Deger("Select Count(*) From M_Kasa"));
+
+            // An employee handed in by the caller is chosen in a new entry.
+            frm = KasaAc(0, 1, 3);
+            Assert.True(Ortam.Alan<RadioButton>(frm, "rdPersoneller").Checked);
+            Assert.Equal(3, Convert.ToInt32(Ortam.Alan<GridLookUpEdit>(frm, "cbPersonelList").EditValue));
+            frm.Close();
         }
     
         [Fact]
