@@ -215,7 +215,9 @@ namespace DosyaYonetimi
                 try
                 {
                     // The worker is stopped before the cleanup pass, so no further rows can become
-                    // "Tamam" while deletion runs.
+                    // "Tamam" while deletion runs. A suspended thread cannot be aborted, so it is
+                    // resumed first.
+                    KopyalamaThreadi.Resume();
                     KopyalamaThreadi.Abort();
                     KopyalamaThreadi = null;
                     // Only rows marked "Tamam" by DosyalariKaydet are undone. Failed rows and
@@ -236,6 +238,7 @@ namespace DosyaYonetimi
                                 // The database row is removed only after the FTP delete returns
                                 // without throwing.
                                 var responseFileDelete = (FtpWebResponse) requestFileDelete.GetResponse();
+                                responseFileDelete.Close();
                                 var silmePrms = new DBHelper.Parameters[1];
                                 silmePrms[0].ParamName = "@Dos_Guide";
                                 silmePrms[0].ParamValue = DtKopyalanacakDosyalar.Rows[i]["Dos_Guide"].ToString();
