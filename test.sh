@@ -6,7 +6,7 @@ bash db/setup.sh yeni
 dotnet build Enterprise.sln -nologo -v q
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 set +e
-timeout 1500 xvfb-run -a mono "$runner" tests/Enterprise.Tests/bin/Debug/net48/Enterprise.Tests.dll -parallel none -noshadow | tee /tmp/enterprise-tests.log
+xvfb-run -a timeout -k 60 1500 mono "$runner" tests/Enterprise.Tests/bin/Debug/net48/Enterprise.Tests.dll -parallel none -noshadow | tee /tmp/enterprise-tests.log
 kod=${PIPESTATUS[0]}
 set -e
 ozet=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" /tmp/enterprise-tests.log | tail -1)

@@ -136,7 +136,8 @@ namespace Enterprise.Tests
             frm.Show();
             ClsFormEfekt.SoldurmaEfekti(frm, ClsFormEfekt.EfektTipi.AÇILIŞ);
             Assert.Equal(0.0, frm.Opacity);
-            Ortam.Bekle(600);
+            // Waits for the fade to end, up to five seconds: on a busy display the timer ticks late.
+            for (int i = 0; i < 50 && frm.Opacity < 1.0; i++) Ortam.Bekle(100);
             Assert.Equal(1.0, frm.Opacity);
 
             Rectangle alan = Screen.PrimaryScreen.WorkingArea;
@@ -152,7 +153,7 @@ namespace Enterprise.Tests
             Assert.Equal(new Point(alan.Left, alan.Top - 100 + 210), frm.Location);
 
             ClsFormEfekt.SoldurmaEfekti(frm, ClsFormEfekt.EfektTipi.KAPANIŞ);
-            Ortam.Bekle(600);
+            for (int i = 0; i < 50 && !frm.IsDisposed; i++) Ortam.Bekle(100);
             Assert.True(frm.IsDisposed);
         }
     }

@@ -91,8 +91,8 @@ namespace Enterprise.Tests
             Assert.Equal(new object[] { "Sanal Kamera" }, Bul<ComboBoxEdit>(frm, "cbKameraListesi").Properties.Items.Cast<object>().ToArray());
             frm.Show();
             Tikla(frm, "btnBaslat");
-            Ortam.Bekle(500);
             PictureBox goruntu = Bul<PictureBox>(frm, "pcKameraGoruntusu");
+            for (int i = 0; i < 50 && goruntu.Image == null; i++) Ortam.Bekle(100);
             Assert.Equal(goruntu.Size, goruntu.Image.Size);
 
             string klasor = ClsDosya.KlasoruGetir("Resim");
